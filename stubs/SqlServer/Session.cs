@@ -35,6 +35,9 @@ namespace SqlServerStandIn
 
         sealed class ReturnSignal : Exception { }
 
+        /// <summary>SQLSERVER_TRACE=1 prints each batch and its SQLite rewrite on standard error.</summary>
+        static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSERVER_TRACE") == "1";
+
         // ------------------------------------------------------------ connections
 
         DbConn GetConn(string name)
@@ -362,6 +365,7 @@ namespace SqlServerStandIn
         /// <summary>Runs a batch; writes its results, counts and errors. Returns false if it failed.</summary>
         public bool ExecuteBatch(string sql, Dictionary<string, (TType, object)> parameters, TdsWriter w, bool inProc)
         {
+            if (Trace) Console.Error.WriteLine($"SqlServer [{DbName}] batch: {sql}" + (parameters == null ? "" : " | " + string.Join(", ", parameters.Select(p => p.Key + "=" + p.Value.Item2))));
             var saved = vars;
             vars = parameters ?? new Dictionary<string, (TType, object)>(StringComparer.OrdinalIgnoreCase);
             bool ok = true;
@@ -561,6 +565,7 @@ namespace SqlServerStandIn
         {
             var conn = Current;
             var rr = Rewriter.Rewrite(t, Context(conn));
+            if (Trace) Console.Error.WriteLine("  sqlite: " + (rr.PreSql != null ? rr.PreSql + "; " : "") + rr.Sql);
             if (rr.Sql == null) return;
             if (rr.PreSql != null) Run(conn, rr.PreSql, st => Step(conn, st));
             Run(conn, rr.Sql, st =>
@@ -651,7 +656,13 @@ namespace SqlServerStandIn
             string m = raw.sqlite3_errmsg(h).utf8_to_string() ?? "error";
             string Tail(string prefix) => m.Substring(prefix.Length).Trim();
             if (m.StartsWith("no such table:")) return new SqlError(208, $"Invalid object name '{Tail("no such table:")}'.");
-            if (m.StartsWith("no such column:")) return new SqlError(207, $"Invalid column name '{Tail("no such column:")}'.");
+            if (m.StartsWith("no such column:"))
+            {
+                string col = Tail("no such column:");
+                int cut = col.IndexOf(" - should");
+                if (cut > 0) col = col.Substring(0, cut);
+                return new SqlError(207, $"Invalid column name '{col.Trim('"')}'.");
+            }
             if (m.StartsWith("no such function:")) return new SqlError(195, $"'{Tail("no such function:")}' is not a recognized built-in function name.");
             if (m.StartsWith("UNIQUE constraint failed:"))
                 return new SqlError(2627, $"Violation of UNIQUE KEY constraint. Cannot insert duplicate key ({Tail("UNIQUE constraint failed:")}).");
