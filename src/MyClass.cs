@@ -545,9 +545,7 @@ using System.Windows.Forms;
                      }
 
 
-                     // This range ends at row rowIndex + 1, one row above the last data row
-                     // (rowIndex + 2).
-                     Microsoft.Office.Interop.Excel.Range range2 = sheet1.get_Range("A1", "G" + (rowIndex + 1).ToString());
+                     Microsoft.Office.Interop.Excel.Range range2 = sheet1.get_Range("A1", "G" + (rowIndex + 2).ToString());
 
 
                      range2.WrapText = true;
