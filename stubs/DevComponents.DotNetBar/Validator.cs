@@ -1,0 +1,172 @@
+// Stand-in for DevComponents DotNetBar: SuperValidator, RequiredFieldValidator and Highlighter.
+// SuperValidator.Validate() runs the validator set for each control (in the order they were set),
+// puts the validator's ErrorMessage on the ErrorProvider and, when its ValidationType says so,
+// has the Highlighter frame the failing control in the validator's HighlightColor. A Highlighter
+// draws a coloured frame around a control on the control's parent.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Validator
+{
+    public enum eHighlightColor { None, Red, Orange }
+
+    public enum eValidationType { ValidateAll, StopAtFirstErrorAndHighlight }
+
+    public abstract class ValidatorBase : Component
+    {
+        public string ErrorMessage { get; set; } = "";
+
+        public eHighlightColor HighlightColor { get; set; } = eHighlightColor.Red;
+
+        public abstract bool Validate(Control input);
+    }
+
+    /// <summary>Fails when nothing has been entered in the control.</summary>
+    public class RequiredFieldValidator : ValidatorBase
+    {
+        public RequiredFieldValidator()
+        {
+        }
+
+        public RequiredFieldValidator(string errorMessage)
+        {
+            ErrorMessage = errorMessage;
+        }
+
+        public override bool Validate(Control input)
+        {
+            MaskedTextBox masked = input as MaskedTextBox;
+            if (masked != null && masked.MaskedTextProvider != null)
+                return masked.MaskedTextProvider.AssignedEditPositionCount > 0;
+            return !string.IsNullOrWhiteSpace(input.Text);
+        }
+    }
+
+    public class SuperValidator : Component
+    {
+        private readonly List<KeyValuePair<Control, ValidatorBase>> validators = new List<KeyValuePair<Control, ValidatorBase>>();
+
+        public Control ContainerControl { get; set; }
+
+        public ErrorProvider ErrorProvider { get; set; }
+
+        public Highlighter Highlighter { get; set; }
+
+        public eValidationType ValidationType { get; set; }
+
+        public void SetValidator1(Control control, ValidatorBase validator)
+        {
+            validators.RemoveAll(pair => pair.Key == control);
+            if (validator != null)
+                validators.Add(new KeyValuePair<Control, ValidatorBase>(control, validator));
+        }
+
+        /// <summary>Validates the controls; true when all of them pass.</summary>
+        public bool Validate()
+        {
+            bool stopAtFirst = ValidationType == eValidationType.StopAtFirstErrorAndHighlight;
+            bool highlight = ValidationType == eValidationType.StopAtFirstErrorAndHighlight;
+            bool allValid = true;
+            foreach (KeyValuePair<Control, ValidatorBase> pair in validators)
+            {
+                bool valid = pair.Value.Validate(pair.Key);
+                if (ErrorProvider != null)
+                    ErrorProvider.SetError(pair.Key, valid ? "" : pair.Value.ErrorMessage);
+                if (Highlighter != null)
+                    Highlighter.SetErrorHighlight(pair.Key, valid || !highlight ? eHighlightColor.None : pair.Value.HighlightColor);
+                if (!valid)
+                {
+                    allValid = false;
+                    if (stopAtFirst)
+                        break;
+                }
+            }
+            return allValid;
+        }
+    }
+
+    public class Highlighter : Component
+    {
+        private readonly Dictionary<Control, eHighlightColor> colors = new Dictionary<Control, eHighlightColor>();
+        private readonly Dictionary<Control, eHighlightColor> errors = new Dictionary<Control, eHighlightColor>();
+        private readonly HashSet<Control> onFocus = new HashSet<Control>();
+        private readonly HashSet<Control> hooked = new HashSet<Control>();
+        private readonly HashSet<Control> hookedParents = new HashSet<Control>();
+
+        /// <summary>Frames the control in this colour (None removes the frame).</summary>
+        public void SetHighlightColor(Control control, eHighlightColor color)
+        {
+            colors[control] = color;
+            Hook(control);
+        }
+
+        /// <summary>Shows the control's frame only while it has the focus.</summary>
+        public void SetHighlightOnFocus(Control control, bool highlight)
+        {
+            if (highlight)
+                onFocus.Add(control);
+            else
+                onFocus.Remove(control);
+            Hook(control);
+        }
+
+        internal void SetErrorHighlight(Control control, eHighlightColor color)
+        {
+            errors[control] = color;
+            Hook(control);
+        }
+
+        private eHighlightColor Shown(Control control)
+        {
+            eHighlightColor color;
+            if (errors.TryGetValue(control, out color) && color != eHighlightColor.None)
+                return color;
+            if (!colors.TryGetValue(control, out color))
+                return eHighlightColor.None;
+            if (onFocus.Contains(control) && !control.ContainsFocus)
+                return eHighlightColor.None;
+            return color;
+        }
+
+        private void Hook(Control control)
+        {
+            if (hooked.Add(control))
+            {
+                control.ParentChanged += (s, e) => Redraw(control);
+                control.Enter += (s, e) => Redraw(control);
+                control.Leave += (s, e) => Redraw(control);
+                control.LocationChanged += (s, e) => Redraw(control);
+                control.SizeChanged += (s, e) => Redraw(control);
+                control.VisibleChanged += (s, e) => Redraw(control);
+            }
+            Redraw(control);
+        }
+
+        private void Redraw(Control control)
+        {
+            Control parent = control.Parent;
+            if (parent == null)
+                return;
+            if (hookedParents.Add(parent))
+                parent.Paint += PaintFrames;
+            parent.Invalidate(Rectangle.Inflate(control.Bounds, 4, 4));
+        }
+
+        private void PaintFrames(object sender, PaintEventArgs e)
+        {
+            foreach (Control control in hooked)
+            {
+                if (control.Parent != sender || !control.Visible)
+                    continue;
+                eHighlightColor color = Shown(control);
+                if (color == eHighlightColor.None)
+                    continue;
+                using (Pen pen = new Pen(color == eHighlightColor.Red ? Color.Red : Color.Orange, 2))
+                    e.Graphics.DrawRectangle(pen, Rectangle.Inflate(control.Bounds, 2, 2));
+            }
+        }
+    }
+}
