@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using DevComponents.DotNetBar;
 
 using System.Data.SqlClient;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 
 using Stimulsoft.Report;

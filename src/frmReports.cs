@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using amlak.App_Code;
 using System.Data.SqlClient;
-using DevComponents.DotNetBar.Keyboard;
 using System.Globalization;
 using System.Security.Principal;
 using System.Security.AccessControl;

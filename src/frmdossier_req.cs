@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using DevComponents.Editors;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using System.Data.Sql;

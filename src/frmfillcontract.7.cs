@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using amlak.App_Code;
-using DevComponents.Editors;
-using DevComponents.AdvTree;
 using FarsiLibrary.Utils;
 using cn = System.Data.SqlClient;
 using ds = System.Data;
