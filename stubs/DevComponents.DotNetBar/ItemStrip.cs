@@ -163,6 +163,18 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
+        protected override void OnRightToLeftChanged(EventArgs e)
+        {
+            base.OnRightToLeftChanged(e);
+            PerformLayout();
+        }
+
         private static void PaintSeparator(object sender, PaintEventArgs e)
         {
             Control view = (Control)sender;
