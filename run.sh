@@ -1,0 +1,44 @@
+#!/usr/bin/env bash
+# Builds amlak and its stand-ins, starts the stand-ins, then runs the tests or the program.
+#   ./run.sh test    tests on a fresh database; prints "N passed, N failed"
+#   ./run.sh start   the program, on $DISPLAY or else under Xvfb; its database stays in ./data
+set -u
+cd "$(dirname "$0")"
+root=$(pwd)
+mode=${1:-start}
+sudo=$([ "$(id -u)" = 0 ] || echo sudo)
+
+# What a fresh machine lacks
+need=()
+for p in mono-complete xvfb xauth cups printer-driver-cups-pdf tdsodbc unixodbc; do
+  dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
+done
+if [ ${#need[@]} -gt 0 ]; then
+  $sudo apt-get update -qq && DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
+fi
+
+dotnet build amlak.sln -nologo -v q -clp:ErrorsOnly || exit 1
+
+# The stand-ins
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null' EXIT
+if [ "$mode" = test ]; then data=$(mktemp -d); else data=$root/data; mkdir -p "$data"; fi
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 1433 --data "$data" --schema src/Database >"$data/sqlserver.log" 2>&1 &
+pids+=($!)
+for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+
+export MONO_IOMAP=all
+if [ "$mode" = test ]; then
+  out=tests/amlak.Tests/bin/Debug/net48
+  xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none | tee "$data/tests.log"
+  total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
+  failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
+  errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
+  skipped=$(grep -oE 'Skipped: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
+  total=${total:-0}; failed=$(( ${failed:-1} + ${errors:-0} ))
+  echo "$(( total - failed - ${skipped:-0} )) passed, $failed failed"
+  [ "$failed" = 0 ] && [ "$total" -gt 0 ]
+else
+  cd src/bin/Debug/net48
+  if [ -n "${DISPLAY:-}" ]; then mono amlak.exe; else xvfb-run -a -s "-screen 0 1366x768x24" mono amlak.exe; fi
+fi

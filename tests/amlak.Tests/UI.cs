@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace amlak.Tests
+{
+    /// <summary>
+    /// Drives the program's forms: reads their private controls and handlers, and closes the
+    /// message boxes the code shows (they are modal), recording their texts.
+    /// </summary>
+    static class UI
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a handler such as button2_Click(sender, e) and returns the messages it showed.</summary>
+        public static List<string> Invoke(object owner, string handler, DialogResult answer = DialogResult.OK)
+        {
+            return Messages(() => owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(owner, new object[] { owner, EventArgs.Empty }), answer);
+        }
+
+        /// <summary>Runs the action; every message box it opens is answered (OK, or Yes where asked) and its text recorded.</summary>
+        public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    f.DialogResult = answer;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                try { action(); }
+                catch (TargetInvocationException ex) { throw ex.InnerException; }
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+    }
+}
