@@ -56,7 +56,7 @@ namespace amlak
                     coSQL.Close();
                     if (res == 1)
                     {
-                        label4.Text = "کلمه عبور با موفقیت تغییر یافت";
+                        label4.Text = "کلمه عبور با موفقیت تغییر یافت"; label4.Visible = true; label4.Refresh();
                         Thread.Sleep(2000);
                         this.Hide();
                     }

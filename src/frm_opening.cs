@@ -48,13 +48,12 @@ namespace amlak
                 // Per account, only one of RemainingCredit and RemainingDebit is nonzero. For
                 // example, Debit 500 and Credit 200 give RemainingDebit 300, RemainingCredit 0 and
                 // the debit-side Kind. The grid and the transfer read these columns by position (0
-                // to 6), so the SELECT order must stay as it is. Rows dated exactly on @DateFrom
-                // fall outside the > comparison.
+                // to 6), so the SELECT order must stay as it is.
                 myCommand.CommandText = "SELECT SUM(Credit) AS Credit, SUM(Debit) AS Debit, AccountCode, Pname + ' ' + Pfam AS name,\r\n" +
                     " (CASE WHEN SUM(Debit) >= SUM(Credit) THEN '0' WHEN SUM(Debit) < SUM(Credit) THEN SUM(Credit) - SUM(Debit) ELSE 'fail' END) AS RemainingCredit,\r\n"+
                     "  (CASE WHEN SUM(Debit) <= SUM(Credit) THEN '0' WHEN SUM(Debit) > SUM(Credit) THEN SUM(Debit) - SUM(Credit) ELSE 'fail' END) AS RemainingDebit, \r\n" +
                     "  (CASE WHEN SUM(Debit) > SUM(Credit) THEN N'بد' WHEN SUM(Debit) < SUM(Credit) THEN N'بس' WHEN SUM(Debit) = SUM(Credit) THEN '' ELSE 'fail' END) AS Kind \r\n"+
-                    "   FROM  [mammlak].[dbo].[DocView] WHERE (Years = @Years)  AND (AccountDate >@DateFrom) AND (AccountDate <=@DateTo) AND (Credit <> 0 or Debit <> 0) \r\n"+
+                    "   FROM  [mammlak].[dbo].[DocView] WHERE (Years = @Years)  AND (AccountDate >=@DateFrom) AND (AccountDate <=@DateTo) AND (Credit <> 0 or Debit <> 0) \r\n"+
                     "   GROUP BY  AccountCode, Pname + ' ' + Pfam ORDER BY AccountCode";
 
                 SqlDataAdapter da = new SqlDataAdapter(myCommand);
@@ -74,12 +73,12 @@ namespace amlak
                 caluseBalanceDataGridView.Columns[6].HeaderText = "نوع";
                 int i;
                 Int64 Debit, Credit;
-                // Sums cells 4 (RemainingCredit) and 5 (RemainingDebit) over all rows. A null or
+                // Sums cells 5 (RemainingDebit) and 4 (RemainingCredit) over all rows. A null or
                 // non-integer cell makes Int64.Parse throw, and the outer catch reports it.
                 for ( i = 0, Debit = 0, Credit = 0; i <= caluseBalanceDataGridView.RowCount - 1; i++)
                 {
-                    Debit = Debit + Int64.Parse(caluseBalanceDataGridView.Rows[i].Cells[4].Value.ToString());
-                    Credit = Credit + Int64.Parse(caluseBalanceDataGridView.Rows[i].Cells[5].Value.ToString());
+                    Debit = Debit + Int64.Parse(caluseBalanceDataGridView.Rows[i].Cells[5].Value.ToString());
+                    Credit = Credit + Int64.Parse(caluseBalanceDataGridView.Rows[i].Cells[4].Value.ToString());
                 }
                 txtdebtsum.Text = Debit.ToString("#,##0");
                 txtdepositsum.Text = Credit.ToString("#,##0");
@@ -91,7 +90,7 @@ namespace amlak
                     MessageBox.Show("تراز برقرار نمی باشد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtdepositsum.BackColor = Color.LightCoral;
                     txtdebtsum.BackColor = Color.LightCoral;
-                    transeButton.Enabled = true;
+                    transeButton.Enabled = false;
                 }
                 else
                 {
@@ -179,8 +178,8 @@ namespace amlak
                         myCommand.Parameters.AddWithValue("@AccountDate", transeDateTextBox.Text);
                         myCommand.Parameters.AddWithValue("@AccountCode", row[2].ToString());
                         myCommand.Parameters.AddWithValue("@Details", "بابت انتقال حسابها");
-                        myCommand.Parameters.AddWithValue("@Debit", row[4].ToString());
-                        myCommand.Parameters.AddWithValue("@Credit", row[5].ToString());
+                        myCommand.Parameters.AddWithValue("@Debit", row[5].ToString());
+                        myCommand.Parameters.AddWithValue("@Credit", row[4].ToString());
 
 
                         myCommand.CommandText = "INSERT INTO [Accounting]" +
@@ -198,7 +197,7 @@ namespace amlak
                         {
                             coSQL.Close();
                         }
-                        MessageBox.Show("انتقال و افتتاح سال جدید با خطا مواجه  شد" + accountingCodeTextBox.Text);
+                        MessageBox.Show("انتقال و افتتاح سال جدید با خطا مواجه  شد" + row[2].ToString());
 
                     }
                 }
