@@ -94,8 +94,9 @@ namespace DevComponents.DotNetBar
             button.Enabled = item.Enabled;
             toolTip.SetToolTip(button, item.Tooltip);
             ButtonItem buttonItem = item as ButtonItem;
-            if (buttonItem != null && buttonItem.Image != null)
+            if (buttonItem != null && buttonItem.Image != null && button.Tag != buttonItem.Image)
             {
+                button.Tag = buttonItem.Image;
                 Size size = buttonItem.ImageFixedSize;
                 button.Image = size.IsEmpty ? buttonItem.Image : new Bitmap(buttonItem.Image, size);
                 button.TextImageRelation = buttonItem.ImagePosition == eImagePosition.Top

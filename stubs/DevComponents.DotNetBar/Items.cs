@@ -53,7 +53,7 @@ namespace DevComponents.DotNetBar
         public SubItemsCollection SubItems { get; }
 
         /// <summary>The item this one is a sub item of, if any.</summary>
-        public BaseItem Parent { get; internal set; }
+        internal BaseItem Parent { get; set; }
 
         public event EventHandler Click;
 

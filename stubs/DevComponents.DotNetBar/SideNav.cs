@@ -5,7 +5,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
-using DevComponents.DotNetBar;
 
 namespace DevComponents.DotNetBar.Controls
 {

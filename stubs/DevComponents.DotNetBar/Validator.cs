@@ -27,10 +27,6 @@ namespace DevComponents.DotNetBar.Validator
     /// <summary>Fails when nothing has been entered in the control.</summary>
     public class RequiredFieldValidator : ValidatorBase
     {
-        public RequiredFieldValidator()
-        {
-        }
-
         public RequiredFieldValidator(string errorMessage)
         {
             ErrorMessage = errorMessage;
