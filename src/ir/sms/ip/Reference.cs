@@ -6,6 +6,110 @@ namespace amlak.ir.sms.ip {
     
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="SendReceiveSoap", Namespace="http://tempuri.org/")]
+    public partial class SendReceive : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public SendReceive() {
+            this.Url = global::amlak.Properties.Settings.Default.amlak_ir_sms_ip_SendReceive;
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSMSLines", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SMSLineNumber[] GetSMSLines(string userName, string password, ref string message) {
+            object[] results = this.Invoke("GetSMSLines", new object[] {
+                        userName,
+                        password,
+                        message});
+            message = ((string)(results[1]));
+            return ((SMSLineNumber[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SendMessage", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long[] SendMessage(string userName, string password, WebServiceSmsSend[] messages, int lineNumber, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> sendDateTime, ref string message) {
+            object[] results = this.Invoke("SendMessage", new object[] {
+                        userName,
+                        password,
+                        messages,
+                        lineNumber,
+                        sendDateTime,
+                        message});
+            message = ((string)(results[1]));
+            return ((long[])(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SMSLineNumber {
+        
+        private long lineNumberField;
+        
+        /// <remarks/>
+        public long LineNumber {
+            get {
+                return this.lineNumberField;
+            }
+            set {
+                this.lineNumberField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WebServiceSmsSend {
+        
+        private string messageBodyField;
+        
+        private long mobileNoField;
+        
+        private bool isFlashField;
+        
+        /// <remarks/>
+        public string MessageBody {
+            get {
+                return this.messageBodyField;
+            }
+            set {
+                this.messageBodyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long MobileNo {
+            get {
+                return this.mobileNoField;
+            }
+            set {
+                this.mobileNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IsFlash {
+            get {
+                return this.isFlashField;
+            }
+            set {
+                this.isFlashField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.7.3062.0")]
     public delegate void GetSendToBranchesSendMethodsCompletedEventHandler(object sender, GetSendToBranchesSendMethodsCompletedEventArgs e);
     
@@ -253,4 +357,261 @@ namespace amlak.ir.sms.ip {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.7.3062.0")]
     public delegate void WindowsService_SendAutomaticSMSCompletedEventHandler(object sender, WindowsService_SendAutomaticSMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetSendToBranchesSendMethodsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetSendToBranchesSendMethodsCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetSentMessageStatusByIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetSentMessageStatusByIDCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetSentMessageStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetSentMessageStatusCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetSentMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetSentMessagesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetTrashedMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetTrashedMessagesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetUserCreditCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetUserCreditCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetVipSentMessageStatusByIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetVipSentMessageStatusByIDCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetVipSentMessageStatusByIDWithDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetVipSentMessageStatusByIDWithDateCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetVipSentMessageStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetVipSentMessageStatusCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class GetVipSentMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetVipSentMessagesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SaveNewSchedulSendSms_DailyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SaveNewSchedulSendSms_DailyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SaveNewSchedulSendSms_MonthlyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SaveNewSchedulSendSms_MonthlyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SaveNewSchedulSendSms_WeeklyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SaveNewSchedulSendSms_WeeklyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SaveReceiveMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SaveReceiveMessagesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SaveVIP_SendCorespondentMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SaveVIP_SendCorespondentMessageCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendBulkMessageToCustomersClubCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendBulkMessageToCustomersClubCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendBulkMessageWithLineNumberAndBatchKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendBulkMessageWithLineNumberAndBatchKeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendBulkMessageWithLineNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendBulkMessageWithLineNumberCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public long[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageCustomerClubCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageCustomerClubCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageToCustomersClubCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageToCustomersClubCategoriesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageToCustomersClubCategoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageToCustomersClubCategoryCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageToOneCustomerClubCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageToOneCustomerClubCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageWithBachKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageWithBachKeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageWithLineNumberAndBatchKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageWithLineNumberAndBatchKeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendMessageWithLineNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendMessageWithLineNumberCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendSmartCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendSmartCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendSmartMadiranCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendSmartMadiranCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendToParishCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendToParishCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class SendToParishWithBatchkeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SendToParishWithBatchkeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class VipSendMessageWithBachKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal VipSendMessageWithBachKeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class VipSendMessageWithLineNumberAndBatchKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal VipSendMessageWithLineNumberAndBatchKeyCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class VipSendMessageWithLineNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal VipSendMessageWithLineNumberCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class VipSendMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal VipSendMessagesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public partial class WindowsService_SendAutomaticSMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal WindowsService_SendAutomaticSMSCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        }
+    }
 }
