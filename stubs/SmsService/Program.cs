@@ -22,6 +22,7 @@ var user = Option("user");
 var password = Option("password");
 var lines = Option("lines").Split(',').Select(long.Parse).ToArray();
 var outbox = Path.GetFullPath(Option("outbox"));
+Directory.CreateDirectory(Path.GetDirectoryName(outbox)!);
 
 XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
 XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
