@@ -26,6 +26,10 @@ if [ "$mode" = test ]; then data=$(mktemp -d); else data=$root/data; mkdir -p "$
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 1433 --data "$data" --schema src/Database >"$data/sqlserver.log" 2>&1 &
 pids+=($!)
 for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+export SMS_OUTBOX=$data/sms-outbox.txt
+dotnet stubs/SmsService/bin/Debug/net10.0/SmsService.dll --port 8085 --user amlak --password amlak --lines 30004505 --outbox "$SMS_OUTBOX" >"$data/sms.log" 2>&1 &
+pids+=($!)
+for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/8085) 2>/dev/null && break; sleep 0.2; done
 
 export MONO_IOMAP=all
 if [ "$mode" = test ]; then
