@@ -31,6 +31,12 @@ dotnet stubs/SmsService/bin/Debug/net10.0/SmsService.dll --port 8085 --user amla
 pids+=($!)
 for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/8085) 2>/dev/null && break; sleep 0.2; done
 
+# Printing: cupsd with the cups-pdf printer as the default (print preview needs a printer)
+pgrep -x cupsd >/dev/null || $sudo cupsd
+for i in $(seq 50); do lpstat -r 2>/dev/null | grep -qx "scheduler is running" && break; sleep 0.2; done
+lpstat -v PDF >/dev/null 2>&1 || $sudo lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+$sudo lpadmin -d PDF
+
 export MONO_IOMAP=all
 if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48

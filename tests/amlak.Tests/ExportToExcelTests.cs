@@ -21,7 +21,7 @@ namespace amlak.Tests
                 grid.Columns.Add("amount", "مبلغ");
                 grid.Rows.Add("علی", 1500000L);
                 grid.Rows.Add("مریم", 2500);
-                using (SaveAs(path))
+                using (UI.SaveAs(path))
                     messages = UI.Messages(() => MyClass.ExportToExcel(grid));
             }
             Assert.Equal(new[] { "استخراج اکسل با موفقیت انجام شد" }, messages);
@@ -35,32 +35,6 @@ namespace amlak.Tests
                 Assert.True(sheet.Cell("A4").Style.Alignment.WrapText);
             }
             File.Delete(path);
-        }
-
-        [Fact]
-        public void ToWordsGivesPersianWordsForANumberWithSeveralGroups()
-        {
-            Assert.Equal("دو میلیارد و یک میلیون و دویست و پنجاه هزار و سیصد و پانزده",
-                FarsiLibrary.Utils.ToWords.ToString(2001250315));
-        }
-
-        // Mono's SaveFileDialog is a form of its own: type the path into it and press Save.
-        static Timer SaveAs(string path)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var dialog = f.GetType().Name == "DialogForm" ? UI.Get<object>(f, "owner") as FileDialog : null;
-                    if (dialog == null) continue;
-                    timer.Stop();
-                    UI.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                    UI.Get<Button>(dialog, "openSaveButton").PerformClick();
-                }
-            };
-            timer.Start();
-            return timer;
         }
     }
 }

@@ -61,5 +61,24 @@ namespace amlak.Tests
             }
             return seen;
         }
+
+        // Mono's SaveFileDialog is a form of its own: type the path into it and press Save.
+        public static Timer SaveAs(string path)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var dialog = f.GetType().Name == "DialogForm" ? Get<object>(f, "owner") as FileDialog : null;
+                    if (dialog == null) continue;
+                    timer.Stop();
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
     }
 }
