@@ -10,7 +10,7 @@ sudo=$([ "$(id -u)" = 0 ] || echo sudo)
 
 # What a fresh machine lacks
 need=()
-for p in mono-complete xvfb xauth cups printer-driver-cups-pdf tdsodbc unixodbc; do
+for p in mono-complete xvfb xauth xdg-utils cups printer-driver-cups-pdf tdsodbc unixodbc; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then

@@ -40,9 +40,9 @@ namespace amlak
             string path = System.Environment.CurrentDirectory + "\\HelpVideoes\\";
             if (System.IO.Directory.Exists(path))
             {
-                // Explorer receives the folder as its argument and opens a window on it.
+                // The shell opens the folder in the file manager (Explorer on Windows).
                 // Process.Start returns without waiting for that window.
-                ProcessStartInfo startInfo = new ProcessStartInfo("explorer.exe", path);
+                ProcessStartInfo startInfo = new ProcessStartInfo(path);
                 Process.Start(startInfo);
             }
             else
@@ -214,7 +214,7 @@ namespace amlak
             string path = System.Environment.CurrentDirectory;
             if (System.IO.Directory.Exists(path))
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo("explorer.exe", path);
+                ProcessStartInfo startInfo = new ProcessStartInfo(path);
                 Process.Start(startInfo);
             }
             else
@@ -232,7 +232,7 @@ namespace amlak
             string path = System.Environment.CurrentDirectory + "\\HelpVideoes\\";
             if (System.IO.Directory.Exists(path))
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo("explorer.exe", path);
+                ProcessStartInfo startInfo = new ProcessStartInfo(path);
                 Process.Start(startInfo);
             }
             else

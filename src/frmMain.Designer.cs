@@ -18,6 +18,7 @@ namespace amlak
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnopening = new System.Windows.Forms.Button();
             this.btnchange_password = new System.Windows.Forms.Button();
+            this.btnhelp = new System.Windows.Forms.Button();
             this.btnexit = new System.Windows.Forms.Button();
             this.lbluser = new System.Windows.Forms.Label();
             this.flowLayoutPanel1.SuspendLayout();
@@ -27,6 +28,7 @@ namespace amlak
             // 
             this.flowLayoutPanel1.Controls.Add(this.btnopening);
             this.flowLayoutPanel1.Controls.Add(this.btnchange_password);
+            this.flowLayoutPanel1.Controls.Add(this.btnhelp);
             this.flowLayoutPanel1.Controls.Add(this.btnexit);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -48,6 +50,14 @@ namespace amlak
             this.btnchange_password.TabIndex = 8;
             this.btnchange_password.Text = "تغییر کلمه عبور";
             this.btnchange_password.Click += new System.EventHandler(this.btnchange_password_Click);
+            // 
+            // btnhelp
+            // 
+            this.btnhelp.Name = "btnhelp";
+            this.btnhelp.Size = new System.Drawing.Size(180, 40);
+            this.btnhelp.TabIndex = 9;
+            this.btnhelp.Text = "راهنما";
+            this.btnhelp.Click += new System.EventHandler(this.btnhelp_Click);
             // 
             // btnexit
             // 
@@ -81,6 +91,7 @@ namespace amlak
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.Button btnopening;
         private System.Windows.Forms.Button btnchange_password;
+        private System.Windows.Forms.Button btnhelp;
         private System.Windows.Forms.Button btnexit;
         private System.Windows.Forms.Label lbluser;
     }

@@ -45,6 +45,11 @@ namespace amlak
             new change_password().ShowDialog();
         }
 
+        private void btnhelp_Click(object sender, EventArgs e)
+        {
+            new frmHelp().ShowDialog();
+        }
+
         private void btnexit_Click(object sender, EventArgs e)
         {
             Close();
