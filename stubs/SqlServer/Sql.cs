@@ -302,6 +302,7 @@ namespace SqlServerStandIn
             bool isInsert = first.Is("INSERT"), isUpdate = first.Is("UPDATE"), isGrant = first.IsAny("GRANT", "DENY", "REVOKE");
             bool isView = first.IsAny("CREATE", "ALTER") && p < t.Count && (t[p].Is("VIEW") || (t[p].Is("OR") && p + 2 < t.Count && t[p + 2].Is("VIEW")));
             bool isProc = first.IsAny("CREATE", "ALTER") && p < t.Count && t[p].IsAny("PROC", "PROCEDURE", "FUNCTION", "TRIGGER");
+            bool isCte = first.Is("WITH");
             bool seenValues = false, seenSelect = false, seenSet = false;
             int depth = 0, caseDepth = 0;
             while (p < t.Count)
@@ -324,6 +325,7 @@ namespace SqlServerStandIn
                             var prev = toks[toks.Count - 1];
                             bool cont = false;
                             if (prev.Is("ON")) cont = true;
+                            else if (isCte && x.IsAny("SELECT", "INSERT", "UPDATE", "DELETE") && prev.K == TK.RP) { cont = true; isCte = false; }
                             else if (x.Is("SELECT"))
                             {
                                 if (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "AS")) cont = true;
