@@ -90,23 +90,34 @@ namespace SqlServerStandIn
                 {
                     if ((status & 0x18) != 0) ResetSession();
                     var w = new TdsWriter();
-                    switch (type)
+                    try
                     {
-                        case 0x01:
-                            {
-                                var r = new TdsReader(payload);
-                                if (tdsVersion >= 0x72000000) r.SkipAllHeaders();
-                                string sql = r.Unicode(r.Remaining / 2);
-                                ExecuteBatch(sql, null, w, false);
+                        switch (type)
+                        {
+                            case 0x01:
+                                {
+                                    var r = new TdsReader(payload);
+                                    if (tdsVersion >= 0x72000000) r.SkipAllHeaders();
+                                    string sql = r.Unicode(r.Remaining / 2);
+                                    ExecuteBatch(sql, null, w, false);
+                                    break;
+                                }
+                            case 0x03: Rpc(payload, w); break;
+                            case 0x06: w.Done(TdsWriter.TokDone, TdsWriter.DoneAttn, 0, 0); break;
+                            case 0x0E: TransactionRequest(payload, w); break;
+                            default:
+                                w.Error(50000, 16, "Unsupported TDS message type " + type);
+                                w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
                                 break;
-                            }
-                        case 0x03: Rpc(payload, w); break;
-                        case 0x06: w.Done(TdsWriter.TokDone, TdsWriter.DoneAttn, 0, 0); break;
-                        case 0x0E: TransactionRequest(payload, w); break;
-                        default:
-                            w.Error(50000, 16, "Unsupported TDS message type " + type);
-                            w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
-                            break;
+                        }
+                    }
+                    catch (Exception e) when (!(e is IOException))
+                    {
+                        // a request the stand-in could not read: answered with an error, the stream stays in step
+                        Console.Error.WriteLine("SqlServer: " + e.Message);
+                        w = new TdsWriter();
+                        w.Error(50000, 16, e.Message);
+                        w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
                     }
                     io.WriteMessage(4, w.ToArray());
                 }
@@ -223,7 +234,7 @@ namespace SqlServerStandIn
             if (TranDepth == 0)
             {
                 tranConn = Current;
-                Database.Exec(tranConn.H, "BEGIN");
+                Database.Exec(tranConn.H, "BEGIN IMMEDIATE");
                 tranId++;
                 w.EnvChangeBytes(8, BitConverter.GetBytes(tranId), new byte[0]);
             }
