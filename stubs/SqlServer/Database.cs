@@ -302,6 +302,29 @@ namespace SqlServerStandIn
                     default: return (long)d.Value.Day;
                 }
             });
+            c.CreateFunction("tsql_datestr", (object v, object style) =>
+            {
+                var d = D(v); if (d == null) return S(v);
+                string f;
+                switch ((int)L(style))
+                {
+                    case 101: f = "MM/dd/yyyy"; break;
+                    case 102: f = "yyyy.MM.dd"; break;
+                    case 103: f = "dd/MM/yyyy"; break;
+                    case 104: f = "dd.MM.yyyy"; break;
+                    case 105: f = "dd-MM-yyyy"; break;
+                    case 108: case 8: f = "HH:mm:ss"; break;
+                    case 110: f = "MM-dd-yyyy"; break;
+                    case 111: f = "yyyy/MM/dd"; break;
+                    case 112: f = "yyyyMMdd"; break;
+                    case 114: f = "HH:mm:ss:fff"; break;
+                    case 120: case 20: f = "yyyy-MM-dd HH:mm:ss"; break;
+                    case 126: f = "yyyy-MM-ddTHH:mm:ss.fff"; break;
+                    case 23: f = "yyyy-MM-dd"; break;
+                    default: f = "yyyy-MM-dd HH:mm:ss.fff"; break;
+                }
+                return d.Value.ToString(f, Inv);
+            }, true);
             c.CreateFunction("replicate", (object v, object n) => S(v) == null ? null : string.Concat(Enumerable.Repeat(S(v), (int)Math.Max(0, L(n)))), true);
             c.CreateFunction("space", (object n) => new string(' ', (int)Math.Max(0, L(n))), true);
             c.CreateFunction("val", (object v) =>

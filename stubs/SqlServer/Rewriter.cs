@@ -98,7 +98,6 @@ namespace SqlServerStandIn
                 {
                     int k = 2;
                     if (t.Count > 4 && t[2].Is("IF") && t[3].Is("EXISTS")) k = 4;
-                    else { t.InsertRange(2, new[] { Tok.W("IF"), Tok.W("EXISTS") }); k = 4; }
                     if (k < t.Count) res.DropObject = ChainParts(k, out _).Last().S;
                     res.Sql = Lexer.Emit(t);
                 }
@@ -837,6 +836,12 @@ namespace SqlServerStandIn
             if (a.Count < 2) return;
             var type = t.GetRange(a[0].s, a[0].e - a[0].s);
             var expr = t.GetRange(a[1].s, a[1].e - a[1].s);
+            if (a.Count > 2 && TType.Parse(Lexer.Emit(type).Replace("\"", "")).IsString)
+            {
+                // CONVERT(varchar(n), date, style): the date written in that style
+                expr.Insert(0, Tok.L()); expr.Insert(0, Tok.W("tsql_datestr"));
+                expr.Add(Tok.C()); expr.AddRange(t.GetRange(a[2].s, a[2].e - a[2].s)); expr.Add(Tok.R());
+            }
             var repl = new List<Tok> { Tok.W("CAST"), Tok.L() };
             repl.AddRange(expr); repl.Add(Tok.W("AS")); repl.AddRange(type); repl.Add(Tok.R());
             t.RemoveRange(i, rp - i + 1);
@@ -879,8 +884,16 @@ namespace SqlServerStandIn
                 case "varbinary": case "binary": case "image": map = "BLOB"; break;
                 default: map = "TEXT"; break;
             }
+            var target = TType.Parse(Lexer.Emit(t, asAt + 1, rp).Replace("\"", ""));
             t.RemoveRange(asAt + 1, rp - asAt - 1);
             t.Insert(asAt + 1, Tok.W(map));
+            if (map == "TEXT" && target.Length > 0)
+            {
+                // nvarchar(n) keeps n characters
+                rp = MatchRight(i + 1);
+                t.InsertRange(rp + 1, new[] { Tok.C(), Tok.Number("1"), Tok.C(), Tok.Number(target.Length.ToString(CultureInfo.InvariantCulture)), Tok.R() });
+                t.InsertRange(i, new[] { Tok.W("substr"), Tok.L() });
+            }
         }
 
         void TopPass()
