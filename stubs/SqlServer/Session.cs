@@ -684,6 +684,7 @@ namespace SqlServerStandIn
                 int a = m.IndexOf('"'), b = a >= 0 ? m.IndexOf('"', a + 1) : -1;
                 return new SqlError(102, b > a ? $"Incorrect syntax near '{m.Substring(a + 1, b - a - 1)}'." : "Incorrect syntax: " + m);
             }
+            if (m == "incomplete input") return new SqlError(102, "Incorrect syntax near the end of the statement.");
             if (m.Contains("already exists")) return new SqlError(2714, "There is already an object with that name in the database: " + m);
             return new SqlError(50000, m);
         }
