@@ -11,7 +11,7 @@ namespace amlak.Tests
     /// </summary>
     public class SqlServerTests
     {
-        const string Cs = "Data Source=127.0.0.1,1433;Initial Catalog=mammlak;User ID=sa;Password=amlak";
+        static readonly string Cs = amlak.Properties.Settings.Default.mammlakConnectionString;
 
         static SqlConnection Open()
         {
