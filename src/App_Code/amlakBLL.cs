@@ -112,8 +112,8 @@ namespace amlak.App_Code {
         }
         
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
-        public int updatePersonneww(string Prsid, string Tabeyat, string Shakhs_type, string Pname, string Pfam, string Pshsh, string Pfather, string Pburndate, string Pmale, string Pshserial, string Phserial, string Psserial, string Penname, string Penfam, string Pcountry, string Psh_type, string Psh_ostan, string Psh_shahrestan, string Ptahol, string Ptahsilat, string P_ostan, string P_shahrestan, string P_shahr, string Paddress, string Ppcode, string Ptel, string Pmob, string Pemail, decimal id) {
-            return this.PersonnewwAdapter.Updateperson(Prsid, Tabeyat, Shakhs_type, Pname, Pfam, Pshsh, Pfather, Pburndate, Pmale, Pshserial, Phserial, Psserial, Penname, Penfam, Pcountry, Psh_type, Psh_ostan, Psh_shahrestan, Ptahol, Ptahsilat, P_ostan, P_shahrestan, P_shahr, Paddress, Ppcode, Ptel, Pmob, Pemail, id);
+        public int updatePersonneww(string Prsid, string Tabeyat, string Shakhs_type, string Pname, string Pfam, string PMcode, string Pshsh, string Pfather, string Pburndate, string Pmale, string Pshserial, string Phserial, string Psserial, string Penname, string Penfam, string Pcountry, string Psh_type, string Psh_ostan, string Psh_shahrestan, string Ptahol, string Ptahsilat, string P_ostan, string P_shahrestan, string P_shahr, string Paddress, string Ppcode, string Ptel, string Pmob, string Pemail, decimal id) {
+            return this.PersonnewwAdapter.Updateperson(Prsid, Tabeyat, Shakhs_type, Pname, Pfam, PMcode, Pshsh, Pfather, Pburndate, Pmale, Pshserial, Phserial, Psserial, Penname, Penfam, Pcountry, Psh_type, Psh_ostan, Psh_shahrestan, Ptahol, Ptahsilat, P_ostan, P_shahrestan, P_shahr, Paddress, Ppcode, Ptel, Pmob, Pemail, id);
         }
         
         private amlak.App_Code.DataSet1TableAdapters.tbl_customerTableAdapter tbl_customerAdapter {
@@ -372,7 +372,7 @@ namespace amlak.App_Code {
         
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public int updatetbl_parties(string prno, string hoviat, string persid, string parties, int portion, decimal comision, decimal freefee, decimal tax, decimal toll, decimal total, string date, string regdate, string status, string breif, int updateuserid, decimal id) {
-            return this.tbl_partiesAdapter.Updatetbl_parties(prno, hoviat, persid, parties, portion, comision, freefee, tax, toll, total, date, status, breif, updateuserid, id);
+            return this.tbl_partiesAdapter.Updatetbl_parties(prno, hoviat, persid, parties, portion, comision, freefee, tax, toll, total, date, regdate, status, breif, updateuserid, id);
         }
         
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
@@ -573,7 +573,7 @@ namespace amlak.App_Code {
 
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public int DeletefromKharid_Detail1(int id) {
-            return this.Foroush_Detail1Adapter.Deleteforoshdetail(id);
+            return this.Kharid_Detail1Adapter.Deletekhariddetail(id);
         }
         
         private amlak.App_Code.DataSet1TableAdapters.Foroush96TableAdapter Foroush96Adapter {
