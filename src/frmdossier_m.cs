@@ -203,7 +203,7 @@ namespace amlak
                 }
                 if (comnservice.SelectedIndex != -1)
                 {
-                    strcustomer = strcustomer + "  and  kitchen=" + comnservice.SelectedIndex + " ";
+                    strcustomer = strcustomer + "  and  n=" + comnservice.SelectedIndex + " ";
 
                 }
 
@@ -1202,7 +1202,7 @@ namespace amlak
                             }
                             // Rows are matched by req_id, not by the row id used in the property
                             // branch.
-                            cmd = new SqlCommand("Delete  from tbl_customer  where req_id=@req_id "); cmd.Connection = coSQL;
+                            cmd = new SqlCommand("Delete  from tbl_customer_req  where req_id=@req_id "); cmd.Connection = coSQL;
                             cmd.Parameters.AddWithValue("@req_id", lblreq_id.Text);
                             cmd.ExecuteNonQuery();
                             if (coSQL.State == ConnectionState.Open)
@@ -1662,7 +1662,7 @@ namespace amlak
         {
             if (radioButton2.Checked == true)
             {
-                if (clsAuthenticate._tbl_customer == true)
+                if (clsAuthenticate._tbl_customer_req == true)
                 {
 
                     // A Value of true means the file is open now, so this branch closes it.
@@ -1700,7 +1700,7 @@ namespace amlak
             {
                 // The property branch updates tbl_customer. Both branches key on lbl_id, which is
                 // "0" when no row was read.
-                if (clsAuthenticate._tbl_customer_req == true)
+                if (clsAuthenticate._tbl_customer == true)
                 {
 
                     if (switchButton1.Value == true)
