@@ -2,9 +2,6 @@
 
 namespace amlak
 {
-    using amlak.Code;
-    using amlak.GridsForm;
-    using amlak.Reports;
     using DevComponents.DotNetBar;
     using System;
     using System.Collections.Generic;
@@ -109,7 +106,7 @@ namespace amlak
             this.prfta.TabIndex = 0x10;
             this.prfta.Text = "0";
             this.prfta.Visible = false;
-            this.prfta.KeyPress += new KeyPressEventHandler(this.prfta_KeyPress);
+            this.prfta.KeyPress += new KeyPressEventHandler(this.serialno_KeyPress);
             this.prfaz.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.prfaz.Location = new Point(0x180, 0x31);
             this.prfaz.Name = "prfaz";
@@ -117,7 +114,7 @@ namespace amlak
             this.prfaz.TabIndex = 15;
             this.prfaz.Text = "0";
             this.prfaz.Visible = false;
-            this.prfaz.KeyPress += new KeyPressEventHandler(this.prfaz_KeyPress_1);
+            this.prfaz.KeyPress += new KeyPressEventHandler(this.prfaz_KeyPress);
             this.prata.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.prata.Location = new Point(0x74, 0x52);
             this.prata.Name = "prata";
@@ -125,7 +122,7 @@ namespace amlak
             this.prata.TabIndex = 0x13;
             this.prata.Text = "0";
             this.prata.Visible = false;
-            this.prata.KeyPress += new KeyPressEventHandler(this.prata_KeyPress);
+            this.prata.KeyPress += new KeyPressEventHandler(this.serialno_KeyPress);
             this.praaz.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.praaz.Location = new Point(0x180, 0x52);
             this.praaz.Name = "praaz";
@@ -133,19 +130,19 @@ namespace amlak
             this.praaz.TabIndex = 0x12;
             this.praaz.Text = "0";
             this.praaz.Visible = false;
-            this.praaz.KeyPress += new KeyPressEventHandler(this.praaz_KeyPress);
+            this.praaz.KeyPress += new KeyPressEventHandler(this.serialno_KeyPress);
             this.pra.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.pra.Location = new Point(0x353, 0x51);
             this.pra.Name = "pra";
             this.pra.Size = new Size(0xc7, 0x17);
             this.pra.TabIndex = 9;
-            this.pra.KeyPress += new KeyPressEventHandler(this.pra_KeyPress);
+            this.pra.KeyPress += new KeyPressEventHandler(this.serialno_KeyPress);
             this.prf.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.prf.Location = new Point(0x353, 0x30);
             this.prf.Name = "prf";
             this.prf.Size = new Size(0xc7, 0x17);
             this.prf.TabIndex = 8;
-            this.prf.KeyPress += new KeyPressEventHandler(this.prf_KeyPress);
+            this.prf.KeyPress += new KeyPressEventHandler(this.serialno_KeyPress);
             this.label33.AutoSize = true;
             this.label33.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.label33.Location = new Point(0x42d, 0x13f);
@@ -283,7 +280,6 @@ namespace amlak
             this.molahezat.ScrollBars = ScrollBars.Vertical;
             this.molahezat.Size = new Size(0x3fe, 0xf8);
             this.molahezat.TabIndex = 5;
-            this.molahezat.TextChanged += new EventHandler(this.molahezat_TextChanged);
             this.setdaftardate.Location = new Point(8, 0x2e);
             this.setdaftardate.Mask = "0000/00/00";
             this.setdaftardate.Name = "setdaftardate";
@@ -600,7 +596,7 @@ namespace amlak
             this.button2.Size = new Size(0x1a, 0x1c);
             this.button2.TabIndex = 0x22;
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new EventHandler(this.button2_Click_1);
+            this.button2.Click += new EventHandler(this.button2_Click);
             this.lpish1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lpish1.AutoSize = true;
             this.lpish1.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);

@@ -8,9 +8,7 @@ using System.Management;
 using DevComponents.DotNetBar;
 using amlak.App_Code;
 
-using JntNum2Text;
 using System.Data.OleDb;
-using Stimulsoft.Report;
 namespace amlak
 {
     public partial class Mobayeh : Form
@@ -155,8 +153,8 @@ namespace amlak
                         cmd5.Parameters.Add(new SqlParameter("@p15", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
                         cmd5.Parameters.Add(new SqlParameter("@p16", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
                         cmd5.Parameters.Add(new SqlParameter("@p17", SqlDbType.Int, 5, "insertuserid")).Value = clsAuthenticate.id;
-                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chparking.Checked;
-                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
                         cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
                         cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
                         cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
@@ -230,8 +228,8 @@ namespace amlak
                         cmd5.Parameters.Add(new SqlParameter("@p21", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
                         cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
                         cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "insertuserid")).Value = clsAuthenticate.id;
-                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chparking.Checked;
-                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
                         cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
                         cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
                         cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
@@ -279,8 +277,8 @@ namespace amlak
                         cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
                         cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "updateuserid")).Value = clsAuthenticate.id;
                         cmd5.Parameters.Add(new SqlParameter("@p1", SqlDbType.NVarChar, 50, "Pcode")).Value = pcode.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chparking.Checked;
-                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
+                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
                         cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
                         cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
                         cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
@@ -338,7 +336,7 @@ namespace amlak
                             // commas are removed. "1,250,000" becomes 1250000. Text that still
                             // fails decimal.Parse throws and ends up in the catch below.
                             commandstr = "update  Garardadnew set rent=" + decimal.Parse(rent.Text.Replace(",", "")) + "  ,pish=" + decimal.Parse(pish.Text.Replace(",", ""))
-                                 + ",hire_startdate=@startdate,hire_enddate=@startdate,hiremonth=" + int.Parse(txthiremonth.Text) + " where Id=@id ";
+                                 + ",hire_startdate=@startdate,hire_enddate=@enddate,hiremonth=" + int.Parse(txthiremonth.Text) + " where Id=@id ";
                         }
                         else
                         {
@@ -346,9 +344,10 @@ namespace amlak
                         }
                         cmd3 = new SqlCommand(commandstr);
                         cmd3.Connection = coSQL;
-                        // Both parameters are added for either statement. A parameter the SQL does
-                        // not use is allowed, so the non-rental branch ignores @startdate.
+                        // All parameters are added for either statement. A parameter the SQL does
+                        // not use is allowed, so the non-rental branch ignores the dates.
                         cmd3.Parameters.AddWithValue("@startdate", hirestartdate.Text);
+                        cmd3.Parameters.AddWithValue("@enddate", hireenddate.Text);
                         cmd3.Parameters.AddWithValue("@id", lblid.Text);
                         cmd3.ExecuteNonQuery();
                         this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
