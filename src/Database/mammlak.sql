@@ -303,18 +303,44 @@ CREATE TABLE Melknew (
     Masahat nvarchar(50), Telstate nvarchar(50), Tel nvarchar(50), Telno int, Address nvarchar(50),
     Prno nvarchar(50), insertuserid int, insertdate datetime, updateuserid int, updatedate datetime,
     Deleted bit NOT NULL DEFAULT 0, anbar bit, parking bit, anbarpart nvarchar(50), anbarmeter nvarchar(50),
-    parkingpart nvarchar(50), parkingmeter nvarchar(50)
+    parkingpart nvarchar(50), parkingmeter nvarchar(50),
+    chsalone bit, chgazon bit, chhood bit, chdoor bit, chiphone bit, chpenthouse bit, chpasyo bit,
+    chfireplace bit, chdensity bit, chgazcooler bit, chdublex bit, chchiler bit, chgym bit, chwatercooler bit,
+    chbarbeque bit, chpakage bit, chsaunas bit, chcentralantenna bit, chlobby bit, chremotedoor bit,
+    chjacuzi bit, chcctv bit, chswimming bit, chheater bit, chshooting bit, chfancoil bit, chbms bit,
+    chradiator bit, chkillfire bit, chemergencypower bit, chfirealarm bit, checkBox65 bit, chcentralvacum bit,
+    chtras bit, chbackyard bit, chyard bit, chhoter bit, chbalcony bit, chgazunit bit, chcloset bit,
+    chbrigth bit, chcooler bit, chpower bit, chjanitor bit, chgaz bit, chwaterunit bit, chwater bit,
+    chelevator bit, chpowerunit bit,
+    nservice nvarchar(50), cabinet nvarchar(50), b_view nvarchar(50), floor_cover nvarchar(50), kitchen nvarchar(50)
 )
 GO
 CREATE TABLE Garardadnew (
     Id int IDENTITY(1,1) PRIMARY KEY, Prno nvarchar(50), rent decimal(18,0), pish decimal(18,0),
     saman decimal(18,0), hire_startdate nvarchar(10), hire_enddate nvarchar(10), hiremonth int,
-    insertuserid int, insertdate datetime, Deleted bit NOT NULL DEFAULT 0
+    insertuserid int, insertdate datetime, Deleted bit NOT NULL DEFAULT 0, gtype nvarchar(50),
+    contract_date nvarchar(10), delivery_date nvarchar(10), sanadtype nvarchar(50), applaytype nvarchar(50),
+    melktype nvarchar(50), khas nvarchar(50), molahezat nvarchar(max), updateuserid int, updatedate datetime,
+    perscount nvarchar(50), unitcount nvarchar(50), requnit nvarchar(50), unitfloor nvarchar(50),
+    floor_count nvarchar(50), floor nvarchar(50), comision decimal(18,0), afzodeh decimal(18,0), ttotal decimal(18,0),
+    hnamesh1 nvarchar(100), hnamesh2 nvarchar(100), cardnum nvarchar(50), shabanum nvarchar(50),
+    undischarge_fee nvarchar(50), unrefund_fee nvarchar(50), rent_time nvarchar(50)
 )
 GO
 CREATE TABLE tbl_ppersons (
     id int IDENTITY(1,1) PRIMARY KEY, person_id int, prno nvarchar(50), reg_date nvarchar(10), sahm int,
     pers_type nvarchar(50), pmojeb nvarchar(100), inserted_user_id int, Deleted bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE tbl_ppersons_hugugi (
+    id int IDENTITY(1,1) PRIMARY KEY, ppersons_id int, Prsid nvarchar(50), lnum nvarchar(50), ldate nvarchar(10),
+    insertuserid int, insertdate datetime, updateuserid int, updatedate datetime,
+    deleted bit NOT NULL DEFAULT 0, deleteuserid int, deletedate datetime
+)
+GO
+CREATE TABLE tbl_garardad_pay (
+    id int IDENTITY(1,1) PRIMARY KEY, prno nvarchar(50), paytype nvarchar(50), amount decimal(18,0),
+    paytime nvarchar(50), paydate nvarchar(10), chserial nvarchar(50), inserted_user_id int
 )
 GO
 CREATE TABLE Moshakhasat (
@@ -495,6 +521,12 @@ SELECT t.id, t.prno, t.person_id, t.pers_type, p.Shakhs_type, p.Pname, p.Pfam, p
     t.Deleted, CAST(NULL AS decimal(18,0)) AS sahm_amount
 FROM tbl_ppersons t
 LEFT JOIN Personneww p ON p.Prsid = t.person_id AND p.Deleted = 0
+GO
+CREATE VIEW View_ppersons_hugugi AS
+SELECT h.id, h.ppersons_id, h.Prsid, p.PMcode AS national_code, p.Pname + N' ' + p.Pfam AS name, h.lnum, h.ldate
+FROM tbl_ppersons_hugugi h
+LEFT JOIN Personneww p ON p.Prsid = h.Prsid AND p.Deleted = 0
+WHERE h.deleted = 0
 GO
 CREATE VIEW View_pay AS
 SELECT pay_id, trtype, trhcode, trhname, factor_type, sh_factor, trdate, tramount, brief, years, month, pay_cheque,
