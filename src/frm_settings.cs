@@ -32,6 +32,23 @@ namespace amlak
 
         private SqlConnection coSQL = new SqlConnection(clsLoad.GlobalConnection());
 
+        /// <summary>
+        /// The staff picker's hand-over to frm_dossier and frmfillcontract: a staff grid's
+        /// RowEnter sets the entered row's id, person, name, percent and position, and a
+        /// double-click closes the form. staffadd is set by those callers.
+        /// </summary>
+        public static bool staffadd;
+
+        public static int staffid;
+
+        public static string spersonID;
+
+        public static string snamefam;
+
+        public static string spercent;
+
+        public static string ssemat;
+
         private IContainer components;
 
         private ColorDialog colorDialog1;
@@ -575,7 +592,7 @@ namespace amlak
         {
             if (staffadd)
             {
-                tabPage4.Focus();
+                tabControl1.SelectedTab = tabPage4;
             }
             currentdate = variables.currentdate;
             // The connection is opened here only for the first lookup. SqlDataAdapter.Fill leaves
