@@ -252,7 +252,6 @@ namespace amlak
             dt1 = bll.Getview("tbl_maliat", "where  deleted=0");
             BindingSource bs = new BindingSource();
             bs.DataSource = dt1;
-            bindingadmin.BindingSource = bs;
             dvgtax.DataSource = bs;
             // These indexes follow the column order of tbl_maliat. dvgtax_RowEnter reads cells 0–3
             // and 5 by the same positions.
@@ -606,8 +605,8 @@ namespace amlak
                 }
                 else
                 {
-                    // The last argument, 1, is passed as a fixed value.
-                    bll.updatetbl_currency_settings(comcurrency_unit.SelectedItem.ToString(), comyearsc.SelectedItem.ToString(), txtpic.Text, variables.currentdate, 0, 1);
+                    // The row loaded by fillcurrency_settings is the one updated.
+                    bll.updatetbl_currency_settings(comcurrency_unit.SelectedItem.ToString(), comyearsc.SelectedItem.ToString(), txtpic.Text, variables.currentdate, 0, decimal.Parse(lblcurrencyid.Text));
                 }
                 // The Year setting is saved in both branches. int.Parse throws on non-numeric
                 // text, and the catch then shows the failure message.
@@ -660,7 +659,7 @@ namespace amlak
             {
                 // A failure here is swallowed. The taxpayer updates below still run and the
                 // success message still shows.
-                bll.updatetbl_co_settings(comhoviat.SelectedItem.ToString(), lblperson_id.Text, txtorginization.Text, txtcity.Text, txtcompany.Text, txtnationalcode2.Text, txtbarcode.Text, txtdossier_num.Text, txtfax.Text, txtworkphone.Text, txtcellphone.Text, txtpostalcode.Text, txtaddress.Text, comstate.SelectedValue.ToString(), txtprovince.SelectedValue.ToString(), txtcounty.Text, txtsection.Text, commap.SelectedItem.ToString(), txtsubnum.Text, variables.currentdate, clsAuthenticate.id);
+                bll.updatetbl_co_settings(comhoviat.Text, lblperson_id.Text, txtorginization.Text, txtcity.Text, txtcompany.Text, txtnationalcode2.Text, txtbarcode.Text, txtdossier_num.Text, txtfax.Text, txtworkphone.Text, txtcellphone.Text, txtpostalcode.Text, txtaddress.Text, comstate.SelectedValue.ToString(), txtprovince.SelectedValue.ToString(), txtcounty.Text, txtsection.Text, commap.Text, txtsubnum.Text, variables.currentdate, clsAuthenticate.id);
             }
             catch
             {

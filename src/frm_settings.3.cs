@@ -682,6 +682,7 @@ namespace amlak
             if (lblperson_id.Text != "0" && lblperson_id.Text.Length > 0)
             {
                 persons.personID = Convert.ToInt32(lblperson_id.Text);
+                persons.addperson = false;
                 var frm = new persons();
                 frm.ShowDialog();
                 // A positive personID after the dialog closes means a person is still selected,
@@ -758,6 +759,7 @@ namespace amlak
             if (personIDLab.Text != "0" && personIDLab.Text.Length > 0)
             {
                 persons.personID = Convert.ToInt32(personIDLab.Text);
+                persons.addperson = false;
                 var frm = new persons();
                 frm.ShowDialog();
                 if (persons.personID > 0)
@@ -772,6 +774,7 @@ namespace amlak
             if (personIDLab2.Text != "0" && personIDLab2.Text.Length > 0)
             {
                 persons.personID = Convert.ToInt32(personIDLab2.Text);
+                persons.addperson = false;
                 var frm = new persons();
                 frm.ShowDialog();
                 if (persons.personID > 0)
@@ -786,6 +789,7 @@ namespace amlak
             if (personIDLab3.Text != "0" && personIDLab3.Text.Length > 0)
             {
                 persons.personID = Convert.ToInt32(personIDLab3.Text);
+                persons.addperson = false;
                 var frm = new persons();
                 frm.ShowDialog();
                 if (persons.personID > 0)
