@@ -318,9 +318,9 @@ namespace amlak
             txtlimit4p.Text = dataGridView2.Rows[e.RowIndex].Cells[10].Value.ToString();
             txtlimit5.Text = dataGridView2.Rows[e.RowIndex].Cells[11].Value.ToString();
             txtlimit5p.Text = dataGridView2.Rows[e.RowIndex].Cells[12].Value.ToString();
-            // The city is selected by matching this text against ShahrCode in the bound city list;
-            // if no city matches, nothing is selected.
-            city.SelectedValue = dataGridView2.Rows[e.RowIndex].Cells[13].Value.ToString();
+            // The city is selected by matching this code against ShahrCode in the bound city list
+            // (as the same type, which Mono needs); if no city matches, nothing is selected.
+            city.SelectedValue = dataGridView2.Rows[e.RowIndex].Cells[13].Value;
             nerkhdate.Text = dataGridView2.Rows[e.RowIndex].Cells[14].Value.ToString();
             txtrahn.Text = dataGridView2.Rows[e.RowIndex].Cells[15].Value.ToString();
         }
