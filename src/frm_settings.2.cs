@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using amlak.Reports;
-using Stimulsoft.Report;
 using FarsiLibrary.Utils;
 using System.Management;
 using System.Globalization;
