@@ -668,3 +668,5 @@ INSERT INTO tbl_nerkh (years, rent, limit1, limit1p, limit2, limit2p, limit3, li
 VALUES (N'1405', 0.25, 1000000000, 0.5, 5000000000, 0.4, 10000000000, 0.3, 50000000000, 0.2, 100000000000, 0.1,
     1001000, N'1405/01/01', N'1405/01/01', 0, 0.5)
 GO
+INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
+GO
