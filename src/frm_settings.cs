@@ -683,6 +683,12 @@ namespace amlak
                 }
             }
             city.SelectedValue = 1001000;
+            // Mono makes a grid's columns anew when its handle is created (when its tab is first
+            // shown), dropping the headers and hidden columns set below; so the handles come first.
+            foreach (DataGridView grid in new DataGridView[] { dvgtax, dataGridView2, dgvadmin, dgvemploy, dgvstaff })
+            {
+                IntPtr handle = grid.Handle;
+            }
             // The lookup combos are filled before the data grids and the company settings, so any
             // value that fillco_settings puts into them can find a matching item.
             fillmaliat();
