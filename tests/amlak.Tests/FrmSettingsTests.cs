@@ -228,8 +228,13 @@ namespace amlak.Tests
                 Assert.Equal(new[] { "ثبت پرونده ی جدید با موفقیت انجام شد " }, UI.Invoke(f, save));
             }
             using (var f = Open())
+            {
                 Assert.Contains(Rows(f, grid), r => r.Cells[1].Value.ToString() == prsid && r.Cells[3].Value.ToString() == "20"
                     && r.Cells[6].Value.ToString() == role && r.Cells[7].Value.ToString() == role);
+                UI.Get<TabControl>(f, "tabControl1").SelectedTab = UI.Get<TabPage>(f, "tabPage4");
+                Assert.Equal(new[] { "نام و نام خانوادگی", "درصد", "سمت " },
+                    UI.Get<DataGridView>(f, grid).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
+            }
         }
 
         [Fact]
