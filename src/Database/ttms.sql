@@ -46,3 +46,5 @@ CREATE TABLE Kharid_Detail (
     FactorDate nvarchar(10), VajhType nvarchar(50), SarFaslType tinyint, IsSent bit
 )
 GO
+INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
+GO

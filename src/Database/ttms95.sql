@@ -36,3 +36,5 @@ CREATE TABLE Kharid_Detail (
     CityCode int, IsSent bit, HCForoushandeType1Code tinyint, Sarjam bit
 )
 GO
+INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
+GO

@@ -69,6 +69,11 @@ namespace amlak.Tests
         [Fact]
         public void CompanyProfileIsSavedAndShownAgain()
         {
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Assert.True(UI.Get<Button>(main, "btnsettings").Enabled);
+            }
             Person("900001", "مریم", "احمدی");
             using (var f = Open())
             {
@@ -96,6 +101,8 @@ namespace amlak.Tests
                 c.Open();
                 Assert.Equal("املاک نمونه", cmd.ExecuteScalar());
             }
+            Assert.Equal("املاک نمونه", new DataBase().MySelect("select CompanyNameField from Moshakhasat").Rows[0][0]);
+            Assert.Equal("املاک نمونه", new DataBase().MySelect95("select CompanyNameField from Moshakhasat").Rows[0][0]);
         }
 
         [Fact]
