@@ -422,12 +422,6 @@ namespace amlak {
             
         }
         /// <summary>
-        /// These are static, so they hold the last chosen dossier across every instance of this
-        /// form.
-        /// </summary>
-        public static Int32 dossierID;
-        public static string req_id;
-        /// <summary>
         /// This opens the dossier of the selected row in a modal dialog. It relies on button4 being
         /// enabled only after a row with an ID was entered.
         /// </summary>
@@ -485,9 +479,8 @@ namespace amlak {
                 frm_dossier.dossierID = int.Parse(lbl_id_customer.Text);
                 req_id = lbl_reqid_customer.Text;
                 frm_dossier nfd = new frm_dossier();
-                // Here newdoss receives the record ID, whereas button4_Click passes the request
-                // number.
-                frm_dossier.newdoss = lbl_id_customer.Text;
+                // newdoss receives the request number, as in button4_Click.
+                frm_dossier.newdoss = lbl_reqid_customer.Text;
                 // This is modal, so the grid cannot be reused until the dossier form closes.
                 nfd.ShowDialog();
 
@@ -550,8 +543,7 @@ namespace amlak {
 
         private void floor_count_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar))
-               && (e.KeyChar != '.'))
+            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar)))
             {
                 e.Handled = true;
             }
@@ -559,8 +551,7 @@ namespace amlak {
 
         private void floor_count_t_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar))
-              && (e.KeyChar != '.'))
+            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar)))
             {
                 e.Handled = true;
             }
@@ -568,8 +559,7 @@ namespace amlak {
 
         private void txtunitfloor_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar))
-             && (e.KeyChar != '.'))
+            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar)))
             {
                 e.Handled = true;
             }
@@ -577,8 +567,7 @@ namespace amlak {
 
         private void txtunitfloor_t_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar))
-              && (e.KeyChar != '.'))
+            if (!char.IsControl(e.KeyChar) && (!char.IsDigit(e.KeyChar)))
             {
                 e.Handled = true;
             }

@@ -10,12 +10,6 @@ namespace amlak
 {
     public partial class frmdossier_req : Form
     {
-        /// <summary>
-        /// Static so the file number and name outlive the form; set on closing and read by the rest
-        /// of the program.
-        /// </summary>
-        public static string req_id;
-        public static string dossiername;
         private void button54_Click(object sender, EventArgs e)
         {
             // "0" in the label means the applicant file has not been saved yet, so there is no

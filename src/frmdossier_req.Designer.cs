@@ -586,17 +586,17 @@ namespace amlak
                 {
                     sql = sql + "  and gaz_unit=cast('" + chgazunit.Checked + "' as   bit)   ";
                 }
-                if (chgazunit.Checked == true)
+                if (chpower.Checked == true)
                 {
-                    sql = sql + "  and power=cast('" + chgazunit.Checked + "' as  bit)   ";
+                    sql = sql + "  and power=cast('" + chpower.Checked + "' as  bit)   ";
                 }
                 if (chpowerunit.Checked == true)
                 {
                     sql = sql + "  and power_unit=cast('" + chpowerunit.Checked + "' as   bit)   ";
                 }
-                if (chpowerunit.Checked == true)
+                if (chwater.Checked == true)
                 {
-                    sql = sql + "  and water=cast('" + chpowerunit.Checked + "' as bit)   ";
+                    sql = sql + "  and water=cast('" + chwater.Checked + "' as bit)   ";
                 }
                 if (chwaterunit.Checked == true)
                 {

@@ -88,7 +88,7 @@ namespace amlak
                 var cmd = new SqlCommand(strSQL);
                 cmd.Connection = coSQL;
                 cmd.Parameters.AddWithValue("@section", comsection.Text);
-                cmd.Parameters.AddWithValue("@sectionCode", comcounty.SelectedValue ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@sectionCode", comsection.SelectedValue ?? DBNull.Value);
                 cmd.ExecuteNonQuery();
                 coSQL.Close();
                 comsection.DataSource = null;
