@@ -139,12 +139,13 @@ namespace amlak
             txtdeposit.Text = r["deposit_f"].ToString();
             txtdeposit_t.Text = r["deposit_t"].ToString();
             brief.Text = r["brief"].ToString();
+            // Zone and tbl_section codes are int; province is kept as text.
             if (r["province"].ToString().Length > 0)
-                comprovince.SelectedValue = decimal.Parse(r["province"].ToString());
+                comprovince.SelectedValue = int.Parse(r["province"].ToString());
             if (r["city_id"] != DBNull.Value)
-                comcounty.SelectedValue = decimal.Parse(r["city_id"].ToString());
+                comcounty.SelectedValue = r["city_id"];
             if (r["section_id"] != DBNull.Value)
-                comsection.SelectedValue = decimal.Parse(r["section_id"].ToString());
+                comsection.SelectedValue = r["section_id"];
             comestate_type.Text = r["estate_type"].ToString();
             comapply_type.Text = r["apply_type"].ToString();
             comstatus.Text = r["status"].ToString();
