@@ -201,15 +201,14 @@ namespace amlak
         }
 
         /// <summary>
-        /// The next req number: one more than the number of the last applicant entered, or 1000 for
-        /// the first. ("1" stays free: callers read req_id "1" as no applicant.)
+        /// The next req number: one above the largest given to an applicant, or 1000 for the first
+        /// ("1" stays free: callers read req_id "1" as no applicant).
         /// </summary>
         string getReqNum()
         {
-            DataTable dt = bll.SelectProc(" req_id", "tbl_customer_req", " where id in (select max(id) from tbl_customer_req )");
-            if (dt.Rows.Count > 0)
-                return (long.Parse(dt.Rows[0][0].ToString()) + 1).ToString();
-            return "1000";
+            DataTable dt = bll.SelectProc("max(req_id)", "tbl_customer_req", "");
+            string last = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
+            return last == string.Empty ? "1000" : (decimal.Parse(last) + 1).ToString("0");
         }
 
         /// <summary>

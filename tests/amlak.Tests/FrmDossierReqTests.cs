@@ -111,8 +111,8 @@ namespace amlak.Tests
         [Fact]
         public void NewApplicantIsSavedUnderTheNextNumberAndReopensWithItsValues()
         {
-            object last = Scalar("select req_id from tbl_customer_req where id in (select max(id) from tbl_customer_req)");
-            string expected = last == null ? "1000" : (Convert.ToInt64(last) + 1).ToString();
+            object last = Scalar("select max(req_id) from tbl_customer_req");
+            string expected = last == DBNull.Value ? "1000" : (Convert.ToInt64(last) + 1).ToString();
             string prsid = Person();
             int id;
             using (var f = SaveApplicant(prsid, 100000000, 300000000))
