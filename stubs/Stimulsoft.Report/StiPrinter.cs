@@ -1,6 +1,7 @@
 // Stand-in for Stimulsoft Reports (printing): not the vendor's renderer.
 // Draws the title, the shown variables and each table's rows as plain text lines on the
-// default printer, right to left, over as many pages as they take.
+// default printer, right to left, over as many pages as they take. It draws in points: Mono's
+// printing places text in points and shapes in the page's hundredths of an inch.
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -38,13 +39,14 @@ namespace Stimulsoft.Report
                 int next = 0;
                 doc.PrintPage += (s, e) =>
                 {
-                    Rectangle area = e.MarginBounds;
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    var area = RectangleF.FromLTRB(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Right * 0.72f, e.MarginBounds.Bottom * 0.72f);
                     float y = area.Top;
                     while (next < lines.Count)
                     {
                         string[] cells = lines[next].Key;
                         Font f = lines[next].Value ? bold : font;
-                        float width = (float)area.Width / cells.Length;
+                        float width = area.Width / cells.Length;
                         float height = cells.Max(c => e.Graphics.MeasureString(c, f, (int)width, format).Height);
                         if (y + height > area.Bottom && y > area.Top)
                             break;
