@@ -10,7 +10,6 @@ using FarsiLibrary.Utils;
 using cn = System.Data.SqlClient;
 using ds = System.Data;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 
 namespace amlak
