@@ -34,7 +34,7 @@ namespace Stimulsoft.Report
             Controls.Add(tabs);
 
             var header = new TextBox { Dock = DockStyle.Top, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
-            header.Lines = new[] { rendered.Title }.Concat(rendered.Variables.Select(v => v.Key + " : " + v.Value)).ToArray();
+            header.Lines = new[] { rendered.Title }.Concat(rendered.Variables.Select(v => v.Key == "" ? v.Value : v.Key + " : " + v.Value)).ToArray();
             header.Height = 20 * System.Math.Min(header.Lines.Length + 1, 8);
             Controls.Add(header);
 

@@ -18,7 +18,7 @@ namespace Stimulsoft.Report
             var lines = new List<KeyValuePair<string[], bool>>();
             lines.Add(new KeyValuePair<string[], bool>(new[] { rendered.Title }, true));
             foreach (var v in rendered.Variables)
-                lines.Add(new KeyValuePair<string[], bool>(new[] { v.Key, v.Value }, false));
+                lines.Add(new KeyValuePair<string[], bool>(v.Key == "" ? new[] { v.Value } : new[] { v.Key, v.Value }, false));
             foreach (DataTable table in rendered.Tables)
             {
                 lines.Add(new KeyValuePair<string[], bool>(new[] { table.TableName }, true));

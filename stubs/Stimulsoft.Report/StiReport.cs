@@ -7,9 +7,10 @@
 //   <StiReport title="... {var} ..." paper="A5">            title and paper are optional
 //     <Variable name="req_id" />                              fed by report["req_id"] = ...
 //     <Variable name="hrent" caption="اجاره به حروف" />       with a caption: shown with its value
+//                                                             (caption="": the value alone)
 //     <DataSource name="d" caption="..." connection="Connection" card="true">
 //       <Sql>SELECT ... WHERE req_id = {req_id}</Sql>         {var}: sent as the parameter @var
-//       <Field name="column" caption="header" />              none listed: every column
+//       <Field name="column" caption="header" format="#,0" />   none listed: every column
 //     </DataSource>
 //     <DataSource name="dt" />                                no Sql: the data of RegData("dt", ...)
 //   </StiReport>
@@ -94,9 +95,9 @@ namespace Stimulsoft.Report
             foreach (var source in layout.Elements("DataSource"))
             {
                 DataTable data = Fetch(source);
-                var fields = source.Elements("Field").Select(f => new KeyValuePair<string, string>((string)f.Attribute("name"), (string)f.Attribute("caption") ?? (string)f.Attribute("name"))).ToList();
+                var fields = source.Elements("Field").ToList();
                 if (fields.Count == 0)
-                    fields = data.Columns.Cast<DataColumn>().Select(c => new KeyValuePair<string, string>(c.ColumnName, c.ColumnName)).ToList();
+                    fields = data.Columns.Cast<DataColumn>().Select(c => new XElement("Field", new XAttribute("name", c.ColumnName))).ToList();
                 var shown = new DataTable((string)source.Attribute("caption") ?? (string)source.Attribute("name"));
                 if ((bool?)source.Attribute("card") == true)
                 {
@@ -104,18 +105,30 @@ namespace Stimulsoft.Report
                     shown.Columns.Add("مقدار");
                     foreach (DataRow row in data.Rows)
                         foreach (var f in fields)
-                            shown.Rows.Add(f.Value, Convert.ToString(row[f.Key]));
+                            shown.Rows.Add(Caption(f), Cell(row, f));
                 }
                 else
                 {
                     foreach (var f in fields)
-                        shown.Columns.Add(f.Value);
+                        shown.Columns.Add(Caption(f));
                     foreach (DataRow row in data.Rows)
-                        shown.Rows.Add(fields.Select(f => (object)Convert.ToString(row[f.Key])).ToArray());
+                        shown.Rows.Add(fields.Select(f => (object)Cell(row, f)).ToArray());
                 }
                 result.Tables.Add(shown);
             }
             return result;
+        }
+
+        static string Caption(XElement field)
+        {
+            return (string)field.Attribute("caption") ?? (string)field.Attribute("name");
+        }
+
+        static string Cell(DataRow row, XElement field)
+        {
+            object value = row[(string)field.Attribute("name")];
+            string format = (string)field.Attribute("format");
+            return format != null && value is IFormattable ? ((IFormattable)value).ToString(format, null) : Convert.ToString(value);
         }
 
         DataTable Fetch(XElement source)
