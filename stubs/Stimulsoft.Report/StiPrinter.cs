@@ -28,7 +28,7 @@ namespace Stimulsoft.Report
             }
 
             using (var doc = new PrintDocument())
-            using (var font = new Font(FontFamily.GenericSansSerif, 9))
+            using (var font = new Font(FontFamily.GenericSansSerif, 8))
             using (var bold = new Font(font, FontStyle.Bold))
             using (var format = new StringFormat(StringFormatFlags.DirectionRightToLeft))
             {
@@ -47,11 +47,11 @@ namespace Stimulsoft.Report
                         string[] cells = lines[next].Key;
                         Font f = lines[next].Value ? bold : font;
                         float width = area.Width / cells.Length;
-                        float height = cells.Max(c => e.Graphics.MeasureString(c, f, (int)width, format).Height);
+                        float height = cells.Max(c => e.Graphics.MeasureString(c, f, (int)width - 4, format).Height);
                         if (y + height > area.Bottom && y > area.Top)
                             break;
                         for (int i = 0; i < cells.Length; i++)
-                            e.Graphics.DrawString(cells[i], f, Brushes.Black, new RectangleF(area.Right - (i + 1) * width, y, width, height), format);
+                            e.Graphics.DrawString(cells[i], f, Brushes.Black, new RectangleF(area.Right - (i + 1) * width + 2, y, width - 4, height), format);
                         y += height + 2;
                         next++;
                     }
