@@ -9,7 +9,7 @@ namespace Stimulsoft.Report
 {
     internal class StiPreviewForm : Form
     {
-        public StiPreviewForm(StiReport report, StiRendered rendered)
+        public StiPreviewForm(StiRendered rendered)
         {
             Text = rendered.Title;
             RightToLeft = RightToLeft.Yes;

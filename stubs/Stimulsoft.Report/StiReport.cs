@@ -69,7 +69,7 @@ namespace Stimulsoft.Report
 
         public void Show()
         {
-            new StiPreviewForm(this, Render()).Show();
+            new StiPreviewForm(Render()).Show();
         }
 
         public void ShowWithRibbonGUI()
