@@ -393,6 +393,12 @@ namespace amlak
             this.Close();
         }
 
+        // Opens the sort picker; sql_command reads its frmSort.sortedFieldsArrayList.
+        private void btnForm_Click(object sender, EventArgs e)
+        {
+            new frmSort().ShowDialog();
+        }
+
         private void btnAddField_Click(object sender, EventArgs e)
         {
             availableFieldsListBox.Items.AddRange(availableFieldsArrayListName.ToArray());

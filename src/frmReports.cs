@@ -9,12 +9,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Security.Principal;
 using System.Security.AccessControl;
-using JntNum2Text;
 using System.Drawing.Imaging;
-using amlak.UserControls;
-using Ionic.Zip;
-using amlak.SortingUserControls;
-using amlak.Helper;
 
 namespace amlak
 {
@@ -47,6 +42,15 @@ namespace amlak
         public SqlDataAdapter newDataAdapter = new SqlDataAdapter();
         public BindingSource newBindingSource = new BindingSource();
         private string folder = @"C:\Temp";
+        // Shared through the type name (frmReport.availableFiltersArrayList in button14_Click), so static.
+        public static ArrayList availableFieldsArrayList = new ArrayList();
+        public static ArrayList availableFieldsArrayListName = new ArrayList();
+        public static ArrayList availableFiltersArrayList = new ArrayList();
+        public static ArrayList availableFiltersArrayListName = new ArrayList();
+        public static ArrayList selectedFieldsArrayList = new ArrayList();
+        public static ArrayList selectedFieldsArrayListName = new ArrayList();
+        public static ArrayList availableCellsArrayListName = new ArrayList();
+        public static bool showResult;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn54;
