@@ -11,7 +11,7 @@ namespace amlak
 
             int simpleHomeSwitch = filterComboBox.SelectedIndex;
 
-            switch (simpleHomeSwitch)
+            switch (comboBox_table.SelectedIndex == 0 ? simpleHomeSwitch : -1)
             {
                 case 0:
                     search_field(0);
@@ -151,7 +151,7 @@ namespace amlak
                     });
                     conditionComboBox.SelectedIndex = 0;
                     break;
-                case 13:
+                case 14:
                     search_field(0);
                     conditionComboBox.Items.AddRange(new object[]
                     {
@@ -165,7 +165,7 @@ namespace amlak
                     });
                     conditionComboBox.SelectedIndex = 0;
                     break;
-                case 14:
+                case 13:
                     search_field(0);
                     conditionComboBox.Items.AddRange(new object[]
                     {
@@ -228,10 +228,10 @@ namespace amlak
                 case 26:
                     search_field(3);
                     break;
-                case 27:
+                case 28:
                     search_field(3);
                     break;
-                case 28:
+                case 27:
                     search_field(0);
                     conditionComboBox.Items.AddRange(new object[]
                     {
@@ -247,8 +247,6 @@ namespace amlak
                     search_field(3);
                     break;
                 case 31:
-                    search_field(3);
-                    break;
                 case 32:
                     search_field(0);
                     conditionComboBox.Items.AddRange(new object[]
@@ -349,13 +347,7 @@ namespace amlak
                     conditionComboBox.SelectedIndex = 0;
                     break;
                 case 43:
-                    search_field(0);
-                    conditionComboBox.Items.AddRange(new object[]
-                    {
-                        "دارد",
-                        "ندارد"
-                    });
-                    conditionComboBox.SelectedIndex = 0;
+                    search_field(3);
                     break;
                 case 44:
                     search_field(0);

@@ -51,12 +51,12 @@ namespace amlak
                         // Both bounds are inclusive and are compared as text. The order therefore
                         // follows character order. "1402/05/01" sorts before "1402/11/01" only
                         // because both have the same zero-padded width.
-                        availableFiltersArrayList.Add(" [regdate]>=N'" + SqlEscape(dateFromTextBox.Text) + "' AND [regdate]<=N'" + SqlEscape(dateToTextBox.Text) + "'");
+                        availableFiltersArrayList.Add(" [regdate2]>=N'" + SqlEscape(dateFromTextBox.Text) + "' AND [regdate2]<=N'" + SqlEscape(dateToTextBox.Text) + "'");
                         break;
                     case 4:
                         //4. تاریخ تحویل مدارک
                         filter_field(2);
-                        availableFiltersArrayList.Add(" [regdate2]>=N'" + SqlEscape(dateFromTextBox.Text) + "' AND [regdate2]<=N'" + SqlEscape(dateToTextBox.Text) + "'");
+                        availableFiltersArrayList.Add(" [regdate]>=N'" + SqlEscape(dateFromTextBox.Text) + "' AND [regdate]<=N'" + SqlEscape(dateToTextBox.Text) + "'");
                         break;
                     case 5:
                         //5. تاریخ مراجعه
@@ -123,13 +123,13 @@ namespace amlak
                     // مشخصات مکانی ملک
                     case 16:
                         //16. آدرس
-                        filter_field(0);
-                        availableFiltersArrayList.Add(" [address] =N'" + SqlEscape(conditionComboBox.Text) + "' ");
+                        filter_field(1);
+                        availableFiltersArrayList.Add(" [address] =N'" + SqlEscape(searchTextBox.Text) + "' ");
                         break;
                     case 17:
                         //17. تلفن
-                        filter_field(0);
-                        availableFiltersArrayList.Add(" [phone_num] =N'" + SqlEscape(conditionComboBox.Text) + "' ");
+                        filter_field(1);
+                        availableFiltersArrayList.Add(" [phone_num] =N'" + SqlEscape(searchTextBox.Text) + "' ");
                         break;
                     case 18:
                         //18. استان
@@ -310,13 +310,8 @@ namespace amlak
                         break;
                     case 43:
                         //43.  متراژ حیاط 
-                        filter_field(0);
-                        // Despite the area label, this field is filtered as a yes/no value, like
-                        // the other cases in this group.
-                        if (conditionComboBox.SelectedIndex == 0)
-                            availableFiltersArrayList.Add(" [yardmeter] =N'True' ");
-                        else
-                            availableFiltersArrayList.Add(" [yardmeter] =N'False' ");
+                        filter_field(3);
+                        availableFiltersArrayList.Add(" [yardmeter] >=" + SqlNumber(searchTextBox.Text) + " and [yardmeter] <=" + SqlNumber(searchTextBoxto.Text) + " ");
                         break;
                     case 44:
                         //44.  هوت اسپینگ 
@@ -609,7 +604,7 @@ namespace amlak
                     case 5:
                         //5.نوع ارسالی
                         filter_field(0);
-                        availableFiltersArrayList.Add(" [sent]= N'" + SqlEscape(conditionComboBox.Text) + "' ");
+                        availableFiltersArrayList.Add(" [sent]= " + (conditionComboBox.SelectedIndex == 0 ? 1 : 0) + " ");
                         break;
                     case 6:
                         //6.شماره ملک
