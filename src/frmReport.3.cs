@@ -21,8 +21,6 @@ namespace amlak
             if (filterListBox.SelectedIndex >= 0)
             {
                 int i = 0;
-                availableFieldsArrayListName.Add(availableFiltersArrayListName[filterListBox.SelectedIndex]);
-                availableFieldsArrayList.Add(availableFiltersArrayList[filterListBox.SelectedIndex]);
                 i = filterListBox.SelectedIndex;
                 availableFiltersArrayListName.RemoveAt(filterListBox.SelectedIndex);
                 availableFiltersArrayList.RemoveAt(filterListBox.SelectedIndex);
@@ -401,7 +399,6 @@ namespace amlak
 
         private void btnAddField_Click(object sender, EventArgs e)
         {
-            availableFieldsListBox.Items.AddRange(availableFieldsArrayListName.ToArray());
             if (availableFieldsListBox.SelectedIndex >= 0)
             {
                 int i = 0;
@@ -437,7 +434,6 @@ namespace amlak
 
         private void btnRemoveField_Click(object sender, EventArgs e)
         {
-            selectedFieldsListBox.Items.AddRange(selectedFieldsArrayListName.ToArray());
             if (selectedFieldsListBox.SelectedIndex >= 0)
             {
                 int i = 0;
@@ -475,7 +471,7 @@ namespace amlak
 
         private void btnUp_Click(object sender, EventArgs e)
         {
-            if ((selectedFieldsListBox.Items.Count != 0) && (selectedFieldsListBox.SelectedIndex != 0))
+            if ((selectedFieldsListBox.Items.Count != 0) && (selectedFieldsListBox.SelectedIndex > 0))
             {
                 int i = selectedFieldsListBox.SelectedIndex;
                 var value1 = selectedFieldsArrayList[i];
@@ -492,7 +488,7 @@ namespace amlak
 
         private void btnDown_Click(object sender, EventArgs e)
         {
-            if ((selectedFieldsListBox.Items.Count != 0) && (selectedFieldsListBox.SelectedIndex != (selectedFieldsListBox.Items.Count - 1)))
+            if ((selectedFieldsListBox.SelectedIndex >= 0) && (selectedFieldsListBox.SelectedIndex != (selectedFieldsListBox.Items.Count - 1)))
             {
 
                 int i = selectedFieldsListBox.SelectedIndex;
@@ -609,7 +605,7 @@ namespace amlak
         private void dateFromTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                this.dateFromTextBox.Focus();
+                this.dateToTextBox.Focus();
         }
 
         public void ExportImagesFromDatabase()

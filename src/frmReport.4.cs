@@ -86,7 +86,7 @@ namespace amlak
                 else if (comboBox2.SelectedIndex == 8)
                 {
                     //گزارش پروانه های منقضی شده
-                    sqlstr = " WHERE  (license_expire_date<='" + dateFromTextBox.Text +
+                    sqlstr = " WHERE  (license_expire_date>='" + dateFromTextBox.Text +
                          "') and (license_expire_date <='" + dateToTextBox.Text + "') ";
                     selectString = " FROM [urecdb].[dbo].[View_license_expir_date_max] ";
                 }
@@ -645,7 +645,7 @@ namespace amlak
 
                 text = "";
 
-                if (comboBox2.SelectedIndex == 14 && comboBox3.SelectedIndex == 2)
+                if (comboBox2.SelectedIndex == 14 && comboBox3.SelectedIndex == 1)
                 {
 
                     text = " SELECT DISTINCT dossier_num,first_name,last_name,cell_phone,supervisor_first_name,supervisor_last_name,supervisor_cell_phone";
@@ -661,10 +661,11 @@ namespace amlak
                         mainDataGridView.Columns[6].HeaderText = "همراه";
                         button8.Text = mainDataGridView.RowCount.ToString();
                         btnExcel_Click(sender, e);
+                        return;
                     }
                 }
 
-                if (comboBox2.SelectedIndex == 15 && comboBox3.SelectedIndex == 2)
+                if (comboBox2.SelectedIndex == 15 && comboBox3.SelectedIndex == 1)
                 {
 
                     text = " SELECT DISTINCT dossier_num,first_name,last_name,cell_phone";
@@ -675,11 +676,9 @@ namespace amlak
                         mainDataGridView.Columns[1].HeaderText = "نام";
                         mainDataGridView.Columns[2].HeaderText = "نام خانوادگی";
                         mainDataGridView.Columns[3].HeaderText = "همراه";
-                        mainDataGridView.Columns[4].HeaderText = "نام مباشر ";
-                        mainDataGridView.Columns[5].HeaderText = "مباشر نام خانوادگی";
-                        mainDataGridView.Columns[6].HeaderText = "همراه";
                         button8.Text = mainDataGridView.RowCount.ToString();
                         btnExcel_Click(sender, e);
+                        return;
                     }
                 }
 
