@@ -81,7 +81,7 @@ namespace amlak
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(48, 25);
             this.btnAdd.TabIndex = 5;
-            this.btnAdd.Text = "<";
+            this.btnAdd.Text = ">";
             this.btnAdd.UseVisualStyleBackColor = true;
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
@@ -92,7 +92,7 @@ namespace amlak
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.Size = new System.Drawing.Size(48, 25);
             this.btnRemove.TabIndex = 6;
-            this.btnRemove.Text = ">";
+            this.btnRemove.Text = "<";
             this.btnRemove.UseVisualStyleBackColor = true;
             this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             // 
