@@ -1147,12 +1147,12 @@ namespace amlak
 						// female value picks the first image; any other value, including empty,
 						// picks the second.
 						picturePictureBox.Image = Image.FromFile(Environment.CurrentDirectory
-						 + @"\mrsicon2.png");
+						 + System.IO.Path.DirectorySeparatorChar + "mrsicon2.png");
 					}
 					else
 					{
 						picturePictureBox.Image = Image.FromFile(Environment.CurrentDirectory
-						  + @"\buttonItem11.Image.png");
+						  + System.IO.Path.DirectorySeparatorChar + "buttonItem11.Image.png");
 					}
 					if (dt.Rows[0]["Shakhs_type"] != null)
 					{
