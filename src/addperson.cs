@@ -220,13 +220,12 @@ namespace amlak
 			{
 				clsRegular clsregular = new clsRegular();
 				// "0" and "0123456789" are the agreed entries for a person with no national code
-				// (label7 tells the user this). This form closes first, the person editor opens,
-				// and then the name it returns is searched by surname.
+				// (label7 tells the user this). The person editor opens, and then the name it
+				// returns ("first last") is searched by full name, so it can be picked here.
 				if (searchTextBox.Text == "0" || searchTextBox.Text == "0123456789")
 				{
 					persons.addperson = true;
 					persons.nationalCode =searchTextBox.Text;
-					Close();
 					persons frmpersons1 = new persons();
 					frmpersons1.ShowDialog();
 					// The text is set while the combo is still on national code (index 1), so the
@@ -234,7 +233,7 @@ namespace amlak
 					// search is run explicitly. Swapping these two lines would search the name as
 					// a national code.
 					searchTextBox.Text = persons.snamefam;
-					searchComboBox.SelectedIndex = 2;
+					searchComboBox.SelectedIndex = 3;
 					btnSearch_Click(sender, e);
 					
 				}

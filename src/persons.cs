@@ -196,10 +196,11 @@ namespace amlak
 						daCode.SelectCommand.Parameters.AddWithValue("@PMcode", mcode.Text);
 						daCode.Fill(dt);
 					}
-					// A national code of "0" skips the duplicate check. The on-form hint asks
-					// users with no code to enter zero, so many rows may share it. This lookup has
-					// no Deleted filter, so deleted rows also count as duplicates.
-					if (dt.Rows.Count == 0 || mcode.Text == "0")
+					// A national code of "0" or "0123456789" (the entry addperson's hint gives)
+					// skips the duplicate check. The on-form hint asks users with no code to enter
+					// zero, so many rows may share it. This lookup has no Deleted filter, so deleted
+					// rows also count as duplicates.
+					if (dt.Rows.Count == 0 || mcode.Text == "0" || mcode.Text == "0123456789")
 					{
 						var dt3 = new DataTable();
 
