@@ -1389,7 +1389,9 @@ namespace amlak
 				stOutput += stLine + "\r\n";
 			}
 
-			byte[] output = unicode.GetBytes(stOutput);
+			// The Persian yeh is written as the Arabic one, as Windows' best fit for code page 1256 does
+			// (Mono's code page has no best fit and would write '?').
+			byte[] output = unicode.GetBytes(stOutput.Replace('ی', 'ي'));
 			System.IO.FileStream f1 = new System.IO.FileStream(filename, System.IO.FileMode.Create);
 			System.IO.BinaryWriter w = new System.IO.BinaryWriter(f1);
 			w.Write(output, 0, output.Length);
