@@ -72,6 +72,10 @@ namespace amlak.Tests
                 {
                     var dialog = f.GetType().Name == "DialogForm" ? Get<object>(f, "owner") as FileDialog : null;
                     if (dialog == null) continue;
+                    // Mono's dialog lists the folder on a worker thread that calls back into the
+                    // dialog: closing it before the listing ends crashes the process.
+                    var lister = Get<System.Threading.Thread>(Get<object>(Get<object>(dialog, "mwfFileView"), "vfs"), "worker");
+                    if (lister == null || lister.IsAlive) continue;
                     timer.Stop();
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
                     Get<Button>(dialog, "openSaveButton").PerformClick();
