@@ -76,6 +76,31 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void MainFormOpensThePersonList()
+        {
+            int listed = -1;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                addperson list = Application.OpenForms.OfType<addperson>().FirstOrDefault(f => f.Visible);
+                if (list == null) return;
+                timer.Stop();
+                UI.Invoke(list, "button7_Click");
+                listed = UI.Get<DataGridView>(list, "tbl_personDataGridView").Rows.Count;
+                list.Close();
+            };
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Assert.True(UI.Get<Button>(main, "btnaddperson").Enabled);
+                timer.Start();
+                UI.Invoke(main, "btnaddperson_Click");
+                timer.Dispose();
+            }
+            Assert.Equal(Convert.ToInt32(Db.Scalar("select count(*) from Personneww where Deleted=0")), listed);
+        }
+
+        [Fact]
         public void NewPersonIsSavedAndFoundByCodeNationalCodeSurnameFullNameAndMobile()
         {
             Assert.Empty(Save("0012345679", "09121110001", "کیوان", "شاهرخی‌نیا"));
