@@ -17,6 +17,9 @@ if [ ${#need[@]} -gt 0 ]; then
   $sudo apt-get update -qq && DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
 
+# FreeTDS's ODBC driver, which DataBase reaches the TTMS databases (ttms, ttms95) through
+odbcinst -q -d | grep -q FreeTDS || $sudo odbcinst -i -d -f /usr/share/tdsodbc/odbcinst.ini >/dev/null || exit 1
+
 dotnet build amlak.sln -nologo -v q -clp:ErrorsOnly || exit 1
 
 # The stand-ins

@@ -23,6 +23,26 @@ namespace amlak.Properties {
             }
         }
         
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Driver=FreeTDS;Server=127.0.0.1;Port=1433;Database=ttms;UID=sa;PWD=amlak;TDS_Version=7.4")]
+        public string ttmsConnectionString {
+            get {
+                return ((string)(this["ttmsConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Driver=FreeTDS;Server=127.0.0.1;Port=1433;Database=ttms95;UID=sa;PWD=amlak;TDS_Version=7.4")]
+        public string ttms95ConnectionString {
+            get {
+                return ((string)(this["ttms95ConnectionString"]));
+            }
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("1405")]
