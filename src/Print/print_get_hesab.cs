@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using amlak.App_Code;
 using System.Data.SqlClient;
 using System.Data;
-using MWS;
 
 
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 
 
-using amlak.Codes;
 using amlak.App_Code;
 
 

@@ -1,5 +1,4 @@
 using amlak.App_Code;
-using Stimulsoft.Report.Dictionary;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Data.SqlClient;
 using amlak.Print;
-using amlak.Print.clsClasses;
-using amlak.Main;
 
 namespace amlak.Print
 {

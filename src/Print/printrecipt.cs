@@ -14,7 +14,6 @@ using GMap.NET.WindowsForms.Markers;
 using GMap.NET.WindowsForms.ToolTips;
 
 
-using Stimulsoft.Report;
 
 using amlak.App_Code;
 
