@@ -11,7 +11,7 @@ namespace amlak.Print
 {
     /// <summary>
     /// Builds and previews the customer statement. Row position and the running balance live in
-    /// fields and locals, so a page can stop mid-list and the next PrintPage call carries on from
+    /// fields, so a page can stop mid-list and the next PrintPage call carries on from
     /// there.
     /// </summary>
     class print_hesab_kol
@@ -57,6 +57,7 @@ namespace amlak.Print
         /// starts at the first row again.
         /// </summary>
         int i;
+        double mandeh = 0;
         long cost = 0;
         bool finished = false;
         int radif = 0;
@@ -144,13 +145,16 @@ namespace amlak.Print
             }
             reader2.Close();
             conn.Close();
-            // The running balance starts at zero on every page call, and so do the four sums
-            // below.
-            double mandeh = 0;
+            // The running balance and the four sums start at zero with the first row only, so they
+            // carry over from page to page.
+            if (i == 0)
+            {
+            mandeh = 0;
             sellsum = 0;
             buysum = 0;
             getsum = 0;
             paysum = 0;
+            }
             // k is the vertical cursor and starts 30 units from the top of each page. x (30) is
             // the data row height and y (20) is the text and header-row height.
             int acty = 0, k = 30, h = 200, u = 42, x = 30, y = 20;
@@ -320,9 +324,10 @@ namespace amlak.Print
                             e.Graphics.DrawString("شماره فکس : " + fax, font6, Brushes.Black, new RectangleF(600, k + 5, 200, y), stringFormat3);
                             e.Graphics.DrawString("ایمیل : " + email, font6, Brushes.Black, new RectangleF(30, k + 5, 190, y), stringFormat3);
 
-                            // k is cleared, and i is not advanced before returning. The next call
-                            // starts a fresh page at the same index.
+                            // The row just drawn is counted before returning, so the next page
+                            // starts at the following row.
                             k = 0;
+                            i++;
                             e.HasMorePages = true;
                             return;
                         }

@@ -52,6 +52,7 @@ namespace amlak.Print
         string _brief = string.Empty;
         string _trhname = string.Empty;
         int radif = 0;
+        double m = 0;
         double _atotal = 0;
         double _afree = 0;
         double _atotaltotal = 0;
@@ -147,15 +148,16 @@ namespace amlak.Print
             }
             dr.Close();
             sclcon.Close();
-            // The running balance is local to this call. Together with the sums reset below, the
-            // balance column and the total row reflect only the rows printed since this call
-            // began, which is the current page.
-            double m = 0;
-
+            // The running balance and the sums start again only with the first row, so they carry
+            // over from page to page and the total row covers the whole statement.
+            if (i == 0)
+            {
+            m = 0;
             sellsum = 0;
             buysum = 0;
             getsum = 0;
             paysum = 0;
+            }
             int n = 0;
             int y = 20;
             int s = 200;
@@ -367,7 +369,7 @@ namespace amlak.Print
                      if (m > 0)
                         e.Graphics.DrawString(string.Format("{0:n0}", m).ToString() + " ریال بد", fdb, Brushes.Black, new RectangleF(130, a + 5, 100, y), strformat1);
                     if (m < 0)
-                        e.Graphics.DrawString(string.Format("{0:n0}", m).ToString() + " ریال بس", fdb, Brushes.Black, new RectangleF(130, a + 5, 100, y), strformat1);
+                        e.Graphics.DrawString(string.Format("{0:n0}", Math.Abs(m)).ToString() + " ریال بس", fdb, Brushes.Black, new RectangleF(130, a + 5, 100, y), strformat1);
                     
                 }
                 a += x;

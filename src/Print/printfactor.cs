@@ -359,22 +359,24 @@ namespace amlak.Print
 
 
            //لوگو
+           // Without a logo the message is shown and the rest of the page is still drawn.
            if (_imageurl.Length <= 1)
            {
                MessageBox.Show("تصویر لوگو را در تنظیمات نرم افزار انتخاب نکرده اید ");
-               return;
            }
 
-           if (!System.IO.File.Exists(_imageurl))
+           else if (!System.IO.File.Exists(_imageurl))
            {
                MessageBox.Show("در مسیر انتخابی لوگوی مشاور املاک تصویری یافت نشد ");
-               return;
            }
 
+           else
+           {
            // Image.FromFile keeps the file locked until the image is disposed, which does not
            // happen here.
            Image ImageLogo = Image.FromFile(_imageurl);
            g.DrawImage(ImageLogo, 680, 20, 65, 65);
+           }
            e.Graphics.DrawString("مشاور املاک " + _title, PreniumFont, new SolidBrush(
                  Color.Black), 500, 30, FarsiLeftFormat2);
            e.Graphics.DrawString("فاکتور پرداخت کمیسیون" , ChaparFont, new SolidBrush(

@@ -63,7 +63,7 @@ namespace amlak.Print
             }
            
             PrintDialog pd = new PrintDialog();
-            PrintDocument pdoc = new PrintDocument();
+            pdoc = new PrintDocument();
             PrinterSettings ps = new PrinterSettings();
             // PaperSize is given in hundredths of an inch, so 826 x 1169 is A4. Because the page
             // is landscape, the drawable width is about 1169, and that fits the columns between x
@@ -231,9 +231,9 @@ namespace amlak.Print
 
                         _maliat = dt.Rows[i][8].ToString();
                         _avarez = dt.Rows[i][9].ToString();
-                        // The payable amount adds tax and levies to the amount before the
-                        // discount. For example, 1,000,000 + 90,000 + 10,000 = 1,100,000.
-                        _total = decimal.Parse(_mablag) + decimal.Parse(_maliat) + decimal.Parse(_avarez);
+                        // The payable amount adds tax and levies to the net amount. For example,
+                        // 900,000 + 90,000 + 10,000 = 1,000,000.
+                        _total = _fmablag + decimal.Parse(_maliat) + decimal.Parse(_avarez);
                     }
                     else
                     {
@@ -251,7 +251,7 @@ namespace amlak.Print
                         _fmablag = decimal.Parse(_mablag) - decimal.Parse(_free);
                         _maliat = dt.Rows[i][5].ToString();
                         _avarez = dt.Rows[i][6].ToString();
-                        _total = decimal.Parse(_mablag) + decimal.Parse(_maliat) + decimal.Parse(_avarez);
+                        _total = _fmablag + decimal.Parse(_maliat) + decimal.Parse(_avarez);
                     }
 
                     // The page-full check comes after the row is read but before it is drawn. Row

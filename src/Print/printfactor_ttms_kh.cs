@@ -236,7 +236,7 @@ namespace amlak.Print
                                 _fmablag = decimal.Parse(_mablag) - decimal.Parse(_free);
                                 _maliat = dt.Rows[i][8].ToString();
                                 _avarez = dt.Rows[i][9].ToString();
-                                _total = decimal.Parse(_mablag) + decimal.Parse(_maliat) + decimal.Parse(_avarez);
+                                _total = _fmablag + decimal.Parse(_maliat) + decimal.Parse(_avarez);
 
                                 
 

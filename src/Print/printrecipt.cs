@@ -322,10 +322,13 @@ _num = decimal.Parse(dt.Rows[i][9].ToString());
            g.DrawRectangle(blackPen,rect);
           
 
-           // Image.FromFile throws when the file does not exist or the path is empty, so the page
-           // only draws when a valid logo path is set in the currency settings.
+           // Image.FromFile throws when the file does not exist or the path is empty, so the logo
+           // is drawn only when its file is there; the rest of the page draws either way.
+           if (System.IO.File.Exists(_imageurl))
+           {
            Image imghedar = System.Drawing.Image.FromFile(_imageurl);
            g.DrawImage(imghedar, 680, 20, 65, 65);
+           }
 
 
 
