@@ -157,8 +157,10 @@ namespace SqlServerStandIn
         {
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, Mode = SqliteOpenMode.ReadWriteCreate, Pooling = false }.ToString());
             c.Open();
-            Exec(c.Handle, wal ? "PRAGMA journal_mode=WAL; PRAGMA synchronous=NORMAL" : "PRAGMA journal_mode=DELETE");
+            // The wait comes first: setting the journal mode also waits for a lock (another
+            // connection of the same database may be closing and checkpointing its log).
             raw.sqlite3_busy_timeout(c.Handle, 15000);
+            Exec(c.Handle, wal ? "PRAGMA journal_mode=WAL; PRAGMA synchronous=NORMAL" : "PRAGMA journal_mode=DELETE");
             return c;
         }
 
