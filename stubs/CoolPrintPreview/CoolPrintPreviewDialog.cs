@@ -23,6 +23,7 @@ namespace amlak
             {
                 printController = Document.PrintController;
                 Document.PrintController = new StandardPrintController();
+                Document.QueryPageSettings += TurnLandscape;
             }
             // Mono's dialog has a ToolBar whose first button, Print, does nothing; .NET's has a ToolStrip.
             foreach (ToolBar bar in Controls.OfType<ToolBar>())
@@ -38,6 +39,8 @@ namespace amlak
         {
             if (Document != null && printController != null)
                 Document.PrintController = printController;
+            if (Document != null)
+                Document.QueryPageSettings -= TurnLandscape;
             base.OnFormClosed(e);
         }
 
@@ -45,6 +48,7 @@ namespace amlak
         {
             PrintController preview = Document.PrintController;
             Document.PrintController = printController ?? new StandardPrintController();
+            Document.QueryPageSettings -= TurnLandscape;
             try
             {
                 Document.Print();
@@ -52,7 +56,20 @@ namespace amlak
             finally
             {
                 Document.PrintController = preview;
+                Document.QueryPageSettings += TurnLandscape;
             }
+        }
+
+        // Mono's preview draws every page on a bitmap of the paper's portrait size, which cuts off
+        // a landscape page; so for the preview a landscape page becomes a portrait page of the
+        // turned paper (the same drawing area). Printing keeps the document's own settings.
+        static void TurnLandscape(object sender, QueryPageSettingsEventArgs e)
+        {
+            if (!e.PageSettings.Landscape)
+                return;
+            PaperSize paper = e.PageSettings.PaperSize;
+            e.PageSettings.Landscape = false;
+            e.PageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
         }
     }
 }
