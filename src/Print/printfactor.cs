@@ -72,6 +72,16 @@ namespace amlak.Print
             // Runs first so that _imageurl, moneyunit and the agency fields are set before any
             // page is drawn.
             loadRealtor();
+            // A missing logo is told here, once, and not while a page is drawn (a message box
+            // inside PrintPage brings the preview down under Mono); the page prints without it.
+            if (_imageurl.Length <= 1)
+            {
+                MessageBox.Show("تصویر لوگو را در تنظیمات نرم افزار انتخاب نکرده اید ");
+            }
+            else if (!System.IO.File.Exists(_imageurl))
+            {
+                MessageBox.Show("در مسیر انتخابی لوگوی مشاور املاک تصویری یافت نشد ");
+            }
             // Column order must match the reader order below and the indexes used in
             // pdoc_PrintPage: position 6 is portion, 7 to 13 are the amounts, 14 is regdate, 15 is
             // breif and 16 is num.
@@ -359,18 +369,8 @@ namespace amlak.Print
 
 
            //لوگو
-           // Without a logo the message is shown and the rest of the page is still drawn.
-           if (_imageurl.Length <= 1)
-           {
-               MessageBox.Show("تصویر لوگو را در تنظیمات نرم افزار انتخاب نکرده اید ");
-           }
-
-           else if (!System.IO.File.Exists(_imageurl))
-           {
-               MessageBox.Show("در مسیر انتخابی لوگوی مشاور املاک تصویری یافت نشد ");
-           }
-
-           else
+           // Without a logo file (print has said so) the page is drawn without it.
+           if (System.IO.File.Exists(_imageurl))
            {
            // Image.FromFile keeps the file locked until the image is disposed, which does not
            // happen here.
