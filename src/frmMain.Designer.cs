@@ -19,6 +19,9 @@ namespace amlak
             this.btnopening = new System.Windows.Forms.Button();
             this.btnchange_password = new System.Windows.Forms.Button();
             this.btnhelp = new System.Windows.Forms.Button();
+            this.btnttms = new System.Windows.Forms.Button();
+            this.btnttms95 = new System.Windows.Forms.Button();
+            this.btnttms_kh = new System.Windows.Forms.Button();
             this.btnexit = new System.Windows.Forms.Button();
             this.lbluser = new System.Windows.Forms.Label();
             this.flowLayoutPanel1.SuspendLayout();
@@ -29,6 +32,9 @@ namespace amlak
             this.flowLayoutPanel1.Controls.Add(this.btnopening);
             this.flowLayoutPanel1.Controls.Add(this.btnchange_password);
             this.flowLayoutPanel1.Controls.Add(this.btnhelp);
+            this.flowLayoutPanel1.Controls.Add(this.btnttms);
+            this.flowLayoutPanel1.Controls.Add(this.btnttms95);
+            this.flowLayoutPanel1.Controls.Add(this.btnttms_kh);
             this.flowLayoutPanel1.Controls.Add(this.btnexit);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -58,6 +64,30 @@ namespace amlak
             this.btnhelp.TabIndex = 9;
             this.btnhelp.Text = "راهنما";
             this.btnhelp.Click += new System.EventHandler(this.btnhelp_Click);
+            // 
+            // btnttms
+            // 
+            this.btnttms.Name = "btnttms";
+            this.btnttms.Size = new System.Drawing.Size(180, 40);
+            this.btnttms.TabIndex = 11;
+            this.btnttms.Text = "فایل فروش";
+            this.btnttms.Click += new System.EventHandler(this.btnttms_Click);
+            // 
+            // btnttms95
+            // 
+            this.btnttms95.Name = "btnttms95";
+            this.btnttms95.Size = new System.Drawing.Size(180, 40);
+            this.btnttms95.TabIndex = 12;
+            this.btnttms95.Text = "فایل فروش 95";
+            this.btnttms95.Click += new System.EventHandler(this.btnttms95_Click);
+            // 
+            // btnttms_kh
+            // 
+            this.btnttms_kh.Name = "btnttms_kh";
+            this.btnttms_kh.Size = new System.Drawing.Size(180, 40);
+            this.btnttms_kh.TabIndex = 13;
+            this.btnttms_kh.Text = "فایل خرید";
+            this.btnttms_kh.Click += new System.EventHandler(this.btnttms_kh_Click);
             // 
             // btnexit
             // 
@@ -92,6 +122,9 @@ namespace amlak
         private System.Windows.Forms.Button btnopening;
         private System.Windows.Forms.Button btnchange_password;
         private System.Windows.Forms.Button btnhelp;
+        private System.Windows.Forms.Button btnttms;
+        private System.Windows.Forms.Button btnttms95;
+        private System.Windows.Forms.Button btnttms_kh;
         private System.Windows.Forms.Button btnexit;
         private System.Windows.Forms.Label lbluser;
     }

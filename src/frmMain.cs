@@ -33,6 +33,7 @@ namespace amlak
             }
             lbluser.Text = variables.name + " " + variables.fam + "  " + variables.currentdate;
             btnchange_password.Enabled = clsAuthenticate._change_password;
+            btnttms.Enabled = btnttms95.Enabled = btnttms_kh.Enabled = clsAuthenticate._ttms;
         }
 
         private void btnopening_Click(object sender, EventArgs e)
@@ -48,6 +49,25 @@ namespace amlak
         private void btnhelp_Click(object sender, EventArgs e)
         {
             new frmHelp().ShowDialog();
+        }
+
+        /// <summary>
+        /// The TTMS files' lists: sales invoices of the current file and of the 1395 one (which has
+        /// no invoice number, date or discount), and purchase invoices.
+        /// </summary>
+        private void btnttms_Click(object sender, EventArgs e)
+        {
+            new Print.printfactor_ttms().Print("لیست صورتحساب های فروش", "select KharidarNationalCode, KharidarName, KharidarLastNameSherkatName, KalaKhadamatName, FactorNo, FactorDate, Price, TakhfifPrice, MaliatArzeshAfzoodeh, AvarezArzeshAfzoodeh from Foroush_Detail order by ID", false);
+        }
+
+        private void btnttms95_Click(object sender, EventArgs e)
+        {
+            new Print.printfactor_ttms().Print("لیست صورتحساب های فروش 95", "select KharidarNationalCode, KharidarName, KharidarLastNameSherkatName, KalaKhadamatName, Price, MaliatArzeshAfzoodeh, AvarezArzeshAfzoodeh from Foroush_Detail order by ID", true);
+        }
+
+        private void btnttms_kh_Click(object sender, EventArgs e)
+        {
+            new Print.printfactor_ttms_kh().Print("لیست صورتحساب های خرید", new DataBase().MySelect("select ForoushandeNationalCode, ForoushandeName, ForoushandeLastNameSherkatName, KalaKhadamatName, FactorNo, FactorDate, Price, TakhfifPrice, MaliatArzeshAfzoodeh, AvarezArzeshAfzoodeh from Kharid_Detail order by ID"));
         }
 
         private void btnexit_Click(object sender, EventArgs e)

@@ -46,3 +46,6 @@ CREATE TABLE Kharid_Detail (
     FactorDate nvarchar(10), VajhType nvarchar(50), SarFaslType tinyint, IsSent bit
 )
 GO
+-- The taxpayer's own row, which the tax program's file always holds (frm_settings updates it).
+INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
+GO

@@ -36,3 +36,6 @@ CREATE TABLE Kharid_Detail (
     CityCode int, IsSent bit, HCForoushandeType1Code tinyint, Sarjam bit
 )
 GO
+-- The taxpayer's own row, which the tax program's file always holds (frm_settings updates it).
+INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
+GO
