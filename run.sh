@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds amlak and its stand-ins, starts the stand-ins, then runs the tests or the program.
-#   ./run.sh test    tests on a fresh database; prints "N passed, N failed"
+#   ./run.sh test [xunit options, e.g. -class amlak.Tests.LoginTests]
+#                    tests on a fresh database; prints "N passed, N failed"
 #   ./run.sh start   the program, on $DISPLAY or else under Xvfb; its database stays in ./data
 set -u
 cd "$(dirname "$0")"
@@ -43,7 +44,7 @@ $sudo lpadmin -d PDF
 export MONO_IOMAP=all
 if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48
-  xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none | tee "$data/tests.log"
+  xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
