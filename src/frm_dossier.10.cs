@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using amlak.clss;
-using amlak.cls;
 
 
 namespace amlak

@@ -12,8 +12,6 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static string req_id;
-
         #region codes
 
 

@@ -11,8 +11,6 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
-      public static string req_id;
-
         private void button12_Click(object sender, EventArgs e)
       {
         // Empty deposit and rent boxes become "0" so the decimal.Parse calls below get a number;

@@ -11,7 +11,6 @@ namespace amlak
 {
 	public partial class frm_dossier : Form
 	{
-		public static string req_id;
 	
 		private void button21_Click(object sender, EventArgs e)
 		{

@@ -15,8 +15,6 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static string req_id = string.Empty;
-
         void fillservice()
         {
             DataTable dt = new DataTable();

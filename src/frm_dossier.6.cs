@@ -17,8 +17,6 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static string req_id;
-
         private void button13_Click(object sender, EventArgs e)
         {
             if (clsAuthenticate._tbl_expert)

@@ -8,41 +8,22 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using amlak.App_Code;
-using App_Code;
-using amlak.Letter;
 using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using amlak.print;
-using amlak.App_Code.cls_reports;
 using System.Drawing.Text;
 using GMap.NET.WindowsForms.Markers;
-using amlak.person;
-using amlak.ReportSource.receptives;
-using amlak.report;
-using amlak.inventory;
-using amlak.Report;
 using FarsiLibrary.Utils;
-using amlak.PublicClass;
-using amlak.customer;
 using Stimulsoft.Report;
-using JntNum2Text;
-using amlak.App_Code.cls_draftsman;
-using amlak.ReportSource.melk;
-using HDD;
-using amlak.Clim;
 using System.Drawing.Imaging;
 using AxWMPLib;
-using amlak.ReportSource.share;
-using amlak.Represent;
 using Stimulsoft.Report.Dictionary;
 
 namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static string req_id;
-
         #region #فایلها
         private void saveFileButton_Click(object sender, EventArgs e)
         {

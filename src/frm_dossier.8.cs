@@ -8,9 +8,6 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static bool addcustomer = false;
-        public static string req_id = "";
-
         /// <summary>
         /// Sends one SMS to the owner's mobile about this file. The file must be saved (id not "0")
         /// and the owner's mobile filled in before anything reaches the web service.

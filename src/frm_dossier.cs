@@ -1,5 +1,3 @@
-using amlak.BLL;
-using amlak.DAL;
 using System;
 using System.Data;
 using System.Data.SqlClient;
