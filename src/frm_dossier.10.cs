@@ -16,5 +16,9 @@ namespace amlak
         /// </summary>
         public static string req_id = "0";  
         public static bool addsection = false;
+        /// <summary>
+        /// What the opener searched for or chose when it opened this property.
+        /// </summary>
+        public static string newdoss;
     }
 }

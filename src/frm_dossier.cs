@@ -9,6 +9,29 @@ namespace amlak
 {
     public partial class frm_dossier : Form
     {
+        private System.ComponentModel.IContainer components;
+        amlak.App_Code.amlakBLL bll = new amlak.App_Code.amlakBLL();
+        /// <summary>
+        /// One connection shared by the handlers; each opens and closes it around its command.
+        /// </summary>
+        SqlConnection coSQL = new SqlConnection(clsLoad.GlobalConnection());
+        SqlCommand cmd3;
+        string currentdate = string.Empty;
+        string moneyunit = string.Empty;
+        string lastreq_id = string.Empty;
+        // Add mode of each tab: true makes its save insert, false updates the entered row. addfile
+        // is the contract-file tab (tbl_file), addFile the documents tab (tbl_fileman).
+        bool addpic, addvideo, addfile, addexpert, addcontract, addservice, addmap, addFile, changedcontractno;
+        byte[] buff;
+        string contentType;
+        string selectedpic, selectedvideo, selecetdmap, CurrentmapPath;
+        Image img, _prnImage;
+
+        public frm_dossier()
+        {
+            InitializeComponent();
+        }
+
         #region [ Methods ]
 
         /// <summary>
@@ -566,6 +589,138 @@ namespace amlak
             dataGridView2.Columns[15].Visible = false;
             dataGridView2.Columns[16].HeaderText = ("تاریخ حذف");
             dataGridView2.Columns[16].Visible = false;
+        }
+        /// <summary>
+        /// Loads the tbl_customer row dossierID into the boxes, lblreq_id first, and its owner from
+        /// Personneww. The property exists, so a user with the tbl_customer right may delete it.
+        /// </summary>
+        private void filltextboxes()
+        {
+            DataTable tbl = bll.Getview("tbl_customer", "where id=" + dossierID);
+            if (tbl.Rows.Count == 0)
+                return;
+            DataRow r = tbl.Rows[0];
+            lblreq_id.Text = r["req_id"].ToString();
+            personIDLab.Text = r["person_id"].ToString();
+            regdate.Text = r["regdate"].ToString();
+            txtregdate.Text = r["regdate2"].ToString();
+            comreq_for.SelectedItem = r["req_for"].ToString();
+            txtrent.Text = r["rent"].ToString();
+            txtdeposit.Text = r["deposit"].ToString();
+            credit_d.Text = r["credit"].ToString();
+            brief.Text = r["brief"].ToString();
+            comprovince.SelectedValue = int.Parse(r["province"].ToString());
+            comcounty.SelectedValue = r["city_id"];
+            comsection.SelectedValue = r["section_id"];
+            txtpostal.Text = r["postal"].ToString();
+            txtregplak.Text = r["reg_plaque"].ToString();
+            txtblueplak.Text = r["blue_plaque"].ToString();
+            comsource.SelectedItem = r["source"].ToString();
+            txttelnum.Text = r["phone_num"].ToString();
+            comestate_type.SelectedItem = r["estate_type"].ToString();
+            comdoc_type.SelectedItem = r["doc_type"].ToString();
+            comapply_type.SelectedItem = r["apply_type"].ToString();
+            comstatus.SelectedItem = r["status"].ToString();
+            requnit.Text = r["service"].ToString();
+            constract_year.Text = r["constract_year"].ToString();
+            land_area_meter.Text = r["land_area_meter"].ToString();
+            infra_area_meter.Text = r["infra_area_meter"].ToString();
+            bed_count.Text = r["bed_count"].ToString();
+            txtbed.Text = r["bed_meter"].ToString();
+            master_bed_meter.Text = r["master_bed_meter"].ToString();
+            parking.Text = r["parking_meter"].ToString();
+            chparking.Checked = Equals(r["parking"], true);
+            floor_count.Text = r["floor_count"].ToString();
+            txtunitfloor.Text = r["unitfloor"].ToString();
+            txtunitcount.Text = r["unitcount"].ToString();
+            combuilding_type.SelectedItem = r["building_type"].ToString();
+            comfloor_cover.SelectedItem = r["floor_cover"].ToString();
+            comb_view.SelectedItem = r["b_view"].ToString();
+            comcabinet.SelectedItem = r["cabinet"].ToString();
+            comkitchen.SelectedItem = r["kitchen"].ToString();
+            chtel.Checked = Equals(r["tel"], true);
+            telcount.Text = r["telcount"].ToString();
+            chgaz.Checked = Equals(r["gaz"], true);
+            chgazunit.Checked = Equals(r["gaz_unit"], true);
+            chpower.Checked = Equals(r["power"], true);
+            chpowerunit.Checked = Equals(r["power_unit"], true);
+            chwater.Checked = Equals(r["water"], true);
+            chwaterunit.Checked = Equals(r["water_unit"], true);
+            chwarehouse.Checked = Equals(r["warehouse"], true);
+            chelevator.Checked = Equals(r["elevator"], true);
+            chcloset.Checked = Equals(r["closet"], true);
+            chbalcony.Checked = Equals(r["balcony"], true);
+            chyard.Checked = Equals(r["yard"], true);
+            chbackyard.Checked = Equals(r["backyard"], true);
+            yardmeter.Text = r["yardmeter"].ToString();
+            chhoter.Checked = Equals(r["hoter"], true);
+            chradiator.Checked = Equals(r["radiator"], true);
+            chheater.Checked = Equals(r["heater"], true);
+            chfireplace.Checked = Equals(r["filreplace"], true);
+            chcooler.Checked = Equals(r["cooler"], true);
+            chwatercooler.Checked = Equals(r["water_cooler"], true);
+            chgazcooler.Checked = Equals(r["gaz_cooler"], true);
+            chfancoil.Checked = Equals(r["fan_coil"], true);
+            chchiler.Checked = Equals(r["chiller"], true);
+            chpakage.Checked = Equals(r["pakage"], true);
+            chremotedoor.Checked = Equals(r["remot_door"], true);
+            chcentralantenna.Checked = Equals(r["central_antenna"], true);
+            chjanitor.Checked = Equals(r["janitor"], true);
+            chswimming.Checked = Equals(r["swimming"], true);
+            chjacuzi.Checked = Equals(r["jacuzzi"], true);
+            chsaunas.Checked = Equals(r["saunas"], true);
+            chlobby.Checked = Equals(r["lobby"], true);
+            chbarbeque.Checked = Equals(r["barbecue"], true);
+            chcctv.Checked = Equals(r["cctv"], true);
+            chemergencypower.Checked = Equals(r["emergeny_power"], true);
+            chgym.Checked = Equals(r["gym"], true);
+            chcentralvacum.Checked = Equals(r["central_vacum"], true);
+            chfirealarm.Checked = Equals(r["fire_alarm"], true);
+            chkillfire.Checked = Equals(r["kill_fire"], true);
+            chbms.Checked = Equals(r["bms"], true);
+            chshooting.Checked = Equals(r["shooting"], true);
+            chdublex.Checked = Equals(r["dublex"], true);
+            chbrigth.Checked = Equals(r["bright"], true);
+            chdensity.Checked = Equals(r["density"], true);
+            chpasyo.Checked = Equals(r["pasyo"], true);
+            chpenthouse.Checked = Equals(r["penthouse"], true);
+            comnservice.SelectedIndex = Convert.ToInt32(r["n"]);
+            comsamt.Text = r["samt"].ToString();
+            txtaggregate.Text = r["aggregate"].ToString();
+            txtsidelength.Text = r["side_length"].ToString();
+            txtediting.Text = r["editing"].ToString();
+            addressTextBox.Text = r["address"].ToString();
+            txtinsertuser.Text = r["insertuserid"].ToString();
+            txttxtupdateuser.Text = r["updateuserid"].ToString();
+            chiphone.Checked = Equals(r["iphone"], true);
+            chdoor.Checked = Equals(r["door"], true);
+            chhood.Checked = Equals(r["hood"], true);
+            chgazon.Checked = Equals(r["gazon"], true);
+            chsalone.Checked = Equals(r["salone"], true);
+            chtras.Checked = Equals(r["tras"], true);
+            txtdeposit_meter1.Text = r["deposit_meter"].ToString();
+
+            DataTable owner = bll.Getview("Personneww", "where Prsid=N'" + SqlLiteral(personIDLab.Text) + "' and deleted=0");
+            if (owner.Rows.Count > 0)
+            {
+                textBox21.Text = owner.Rows[0]["Pname"].ToString() + " " + owner.Rows[0]["Pfam"].ToString();
+                txtcellphone.Text = owner.Rows[0]["Pmob"].ToString();
+                txtmelli.Text = owner.Rows[0]["PMcode"].ToString();
+            }
+            btnDeleteCertificate.Enabled = clsAuthenticate._tbl_customer;
+        }
+
+        /// <summary>
+        /// Puts the next file number, one above the largest req_id ever given to a property, into
+        /// lblreq_id; the largest is kept in lastreq_id ("0" when there is none).
+        /// </summary>
+        private void getDossierNum()
+        {
+            DataTable tbl = bll.SelectProc("max(req_id)", "tbl_customer", "");
+            lastreq_id = tbl.Rows.Count > 0 ? tbl.Rows[0][0].ToString() : string.Empty;
+            if (lastreq_id == string.Empty)
+                lastreq_id = "0";
+            lblreq_id.Text = (decimal.Parse(lastreq_id) + 1).ToString("0");
         }
         #endregion [ Methods ]
         /// <summary>
