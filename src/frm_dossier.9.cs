@@ -463,6 +463,7 @@ namespace amlak
             this.button20 = new System.Windows.Forms.Button();
             this.button19 = new System.Windows.Forms.Button();
             this.button33 = new System.Windows.Forms.Button();
+            this.button53 = new System.Windows.Forms.Button();
             this.superTabItem4 = new DevComponents.DotNetBar.SuperTabItem();
             this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel();
             this.button52 = new System.Windows.Forms.Button();
@@ -2391,6 +2392,13 @@ namespace amlak
 
         #region button33
         private System.Windows.Forms.Button button33;
+        #endregion
+
+        #region button53
+        /// <summary>
+        /// Opens a new sale agreement (Mobayeh) from the contracts tab.
+        /// </summary>
+        private System.Windows.Forms.Button button53;
         #endregion
 
         #region superTabItem4
