@@ -109,8 +109,7 @@ namespace amlak
                 }
                 pictureBox1.Image = (System.Drawing.Bitmap)Image.FromFile(opf.FileName);
                 txtpic.Text = opf.FileName;
-                // This stores the length of the path string, not the file size.
-                txtpiclengh.Text = opf.FileName.Length.ToString();
+                txtpiclengh.Text = fl.Length.ToString();
                 
             }
             
@@ -192,7 +191,7 @@ namespace amlak
 
                         // The size saved is whatever txtpiclengh holds; int.Parse throws on an
                         // empty value and the catch below reports it.
-                        bll.InsertTotbl_picture( decimal.Parse(lblreq_id.Text), txtpictitle.Text, compictype.Text, int.Parse(txtpiclengh.Text), filepath, picdate.Text, 1);
+                        bll.InsertTotbl_picture( decimal.Parse(lblreq_id.Text), txtpictitle.Text, compictype.Text, int.Parse(txtpiclengh.Text), filepath, picdate.Text, clsAuthenticate.id);
 
                         // Cleared only after a successful insert, so a failure leaves the form in
                         // add mode for a retry.
@@ -245,7 +244,7 @@ namespace amlak
                             pictureBox1.Image.Save(filepath, System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
 
-                        bll.updatetbl_picture(txtpictitle.Text, compictype.Text, int.Parse(txtpiclengh.Text), filepath, picdate.Text, 1,decimal.Parse( lblpicid.Text));
+                        bll.updatetbl_picture(txtpictitle.Text, compictype.Text, int.Parse(txtpiclengh.Text), filepath, picdate.Text, clsAuthenticate.id,decimal.Parse( lblpicid.Text));
                        
 
                          MessageBox.Show("  تغییرات عکس مورد نظر با موفقیت ثبت شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -485,7 +484,7 @@ namespace amlak
                     // already exist by this point.
                     if (comvtype.SelectedIndex == 0)
                     {
-                        MessageBox.Show("", "");
+                        MessageBox.Show("نوع ویدئو را انتخاب کنید", "کاربر گرامی");
                         return;
                     }
                     // An existing target file is kept untouched; the row is still inserted,
@@ -498,7 +497,7 @@ namespace amlak
 
 
 
-                    bll.InsertTotbl_video(decimal.Parse(lblreq_id.Text), txtvtitle.Text, comvtype.Text, int.Parse(txtvlength.Text), imgloc, vdate.Text, 1);
+                    bll.InsertTotbl_video(decimal.Parse(lblreq_id.Text), txtvtitle.Text, comvtype.Text, int.Parse(txtvlength.Text), imgloc, vdate.Text, clsAuthenticate.id);
 
                     addvideo = false;
                     MessageBox.Show("  ویدئو مورد نظر با موفقیت ثبت شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -538,7 +537,7 @@ namespace amlak
 
 
 
-                        bll.updatetbl_video(txtvtitle.Text, comvtype.Text, int.Parse(txtvlength.Text), imgloc, vdate.Text, 1, decimal.Parse(lblvideoid.Text));
+                        bll.updatetbl_video(txtvtitle.Text, comvtype.Text, int.Parse(txtvlength.Text), imgloc, vdate.Text, clsAuthenticate.id, decimal.Parse(lblvideoid.Text));
 
                         MessageBox.Show("  تغییرات ویدئو مورد نظر با موفقیت ثبت شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         fillvideo();

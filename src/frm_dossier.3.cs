@@ -193,13 +193,12 @@ namespace amlak
             try
             {
               if (coSQL.State == ConnectionState.Closed) { coSQL.Open(); }
-              // Expert visits are inserted with prno "0"; this also sets the file panel's label to
-              // "0".
-              lblprno.Text = "0";
+              // Expert visits are inserted with prno "0".
+              lblprnoe.Text = "0";
               string s = "INSERT INTO [dbo].[tbl_expert]([req_id],[prno],[expert_id],[person_id],[date],[regdate],[breif],[insertuserid],[insertdate],[deleted])VALUES (@req_id,@prno,@expert_id,@person_id,@date,@regdate,@breif,@insertuserid,getdate(),0)";
               cmd3 = new SqlCommand(s);
               cmd3.Parameters.AddWithValue("@req_id", decimal.Parse(lblreq_id.Text));
-              cmd3.Parameters.AddWithValue("@prno", lblprno.Text);
+              cmd3.Parameters.AddWithValue("@prno", lblprnoe.Text);
               cmd3.Parameters.AddWithValue("@expert_id", decimal.Parse(lblstaffid.Text));
               cmd3.Parameters.AddWithValue("@person_id", lblperson_ide.Text);
               cmd3.Parameters.AddWithValue("@date", expertdate.Text);

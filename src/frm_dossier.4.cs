@@ -97,10 +97,9 @@ namespace amlak
 							cmd3.Parameters.AddWithValue("@req_id", decimal.Parse(lblreq_id.Text));
 							cmd3.Connection = coSQL;
 							cmd3.ExecuteNonQuery();
-							cmd3 = new SqlCommand("update [dbo].[tbl_customer]  set status=N'فایل باز است',updateuserid=@userid,updatedate=getdate() where req_id= @req_id and prno=@prno");
+							cmd3 = new SqlCommand("update [dbo].[tbl_customer]  set status=N'فایل باز است',updateuserid=@userid,updatedate=getdate() where req_id= @req_id");
 							cmd3.Parameters.AddWithValue("@userid", clsAuthenticate.id);
 							cmd3.Parameters.AddWithValue("@req_id", lblreq_id.Text);
-							cmd3.Parameters.AddWithValue("@prno", lblprnocurrent.Text);
 							cmd3.Connection = coSQL;
 							cmd3.ExecuteNonQuery();
 

@@ -22,7 +22,6 @@ namespace amlak
             BindingSource bs = new BindingSource();
 
             bs.DataSource = dt;
-            bindingNavigator5.BindingSource = bs;
             dgvservice.DataSource = bs;
             dgvservice.Columns[0].HeaderText = "ID";
             dgvservice.Columns[0].Visible = false;
@@ -293,7 +292,7 @@ namespace amlak
                         txtmlength.Text =picLength.ToString();
 
                         bll.InsertTotbl_map(Decimal.Parse(lblreq_id.Text), (txtmtitle.Text), (mapTypeComboBox.Text),
-                           int.Parse(txtmlength.Text), (CurrentmapPath), (txtmregdate.Text), float.Parse(latTextBox.Text),
+                           int.Parse(txtmlength.Text), (txtmpath.Text), (txtmregdate.Text), float.Parse(latTextBox.Text),
                             float.Parse(lanTextBox.Text), Decimal.Parse(txtmarea.Text), int.Parse(variables.userid));
                         addmap = false;
                         MessageBox.Show(" عکس مورد نظر با موفقیت ذخیره شد", "کاربر گرامی",
@@ -320,7 +319,7 @@ namespace amlak
                     else
                     {
                         bll.updatetbl_map(txtmtitle.Text, mapTypeComboBox.Text,
-                            int.Parse(txtmlength.Text),  (CurrentmapPath), txtmregdate.Text, float.Parse(latTextBox.Text),
+                            int.Parse(txtmlength.Text),  (txtmpath.Text), txtmregdate.Text, float.Parse(latTextBox.Text),
                             float.Parse(lanTextBox.Text), Decimal.Parse(txtmarea.Text),
                             int.Parse(variables.userid), Decimal.Parse(lblmapid.Text));
                         MessageBox.Show("  تغییرات عکس مورد نظر با موفقیت ثبت شد", "کاربر گرامی",
@@ -352,8 +351,8 @@ namespace amlak
             {
                 this.coSQL.Close();
             }
-            if (File.Exists(txtpic.Text))
-                File.Delete(txtpic.Text);
+            if (File.Exists(txtmpath.Text))
+                File.Delete(txtmpath.Text);
             fillmap();
             MessageBox.Show("   عکس مورد نظر با موفقیت حذف شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
@@ -475,7 +474,6 @@ namespace amlak
             {
                 gMapControl1.Overlays.Clear();
                 GMap.NET.GMaps.Instance.Mode = GMap.NET.AccessMode.ServerOnly;
-                gMapControl1.MapProvider = GMap.NET.MapProviders.GoogleMapProvider.Instance;
                 gMapControl1.MaxZoom = 20;
                 gMapControl1.MinZoom = 1;
                 gMapControl1.CanDragMap = true;
@@ -701,9 +699,9 @@ namespace amlak
                             this.coSQL.Open();
                         }
                         SqlCommand cmd3;
-                        string addproc = "Delete  from tbl_file  where req_id=@req_id ";
+                        string addproc = "Delete  from tbl_file  where id=@id ";
                         cmd3 = new SqlCommand(addproc);
-                        cmd3.Parameters.AddWithValue("@req_id", lblreq_id.Text);
+                        cmd3.Parameters.AddWithValue("@id", lblfileid.Text);
                         cmd3.Connection = coSQL;
                         cmd3.ExecuteNonQuery();
                         if (this.coSQL.State == ConnectionState.Open)

@@ -31,9 +31,9 @@ namespace amlak
                             coSQL.Open();
                         }
                         SqlCommand cmd3;
-                        string query = "Delete  from tbl_expert  where req_id=@req_id ";
+                        string query = "Delete  from tbl_expert  where id=@id ";
                         cmd3 = new SqlCommand(query);
-                        cmd3.Parameters.AddWithValue("@req_id", lblreq_id.Text);
+                        cmd3.Parameters.AddWithValue("@id", lblexpertid.Text);
                         cmd3.Connection = coSQL;
                         cmd3.ExecuteNonQuery();
                         if (coSQL.State == ConnectionState.Open)
@@ -87,11 +87,11 @@ namespace amlak
                 }
                 else if (dbfile.Rows[0][3].ToString() == "اجاره به شرط تملیک")
                 {
-                    comfors.SelectedIndex = 2;
+                    comfors.SelectedIndex = 3;
                 }
                 else if (dbfile.Rows[0][3].ToString() == "انتقال سرقفلی")
                 {
-                    comfors.SelectedIndex = 3;
+                    comfors.SelectedIndex = 2;
                 }
                 else if (dbfile.Rows[0][3].ToString() == "پیش فروش")
                 {
@@ -556,7 +556,7 @@ namespace amlak
         private void button44_Click(object sender, EventArgs e)
         {
 
-            if (string.IsNullOrEmpty(lblreq_id.Text) && mapTypeComboBox.SelectedIndex == -1 && string.IsNullOrEmpty(lanTextBox.Text) && string.IsNullOrEmpty(latTextBox.Text))
+            if (string.IsNullOrEmpty(lblreq_id.Text) || mapTypeComboBox.SelectedIndex == -1 || string.IsNullOrEmpty(lanTextBox.Text) || string.IsNullOrEmpty(latTextBox.Text))
             {
                 System.Windows.Forms.MessageBox.Show("مشخصاتی برای نمایش موجود نمی باشد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -628,7 +628,7 @@ namespace amlak
 dlg.Filter = "All Microsoft Office Files |*.docx;*.doc;*.xlsx;*.xls;*.mdb;*.accdb;*.pptx;*.ppt|JPEG (*.jpg,*.jpeg)|*.jpg;*.jpeg|Word Documents (*.docx,*.doc)|*.docx;*.doc|Excel Workbook (*.xlsx,*.xls)|*.xlsx;*.xls|Access Database (*.mdb,*.accdb)|*.mdb;*.accdb|Power Point Presentation (*.pptx,*.ppt)|*.pptx;*.ppt|PDF Files (*.pdf)|*.pdf|Rich Text Format (*.rtf)|*.rtf|Text Files (*.txt)|*.txt|XML Files (*.xml)|*.xml|CSV (comma delimited) (*.csv)|*.csv|All Files (*.*)|*.*";
 dlg.FilterIndex = 11;
 
-dlg.FileName = this.original_nameLabel.Text;
+dlg.FileName = this.fileName.Text;
 
 if (dlg.ShowDialog(this) == DialogResult.OK)
 {

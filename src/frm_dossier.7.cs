@@ -440,11 +440,11 @@ namespace amlak
 
         private void button46_Click(object sender, EventArgs e)
         {
-            // With no paper type chosen, the message is shown, but execution continues to the else
-            // branch and the full-size report opens anyway.
+            // With no paper type chosen, nothing is printed.
             if (comprint.SelectedIndex == -1)
             {
                 MessageBox.Show("نوع کاغذ را انتخاب کنید  ", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             if (comprint.SelectedIndex == 0)
             {
@@ -488,7 +488,7 @@ namespace amlak
         }
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            e.Graphics.DrawImage(_prnImage, e.MarginBounds);
+            e.Graphics.DrawImage(img, e.MarginBounds);
           }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -563,9 +563,7 @@ namespace amlak
         {
             if (lblperson_ide.Text != "0" && lblperson_ide.Text.Length > 0)
             {
-                // The dialog is seeded from personIDLab, while the guard above tests
-                // lblperson_ide.
-                persons.personID = int.Parse(personIDLab.Text);
+                persons.personID = int.Parse(lblperson_ide.Text);
                 persons fm = new persons();
                 fm.ShowDialog();
                 if (persons.personID > 0)
@@ -584,7 +582,7 @@ namespace amlak
 
         private void button45_Click(object sender, EventArgs e)
         {
-            // The map snapshot goes into img, but the page handler attached below draws _prnImage.
+            // The map snapshot goes into img, which the page handler attached below draws.
             img = gMapControl1.ToImage();
 
             PrintDocument pdoc = new PrintDocument();
@@ -678,10 +676,8 @@ namespace amlak
                 {
 
                     DataTable db_exitshahr = new DataTable();
-                    // This duplicate check compares the province value with ShahrCode, not
-                    // OstanCode, and it checks the name in comcounty, while the update writes the
-                    // name from cid.
-                    db_exitshahr = bll.Getview("Zone", " where Shahr='" + comcounty.Text.Replace("'", "''") + "' and ShahrCode=" + comprovince.SelectedValue);
+                    // The new name, typed in comcounty, must not be taken in the province already.
+                    db_exitshahr = bll.Getview("Zone", " where Shahr='" + comcounty.Text.Replace("'", "''") + "' and OstanCode=" + comprovince.SelectedValue);
 
                     if (db_exitshahr.Rows.Count > 0)
                     {
@@ -697,7 +693,7 @@ namespace amlak
                         string query = "update  Zone set Shahr=@Shahr where ShahrCode=" + comcounty.SelectedValue + "";
 
                         SqlCommand insert_satr = new SqlCommand(query);
-                        insert_satr.Parameters.AddWithValue("@Shahr", cid.Text);
+                        insert_satr.Parameters.AddWithValue("@Shahr", comcounty.Text);
                         insert_satr.Connection = coSQL;
                         insert_satr.ExecuteNonQuery();
                         coSQL.Close();
@@ -742,8 +738,8 @@ namespace amlak
 
         private void comsection_Enter(object sender, EventArgs e)
         {
-            // The selected value must be non-null when the combo gains focus, or ToString throws.
-            sid.Text = comsection.SelectedValue.ToString();
+            // With nothing selected, sid is left empty.
+            sid.Text = Convert.ToString(comsection.SelectedValue);
         }
 
         private void gMapControl1_MouseClick(object sender, MouseEventArgs e)
@@ -772,6 +768,7 @@ namespace amlak
             if (comprint.SelectedIndex == -1)
             {
                 MessageBox.Show("نوع کاغذ را انتخاب کنید  ", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             if (comprint.SelectedIndex == 0)
             {

@@ -145,14 +145,13 @@ namespace amlak
 
                         if (coSQL.State == ConnectionState.Closed)
                             coSQL.Open();
-                        // lblid is used as the key here on a new insert. It still holds whatever
-                        // was loaded before, for example "0" from a fresh form, because the new id
-                        // is only read back after this statement.
+                        // The new row's id is only read back below, so the row is found by its
+                        // req_id here.
                         cmm = "update  tbl_customer set  iphone=" + chiphon + ",door=" + chdoorv + ",hood=" + chhoodv + ",gazon=" + chgazonv +
-                            ",salone=" + chsalonv + ",tras=" + chtrass + ",deposit_meter=@deposit_meter    where id=@id";
+                            ",salone=" + chsalonv + ",tras=" + chtrass + ",deposit_meter=@deposit_meter    where req_id=@id";
                         myComm = new SqlCommand(cmm);
                         myComm.Parameters.AddWithValue("@deposit_meter", decimal.Parse(txtdeposit_meter1.Text));
-                        myComm.Parameters.AddWithValue("@id", decimal.Parse(lblid.Text));
+                        myComm.Parameters.AddWithValue("@id", decimal.Parse(lblreq_id.Text));
                         myComm.Connection = coSQL;
                         myComm.ExecuteNonQuery();
                         if (coSQL.State == ConnectionState.Open)
@@ -542,8 +541,7 @@ namespace amlak
             dataGridView1.Columns[13].Visible = false;
         }
         /// <summary>
-        /// Same as fillvideo for tbl_map, which needs 17 columns. It rebinds bindingNavigator2, so
-        /// the navigator follows whichever of the two grids was filled last.
+        /// Same as fillvideo for tbl_map, which needs 17 columns, with the map's own navigator.
         /// </summary>
         private void fillmap()
         {
@@ -551,7 +549,7 @@ namespace amlak
             tbl = bll.Getview("tbl_map", "where deleted=0 and req_id=N'" + lblreq_id.Text.Replace("'", "''") + "'");
             BindingSource source = new BindingSource();
             source.DataSource = tbl;
-            bindingNavigator2.BindingSource = source;
+            bindingNavigator3.BindingSource = source;
             dataGridView2.DataSource = source;
             dataGridView2.Columns[0].HeaderText = ("ID");
             dataGridView2.Columns[0].Visible = false;
@@ -568,10 +566,10 @@ namespace amlak
             dataGridView2.Columns[5].Visible = true;
             dataGridView2.Columns[6].HeaderText = ("تاریخ ثبت");
             dataGridView2.Columns[6].Visible = true;
-            dataGridView2.Columns[7].HeaderText = ("طول جغرافیایی");
+            dataGridView2.Columns[7].HeaderText = ("عرض جغرافیایی");
             dataGridView2.Columns[7].Visible = true;
 
-            dataGridView2.Columns[8].HeaderText = ("عرض جغرافیایی");
+            dataGridView2.Columns[8].HeaderText = ("طول جغرافیایی");
             dataGridView2.Columns[8].Visible = true;
             dataGridView2.Columns[9].HeaderText = ("مساحت");
             dataGridView2.Columns[9].Visible = true;
