@@ -140,8 +140,12 @@ namespace amlak
             tblFileDataGridView.Columns[4].Visible = true;
             tblFileDataGridView.Columns[5].HeaderText = "شرح";
             tblFileDataGridView.Columns[5].Visible = true;
-            tblFileDataGridView.Columns[6].HeaderText = "دیتا";
-            tblFileDataGridView.Columns[6].Visible = false;
+            // Mono's grid makes no column for the bytes (byte[]); where there is one, it is hidden.
+            if (tblFileDataGridView.Columns.Count > 6)
+            {
+                tblFileDataGridView.Columns[6].HeaderText = "دیتا";
+                tblFileDataGridView.Columns[6].Visible = false;
+            }
         }
 
         private void tblFileDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -160,7 +164,7 @@ namespace amlak
             fmpicdate.Text = tblFileDataGridView.Rows[e.RowIndex].Cells[4].Value.ToString();
             fileNoteTextBox.Text = tblFileDataGridView.Rows[e.RowIndex].Cells[5].Value.ToString();
             buff = null;
-            object fileData = tblFileDataGridView.Rows[e.RowIndex].Cells[6].Value;
+            object fileData = ((DataRowView)tblFileDataGridView.Rows[e.RowIndex].DataBoundItem)[6];
             // When the data cell is not a byte array, its string form is ASCII-encoded, so a
             // DBNull cell yields whatever its ToString returns rather than the stored bytes.
             buff = fileData as byte[] ?? Encoding.ASCII.GetBytes(fileData.ToString());
