@@ -10,7 +10,7 @@ sudo=$([ "$(id -u)" = 0 ] || echo sudo)
 
 # What a fresh machine lacks
 need=()
-for p in mono-complete xvfb xauth cups printer-driver-cups-pdf tdsodbc unixodbc; do
+for p in mono-complete xvfb xauth xdg-utils cups printer-driver-cups-pdf tdsodbc unixodbc; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then
@@ -30,6 +30,12 @@ export SMS_OUTBOX=$data/sms-outbox.txt
 dotnet stubs/SmsService/bin/Debug/net10.0/SmsService.dll --port 8085 --user amlak --password amlak --lines 30004505 --outbox "$SMS_OUTBOX" >"$data/sms.log" 2>&1 &
 pids+=($!)
 for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/8085) 2>/dev/null && break; sleep 0.2; done
+
+# Printing: cupsd with the cups-pdf printer as the default (print preview needs a printer)
+pgrep -x cupsd >/dev/null || $sudo cupsd
+for i in $(seq 50); do lpstat -r 2>/dev/null | grep -qx "scheduler is running" && break; sleep 0.2; done
+lpstat -v PDF >/dev/null 2>&1 || $sudo lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+$sudo lpadmin -d PDF
 
 export MONO_IOMAP=all
 if [ "$mode" = test ]; then
