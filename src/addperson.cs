@@ -220,13 +220,12 @@ namespace amlak
 			{
 				clsRegular clsregular = new clsRegular();
 				// "0" and "0123456789" are the agreed entries for a person with no national code
-				// (label7 tells the user this). This form closes first, the person editor opens,
-				// and then the name it returns is searched by surname.
+				// (label7 tells the user this). The person editor opens, and then the name it
+				// returns ("first last") is searched by full name, so it can be picked here.
 				if (searchTextBox.Text == "0" || searchTextBox.Text == "0123456789")
 				{
 					persons.addperson = true;
 					persons.nationalCode =searchTextBox.Text;
-					Close();
 					persons frmpersons1 = new persons();
 					frmpersons1.ShowDialog();
 					// The text is set while the combo is still on national code (index 1), so the
@@ -234,7 +233,7 @@ namespace amlak
 					// search is run explicitly. Swapping these two lines would search the name as
 					// a national code.
 					searchTextBox.Text = persons.snamefam;
-					searchComboBox.SelectedIndex = 2;
+					searchComboBox.SelectedIndex = 3;
 					btnSearch_Click(sender, e);
 					
 				}
@@ -1147,12 +1146,12 @@ namespace amlak
 						// female value picks the first image; any other value, including empty,
 						// picks the second.
 						picturePictureBox.Image = Image.FromFile(Environment.CurrentDirectory
-						 + @"\mrsicon2.png");
+						 + System.IO.Path.DirectorySeparatorChar + "mrsicon2.png");
 					}
 					else
 					{
 						picturePictureBox.Image = Image.FromFile(Environment.CurrentDirectory
-						  + @"\buttonItem11.Image.png");
+						  + System.IO.Path.DirectorySeparatorChar + "buttonItem11.Image.png");
 					}
 					if (dt.Rows[0]["Shakhs_type"] != null)
 					{
@@ -1390,7 +1389,9 @@ namespace amlak
 				stOutput += stLine + "\r\n";
 			}
 
-			byte[] output = unicode.GetBytes(stOutput);
+			// The Persian yeh is written as the Arabic one, as Windows' best fit for code page 1256 does
+			// (Mono's code page has no best fit and would write '?').
+			byte[] output = unicode.GetBytes(stOutput.Replace('ی', 'ي'));
 			System.IO.FileStream f1 = new System.IO.FileStream(filename, System.IO.FileMode.Create);
 			System.IO.BinaryWriter w = new System.IO.BinaryWriter(f1);
 			w.Write(output, 0, output.Length);
