@@ -15,17 +15,27 @@ namespace amlak.Tests
     /// The property form (frm_dossier) as the seed user opens it: a property saved and reopened,
     /// each tab's rows added, edited and deleted, the place lists, the SMS to the owner.
     /// </summary>
-    public class FrmDossierTests
+    public class FrmDossierTests : IDisposable
     {
         static readonly amlakBLL bll = new amlakBLL();
+        readonly string directory = Environment.CurrentDirectory;
 
         static FrmDossierTests()
         {
             clsAuthenticate.Authenticate1("admin", "admin", "مدیر");
             using (var main = new frmMain())
                 main.Show();
-            // Pictures, videos and map images are written under the working directory.
+        }
+
+        // Pictures, videos and map images are written under the working directory: a new one per test.
+        public FrmDossierTests()
+        {
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dossier" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = directory;
         }
 
         static string Code() { return (1000000 + DateTime.Now.Ticks % 8000000).ToString(); }
