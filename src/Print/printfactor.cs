@@ -72,6 +72,16 @@ namespace amlak.Print
             // Runs first so that _imageurl, moneyunit and the agency fields are set before any
             // page is drawn.
             loadRealtor();
+            // A missing logo is told here, once, and not while a page is drawn (a message box
+            // inside PrintPage brings the preview down under Mono); the page prints without it.
+            if (_imageurl.Length <= 1)
+            {
+                MessageBox.Show("تصویر لوگو را در تنظیمات نرم افزار انتخاب نکرده اید ");
+            }
+            else if (!System.IO.File.Exists(_imageurl))
+            {
+                MessageBox.Show("در مسیر انتخابی لوگوی مشاور املاک تصویری یافت نشد ");
+            }
             // Column order must match the reader order below and the indexes used in
             // pdoc_PrintPage: position 6 is portion, 7 to 13 are the amounts, 14 is regdate, 15 is
             // breif and 16 is num.
@@ -359,22 +369,14 @@ namespace amlak.Print
 
 
            //لوگو
-           if (_imageurl.Length <= 1)
+           // Without a logo file (print has said so) the page is drawn without it.
+           if (System.IO.File.Exists(_imageurl))
            {
-               MessageBox.Show("تصویر لوگو را در تنظیمات نرم افزار انتخاب نکرده اید ");
-               return;
-           }
-
-           if (!System.IO.File.Exists(_imageurl))
-           {
-               MessageBox.Show("در مسیر انتخابی لوگوی مشاور املاک تصویری یافت نشد ");
-               return;
-           }
-
            // Image.FromFile keeps the file locked until the image is disposed, which does not
            // happen here.
            Image ImageLogo = Image.FromFile(_imageurl);
            g.DrawImage(ImageLogo, 680, 20, 65, 65);
+           }
            e.Graphics.DrawString("مشاور املاک " + _title, PreniumFont, new SolidBrush(
                  Color.Black), 500, 30, FarsiLeftFormat2);
            e.Graphics.DrawString("فاکتور پرداخت کمیسیون" , ChaparFont, new SolidBrush(
