@@ -26,7 +26,7 @@ dotnet build amlak.sln -nologo -v q -clp:ErrorsOnly || exit 1
 # The stand-ins
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
-if [ "$mode" = test ]; then data=$(mktemp -d); else data=$root/data; mkdir -p "$data"; fi
+if [ "$mode" = test ]; then data=$(mktemp -d); export XDG_DATA_HOME=$data/xdg; else data=$root/data; mkdir -p "$data"; fi
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 1433 --data "$data" --schema src/Database >"$data/sqlserver.log" 2>&1 &
 pids+=($!)
 for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
