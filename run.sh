@@ -26,7 +26,7 @@ dotnet build amlak.sln -nologo -v q -clp:ErrorsOnly || exit 1
 # The stand-ins
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
-if [ "$mode" = test ]; then data=$(mktemp -d); export XDG_DATA_HOME=$data/xdg; else data=$root/data; mkdir -p "$data"; fi
+if [ "$mode" = test ]; then data=$(mktemp -d); else data=$root/data; mkdir -p "$data"; fi
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 1433 --data "$data" --schema src/Database >"$data/sqlserver.log" 2>&1 &
 pids+=($!)
 for i in $(seq 50); do (echo >/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
@@ -44,7 +44,9 @@ $sudo lpadmin -d PDF
 export MONO_IOMAP=all
 if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48
-  xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
+  # A home of their own: the tests' saved settings and Mono's file-dialog memory start fresh.
+  mkdir -p "$data/home"
+  HOME=$data/home xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
