@@ -5,20 +5,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using FarsiLibrary.Utils;
 
-using amlak.stimul;
 namespace amlak
 {
     public partial class frmfillcontract : Form
     {
-
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside an N'...' literal; for example a'b
-        /// becomes a''b. Null is returned unchanged.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
 
         private void button4_Click(object sender, EventArgs e)
         {

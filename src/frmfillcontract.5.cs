@@ -8,8 +8,6 @@ using System.Data.SqlTypes;
 using System.Data.OleDb;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using amlak.App_Code.UDCrypt;
-using JntNum2Text;
 using Stimulsoft.Report;
 using System.Management;
 using Stimulsoft.Report.Dictionary;

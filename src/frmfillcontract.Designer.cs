@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
-using JntNum2Text;
 using FarsiLibrary.Utils;
 namespace amlak
 {
