@@ -89,7 +89,7 @@ namespace amlak
                     DataTable dtcheck = new DataTable();
                     // A party counts as a duplicate when it matches contract number, person, side
                     // and registration date among rows not marked deleted.
-                    dtcheck = bll.Getview("tbl_parties", " where prno=N'" + SqlText(txtprno.Text) + "' and Prsid=N'" + SqlText(lblpersonid.Text) + "' and parties=N'" + SqlText(comparties.SelectedItem.ToString()) + "' and regdate=N'" + SqlText(sregdate.Text) + "'  and deleted=0  ");
+                    dtcheck = bll.Getview("tbl_parties", " where prno=N'" + SqlText(txtprno.Text) + "' and Prsid=N'" + SqlText(lblpersonid.Text) + "' and parties=N'" + SqlText(comparties.SelectedItem.ToString()) + "' and regdate=N'" + SqlText(txtregdate.Text) + "'  and deleted=0  ");
                     if (dtcheck.Rows.Count > 0) { MessageBox.Show("شخص وارد شده قبلا برای این قرارداد ثبت شده است لطفا شخص دیگری را انتخاب کنید", "کاربر گرامی"); return; }
                     try
                     {
@@ -277,8 +277,8 @@ VALUES(@DocumentNum,@Years ,@AccountDate ,@AccountCode,@Details,0,@Credit,getdat
                         cmd3.Parameters.AddWithValue("@tax", long.Parse(txttax.Text.Replace(",", "")));
                         cmd3.Parameters.AddWithValue("@toll", long.Parse(txttoll.Text.Replace(",", "")));
                         cmd3.Parameters.AddWithValue("@ttotal", long.Parse(txtttotal.Text.Replace(",", "")));
-                        cmd3.Parameters.AddWithValue("@date", txtregdate.Text);
-                        cmd3.Parameters.AddWithValue("@regdate", txtrdate.Text);
+                        cmd3.Parameters.AddWithValue("@date", txtrdate.Text);
+                        cmd3.Parameters.AddWithValue("@regdate", txtregdate.Text);
                         cmd3.Parameters.AddWithValue("@status", comstatus.Text);
                         cmd3.Parameters.AddWithValue("@breif", txtbreif.Text);
                         cmd3.Parameters.AddWithValue("@num", long.Parse(txtnum.Text));
@@ -689,7 +689,7 @@ VALUES(@DocumentNum,@Years ,@AccountDate ,@AccountCode,@Details,0,@Credit,getdat
             double d = double.Parse(txtcomision.Text.Replace(",", ""));
             // The value is reformatted with separators, for example 1250000 becomes "1,250,000".
             // Setting Text raises this handler again, and that pass produces the same string.
-            txtcomision.Text = string.Format("{0:#,#}", d);
+            txtcomision.Text = string.Format("{0:#,0}", d);
         }
 
         private void txtcomisionfree_TextChanged(object sender, EventArgs e)

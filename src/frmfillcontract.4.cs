@@ -90,14 +90,14 @@ namespace amlak
                                         coSQL1.Open();
                                     }
                                     string details = "بابت درصد کمیسیون قرارداد " + comctype.Text + " به شماره " + txtprno.Text + " و به شناسه ملک " + txtreq_id.Text;
-                                    string command3 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + lblspersonid.Text + "',@details,0," + long.Parse(txtttotal.Text.Replace(",", "")) + ",getdate()," + clsAuthenticate.id + "," + lastid + ",'tbl_staffpercent' )";
+                                    string command3 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + lblspersonid.Text + "',@details,0," + long.Parse(txtsamount.Text.Replace(",", "")) + ",getdate()," + clsAuthenticate.id + "," + lastid + ",'tbl_staffpercent' )";
                                     cmdacc = new SqlCommand(command3);
                                     cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));
                                     cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                                     cmdacc.Parameters.AddWithValue("@details", details);
                                     cmdacc.Connection = coSQL1;
                                     cmdacc.ExecuteNonQuery();
-                                    string command4 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + sandugtpcode + "',@details," + long.Parse(txtttotal.Text.Replace(",", "")) + ",0,getdate()," + clsAuthenticate.id + "," + lastid + ",'tbl_staffpercent' )";
+                                    string command4 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + sandugtpcode + "',@details," + long.Parse(txtsamount.Text.Replace(",", "")) + ",0,getdate()," + clsAuthenticate.id + "," + lastid + ",'tbl_staffpercent' )";
                                     cmdacc = new SqlCommand(command4);
                                     cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));
                                     cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
@@ -118,24 +118,24 @@ namespace amlak
                                     }
                                     string details = "بابت درصد کمیسیون قرارداد " + comctype.Text + " به شماره " + txtprno.Text + " و به شناسه ملک " + txtreq_id.Text;
                                     string command1 = "update  [dbo].[Accounting] set  details=@details, " +
-                                   "[Debit]=0,Credit=" + long.Parse(txtttotal.Text.Replace(",", "")) + ",[AccountDate]=@accdate," +
+                                   "[Debit]=0,Credit=" + long.Parse(txtsamount.Text.Replace(",", "")) + ",[AccountDate]=@accdate," +
                                           "[updateuserid]=" + clsAuthenticate.id + ",[updatedate]=getdate() " +
                                                              "where AccountCode=N'" + lblspersonid.Text + "' and  DocumentNum=" + lastdoc1 + " and  tableid=" + lastid + " and tablename='tbl_staffpercent' and deleted=0  and  Years=@years ";
                                     cmdacc = new SqlCommand(command1);
                                     cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));
                                     cmdacc.Parameters.AddWithValue("@details", details);
-                                    cmdacc.Parameters.AddWithValue("@accdate", txtregdate.Text);
+                                    cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                                     cmdacc.Connection = coSQL1;
                                     cmdacc.ExecuteNonQuery();
                                     string command2 = "update  [dbo].[Accounting] set  " +
                                   " details=@details, " +
-                                    "[Debit]=" + long.Parse(txtttotal.Text.Replace(",", "")) + ",Credit=0,[AccountDate]=@accdate," +
+                                    "[Debit]=" + long.Parse(txtsamount.Text.Replace(",", "")) + ",Credit=0,[AccountDate]=@accdate," +
                                           "[updateuserid]=" + clsAuthenticate.id + ",[updatedate]=getdate() " +
                                                                "where AccountCode=N'" + sandugtpcode + "' and   DocumentNum=" + lastdoc1 + " and  tableid=" + lastid + " and tablename='tbl_staffpercent' and deleted=0  and  Years=@years ";
                                     cmdacc = new SqlCommand(command2);
                                     cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));
                                     cmdacc.Parameters.AddWithValue("@details", details);
-                                    cmdacc.Parameters.AddWithValue("@accdate", txtregdate.Text);
+                                    cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                                     cmdacc.Connection = coSQL1;
                                     cmdacc.ExecuteNonQuery();
                                     if (coSQL1.State == ConnectionState.Open)
@@ -172,21 +172,21 @@ namespace amlak
                             }
                             string details = "بابت درصد کمیسیون قرارداد " + comctype.Text + " به شماره " + txtprno.Text + " و به شناسه ملک " + txtreq_id.Text;
                             string command = "update  [dbo].[Accounting] set   details=@details, " +
-                       "[Debit]=0,Credit=" + long.Parse(txtttotal.Text.Replace(",", "")) + ",[AccountDate]=@accdate," +
+                       "[Debit]=0,Credit=" + long.Parse(txtsamount.Text.Replace(",", "")) + ",[AccountDate]=@accdate," +
                               "[updateuserid]=" + clsAuthenticate.id + ",[updatedate]=getdate() " +
                               "where AccountCode=N'" + lblspersonid.Text + "' and DocumentNum=" + lastdoc1 + " and  tableid=" + lblstaffpercentid.Text + " and tablename='tbl_staffpercent' and deleted=0  ";
                             cmdacc = new SqlCommand(command);
                             cmdacc.Parameters.AddWithValue("@details", details);
-                            cmdacc.Parameters.AddWithValue("@accdate", txtregdate.Text);
+                            cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                             cmdacc.Connection = coSQL1;
                             cmdacc.ExecuteNonQuery();
                             string command2 = "update  [dbo].[Accounting] set  details=@details, " +
-                      "[Debit]=" + long.Parse(txtttotal.Text.Replace(",", "")) + ",Credit=0,[AccountDate]=@accdate," +
+                      "[Debit]=" + long.Parse(txtsamount.Text.Replace(",", "")) + ",Credit=0,[AccountDate]=@accdate," +
                              "[updateuserid]=" + clsAuthenticate.id + ",[updatedate]=getdate() " +
                              "where  AccountCode=N'" + sandugtpcode + "' and  DocumentNum=" + lastdoc1 + " and  tableid=" + lblstaffpercentid.Text + " and tablename='tbl_staffpercent' and deleted=0  ";
                             cmdacc = new SqlCommand(command2);
                             cmdacc.Parameters.AddWithValue("@details", details);
-                            cmdacc.Parameters.AddWithValue("@accdate", txtregdate.Text);
+                            cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                             cmdacc.Connection = coSQL1;
                             cmdacc.ExecuteNonQuery();
 
@@ -204,14 +204,14 @@ namespace amlak
                                 coSQL1.Open();
                             }
                             string details = "بابت درصد کمیسیون قرارداد " + comctype.Text + " به شماره " + txtprno.Text + " و به شناسه ملک " + txtreq_id.Text;
-                            string command3 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + lblspersonid.Text + "',@details,0," + long.Parse(txtttotal.Text.Replace(",", "")) + ",getdate()," + clsAuthenticate.id + "," + lasttid + ",'tbl_staffpercent' )";
+                            string command3 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + lblspersonid.Text + "',@details,0," + long.Parse(txtsamount.Text.Replace(",", "")) + ",getdate()," + clsAuthenticate.id + "," + lasttid + ",'tbl_staffpercent' )";
                             cmdacc = new SqlCommand(command3);
                             cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));
                             cmdacc.Parameters.AddWithValue("@accdate", sregdate.Text);
                             cmdacc.Parameters.AddWithValue("@details", details);
                             cmdacc.Connection = coSQL1;
                             cmdacc.ExecuteNonQuery();
-                            string command4 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + sandugtpcode + "',@details," + long.Parse(txtttotal.Text.Replace(",", "")) + ",0,getdate()," + clsAuthenticate.id + "," + lasttid + ",'tbl_staffpercent' )";
+                            string command4 = "INSERT INTO Accounting\r\n           ([DocumentNum]\r\n           ,[Years] ,[AccountDate],[AccountCode] ,[Details] ,[Debit],[Credit],[Inserteddate] ,[insertuserid],tableid,tablename ) \r\nVALUES(" + temp1 + ",@years ,@accdate ,N'" + sandugtpcode + "',@details," + long.Parse(txtsamount.Text.Replace(",", "")) + ",0,getdate()," + clsAuthenticate.id + "," + lasttid + ",'tbl_staffpercent' )";
 
                             cmdacc = new SqlCommand(command4);
                             cmdacc.Parameters.AddWithValue("@years", sregdate.Text.Substring(0, 4));

@@ -172,7 +172,7 @@ namespace amlak
                 }
                 if (txtregdate.Text.Substring(5, 2) == "10" || txtregdate.Text.Substring(5, 2) == "11" || txtregdate.Text.Substring(5, 2) == "12")
                 {
-                    x1 = 1;
+                    x1 = 4;
                 }
                 _drManagement = _dbmanagement.MySelect(@"select * FROM Foroush where [HCFaslTypeCode]=" + x1 + "  and  HCYearCode=" + txtregdate.Text.Substring(0, 4) + "  ");
                 if (_drManagement.Rows.Count == 0)
@@ -240,7 +240,7 @@ namespace amlak
                     }
 
 
-                    _dbmanagement.DoCommand("INSERT INTO Foroush_Detail ([KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCKharidarTypeCode],[KharidarPostCode],[KharidarPerCityCode],[KharidarTell],[KharidarAddress],[KharidarName],[KharidarLastNameSherkatName],[KharidarNationalCode],[HCKharidarType1Code],[StateCode],[CityCode],[ArzType],[FactorNo],[FactorDate],[VajhType],[SarFaslType]) VALUES ('" + SqlText(comctype.Text) + "',0," + bs + ",'" + SqlText(txtcomision.Text.Replace(",", "")) + "','" + SqlText(txttax.Text.Replace(",", "")) + "','" + SqlText(txttoll.Text.Replace(",", "")) + "','0'," + txtfree.Text.Replace(",", "") + "," + comhoviat.SelectedIndex + ",'" + SqlText(pcodep) + "','021','" + SqlText(ptelp) + "' ,'" + SqlText(paddressp) + "','" + SqlText(pnamep) + "','" + SqlText(pfamp) + "','" + SqlText(pmcodep) + "',7, " + this.comostan96f.SelectedValue + "," + this.comshahr96f.SelectedValue + ",0,'" + (xx1) + "','" + SqlText(txtregdate.Text) + "','" + SqlText(selectedf96) + "',3)");
+                    _dbmanagement.DoCommand("INSERT INTO Foroush_Detail ([KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCKharidarTypeCode],[KharidarPostCode],[KharidarPerCityCode],[KharidarTell],[KharidarAddress],[KharidarName],[KharidarLastNameSherkatName],[KharidarNationalCode],[HCKharidarType1Code],[StateCode],[CityCode],[ArzType],[FactorNo],[FactorDate],[VajhType],[SarFaslType]) VALUES ('" + SqlText(comctype.Text) + "',0," + bs + ",'" + SqlText(txtcomision.Text.Replace(",", "")) + "','" + SqlText(txttax.Text.Replace(",", "")) + "','" + SqlText(txttoll.Text.Replace(",", "")) + "','0'," + txtfree.Text.Replace(",", "") + "," + comhoviat.SelectedIndex + ",'" + SqlText(pcodep) + "','021','" + SqlText(ptelp) + "' ,'" + SqlText(paddressp) + "','" + SqlText(pnamep) + "','" + SqlText(pfamp) + "','" + SqlText(pmcodep) + "',7, " + this.comostan96f.SelectedValue + "," + this.comshahr96f.SelectedValue + ",0,'" + SqlText(txtnum.Text) + "','" + SqlText(txtregdate.Text) + "','" + SqlText(selectedf96) + "',3)");
                     if (coSQL1.State == ConnectionState.Closed)
                     {
                         coSQL1.Open();

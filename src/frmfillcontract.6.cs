@@ -548,28 +548,28 @@ namespace amlak
                 report["partiesid"] = long.Parse(lblpid.Text);
 
                 long x = 0;
-                x = long.Parse(this.txtpishg.Text.Substring(0, this.txtpishg.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtpishg.Text.Replace(",", ""));
                 report["hdeposit"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                 x = long.Parse(this.txtrent.Text.Substring(0, this.txtrent.TextLength - 1).Replace(",", ""));
+                 x = long.Parse(this.txtrent.Text.Replace(",", ""));
                 report["hrent"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x))+ " تومان";
 
-                 x = long.Parse(this.txtundelivery_fee.Text.Substring(0, this.txtundelivery_fee.TextLength - 1).Replace(",", ""));
+                 x = long.Parse(this.txtundelivery_fee.Text.Replace(",", ""));
                 report["hdeliveryfee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                 x = long.Parse(this.txtundischarge_fee.Text.Substring(0, this.txtundischarge_fee.TextLength - 1).Replace(",", ""));
+                 x = long.Parse(this.txtundischarge_fee.Text.Replace(",", ""));
                 report["hdisshargefee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                 x = long.Parse(this.txtunrefund_fee.Text.Substring(0, this.txtunrefund_fee.TextLength - 1).Replace(",", ""));
+                 x = long.Parse(this.txtunrefund_fee.Text.Replace(",", ""));
                 report["hunrefoundfee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtcomision.Text.Substring(0, this.txtcomision.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtcomision.Text.Replace(",", ""));
                 report["comision"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtafzodeh.Text.Substring(0, this.txtafzodeh.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtafzodeh.Text.Replace(",", ""));
                 report["afzodeh"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtttotal.Text.Substring(0, this.txtttotal.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtttotal.Text.Replace(",", ""));
                 report["totall"] =  FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
                 report.ShowWithRibbonGUI();
@@ -599,28 +599,28 @@ namespace amlak
                 report["partiesid"] = long.Parse(lblpid.Text);
 
                 long x = 0;
-                x = long.Parse(this.txtpishg.Text.Substring(0, this.txtpishg.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtpishg.Text.Replace(",", ""));
                 report["hdeposit"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtrent.Text.Substring(0, this.txtrent.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtrent.Text.Replace(",", ""));
                 report["hrent"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtundelivery_fee.Text.Substring(0, this.txtundelivery_fee.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtundelivery_fee.Text.Replace(",", ""));
                 report["hdeliveryfee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtundischarge_fee.Text.Substring(0, this.txtundischarge_fee.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtundischarge_fee.Text.Replace(",", ""));
                 report["hdisshargefee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtunrefund_fee.Text.Substring(0, this.txtunrefund_fee.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtunrefund_fee.Text.Replace(",", ""));
                 report["hunrefoundfee"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtcomision.Text.Substring(0, this.txtcomision.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtcomision.Text.Replace(",", ""));
                 report["comision"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtafzodeh.Text.Substring(0, this.txtafzodeh.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtafzodeh.Text.Replace(",", ""));
                 report["afzodeh"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
-                x = long.Parse(this.txtttotal.Text.Substring(0, this.txtttotal.TextLength - 1).Replace(",", ""));
+                x = long.Parse(this.txtttotal.Text.Replace(",", ""));
                 report["totall"] = FarsiLibrary.Utils.ToWords.ToString(Math.Abs(x)) + " تومان";
 
                 report.ShowWithRibbonGUI();
