@@ -157,8 +157,8 @@ namespace SqlServerStandIn
         {
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, Mode = SqliteOpenMode.ReadWriteCreate, Pooling = false }.ToString());
             c.Open();
-            Exec(c.Handle, wal ? "PRAGMA journal_mode=WAL; PRAGMA synchronous=NORMAL" : "PRAGMA journal_mode=DELETE");
             raw.sqlite3_busy_timeout(c.Handle, 15000);
+            Exec(c.Handle, wal ? "PRAGMA journal_mode=WAL; PRAGMA synchronous=NORMAL" : "PRAGMA journal_mode=DELETE");
             return c;
         }
 
