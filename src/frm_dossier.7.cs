@@ -8,41 +8,22 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using amlak.App_Code;
-using App_Code;
-using amlak.Letter;
 using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using amlak.print;
-using amlak.App_Code.cls_reports;
 using System.Drawing.Text;
 using GMap.NET.WindowsForms.Markers;
-using amlak.person;
-using amlak.ReportSource.receptives;
-using amlak.report;
-using amlak.inventory;
-using amlak.Report;
 using FarsiLibrary.Utils;
-using amlak.PublicClass;
-using amlak.customer;
 using Stimulsoft.Report;
-using JntNum2Text;
-using amlak.App_Code.cls_draftsman;
-using amlak.ReportSource.melk;
-using HDD;
-using amlak.Clim;
 using System.Drawing.Imaging;
 using AxWMPLib;
-using amlak.ReportSource.share;
-using amlak.Represent;
 using Stimulsoft.Report.Dictionary;
 
 namespace amlak
 {
     public partial class frm_dossier : Form
     {
-        public static string req_id;
-
         #region #فایلها
         private void saveFileButton_Click(object sender, EventArgs e)
         {
@@ -159,8 +140,12 @@ namespace amlak
             tblFileDataGridView.Columns[4].Visible = true;
             tblFileDataGridView.Columns[5].HeaderText = "شرح";
             tblFileDataGridView.Columns[5].Visible = true;
-            tblFileDataGridView.Columns[6].HeaderText = "دیتا";
-            tblFileDataGridView.Columns[6].Visible = false;
+            // Mono's grid makes no column for the bytes (byte[]); where there is one, it is hidden.
+            if (tblFileDataGridView.Columns.Count > 6)
+            {
+                tblFileDataGridView.Columns[6].HeaderText = "دیتا";
+                tblFileDataGridView.Columns[6].Visible = false;
+            }
         }
 
         private void tblFileDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -179,7 +164,7 @@ namespace amlak
             fmpicdate.Text = tblFileDataGridView.Rows[e.RowIndex].Cells[4].Value.ToString();
             fileNoteTextBox.Text = tblFileDataGridView.Rows[e.RowIndex].Cells[5].Value.ToString();
             buff = null;
-            object fileData = tblFileDataGridView.Rows[e.RowIndex].Cells[6].Value;
+            object fileData = ((DataRowView)tblFileDataGridView.Rows[e.RowIndex].DataBoundItem)[6];
             // When the data cell is not a byte array, its string form is ASCII-encoded, so a
             // DBNull cell yields whatever its ToString returns rather than the stored bytes.
             buff = fileData as byte[] ?? Encoding.ASCII.GetBytes(fileData.ToString());
@@ -459,11 +444,11 @@ namespace amlak
 
         private void button46_Click(object sender, EventArgs e)
         {
-            // With no paper type chosen, the message is shown, but execution continues to the else
-            // branch and the full-size report opens anyway.
+            // With no paper type chosen, nothing is printed.
             if (comprint.SelectedIndex == -1)
             {
                 MessageBox.Show("نوع کاغذ را انتخاب کنید  ", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             if (comprint.SelectedIndex == 0)
             {
@@ -507,7 +492,7 @@ namespace amlak
         }
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            e.Graphics.DrawImage(_prnImage, e.MarginBounds);
+            e.Graphics.DrawImage(img, e.MarginBounds);
           }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -582,9 +567,7 @@ namespace amlak
         {
             if (lblperson_ide.Text != "0" && lblperson_ide.Text.Length > 0)
             {
-                // The dialog is seeded from personIDLab, while the guard above tests
-                // lblperson_ide.
-                persons.personID = int.Parse(personIDLab.Text);
+                persons.personID = int.Parse(lblperson_ide.Text);
                 persons fm = new persons();
                 fm.ShowDialog();
                 if (persons.personID > 0)
@@ -603,7 +586,7 @@ namespace amlak
 
         private void button45_Click(object sender, EventArgs e)
         {
-            // The map snapshot goes into img, but the page handler attached below draws _prnImage.
+            // The map snapshot goes into img, which the page handler attached below draws.
             img = gMapControl1.ToImage();
 
             PrintDocument pdoc = new PrintDocument();
@@ -697,10 +680,8 @@ namespace amlak
                 {
 
                     DataTable db_exitshahr = new DataTable();
-                    // This duplicate check compares the province value with ShahrCode, not
-                    // OstanCode, and it checks the name in comcounty, while the update writes the
-                    // name from cid.
-                    db_exitshahr = bll.Getview("Zone", " where Shahr='" + comcounty.Text.Replace("'", "''") + "' and ShahrCode=" + comprovince.SelectedValue);
+                    // The new name, typed in comcounty, must not be taken in the province already.
+                    db_exitshahr = bll.Getview("Zone", " where Shahr='" + comcounty.Text.Replace("'", "''") + "' and OstanCode=" + comprovince.SelectedValue);
 
                     if (db_exitshahr.Rows.Count > 0)
                     {
@@ -716,7 +697,7 @@ namespace amlak
                         string query = "update  Zone set Shahr=@Shahr where ShahrCode=" + comcounty.SelectedValue + "";
 
                         SqlCommand insert_satr = new SqlCommand(query);
-                        insert_satr.Parameters.AddWithValue("@Shahr", cid.Text);
+                        insert_satr.Parameters.AddWithValue("@Shahr", comcounty.Text);
                         insert_satr.Connection = coSQL;
                         insert_satr.ExecuteNonQuery();
                         coSQL.Close();
@@ -761,8 +742,8 @@ namespace amlak
 
         private void comsection_Enter(object sender, EventArgs e)
         {
-            // The selected value must be non-null when the combo gains focus, or ToString throws.
-            sid.Text = comsection.SelectedValue.ToString();
+            // With nothing selected, sid is left empty.
+            sid.Text = Convert.ToString(comsection.SelectedValue);
         }
 
         private void gMapControl1_MouseClick(object sender, MouseEventArgs e)
@@ -791,6 +772,7 @@ namespace amlak
             if (comprint.SelectedIndex == -1)
             {
                 MessageBox.Show("نوع کاغذ را انتخاب کنید  ", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             if (comprint.SelectedIndex == 0)
             {
