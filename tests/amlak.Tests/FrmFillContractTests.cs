@@ -47,6 +47,8 @@ namespace amlak.Tests
                 Person("صندوق", "مرکزی");
             if (TaxOffice() == null)
                 Person("ارزش افزوده", "دارایی");
+            // the form takes the newest tax row (other tests enter theirs): tax 6 %, toll 3 %
+            Bll("InsertTotbl_maliat", new { years = "1405", tax = 6m, toll = 3m, date = "1405/01/01", regdate = "1405/01/01", insertuserid = 1 });
             owner = Person("مالک", "آزمون");
             string req = (next++).ToString(), prno = (next++).ToString();
             Bll("InsertTotbl_customer", new { req_id = req, person_id = int.Parse(owner), regdate = "1405/01/10", req_for = "رهن و اجاره", deposit = 100000000m, rent = 2000000m, estate_type = "آپارتمان", address = "تهران، خیابان آزادی", insertuserid = 1 });
