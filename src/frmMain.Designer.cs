@@ -16,6 +16,7 @@ namespace amlak
         private void InitializeComponent()
         {
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btndossier = new System.Windows.Forms.Button();
             this.btnopening = new System.Windows.Forms.Button();
             this.btnchange_password = new System.Windows.Forms.Button();
             this.btnhelp = new System.Windows.Forms.Button();
@@ -29,6 +30,7 @@ namespace amlak
             // 
             // flowLayoutPanel1
             // 
+            this.flowLayoutPanel1.Controls.Add(this.btndossier);
             this.flowLayoutPanel1.Controls.Add(this.btnopening);
             this.flowLayoutPanel1.Controls.Add(this.btnchange_password);
             this.flowLayoutPanel1.Controls.Add(this.btnhelp);
@@ -40,6 +42,14 @@ namespace amlak
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
             this.flowLayoutPanel1.TabIndex = 0;
+            // 
+            // btndossier
+            // 
+            this.btndossier.Name = "btndossier";
+            this.btndossier.Size = new System.Drawing.Size(180, 40);
+            this.btndossier.TabIndex = 1;
+            this.btndossier.Text = "ملک جدید";
+            this.btndossier.Click += new System.EventHandler(this.btndossier_Click);
             // 
             // btnopening
             // 
@@ -119,6 +129,7 @@ namespace amlak
         }
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private System.Windows.Forms.Button btndossier;
         private System.Windows.Forms.Button btnopening;
         private System.Windows.Forms.Button btnchange_password;
         private System.Windows.Forms.Button btnhelp;

@@ -33,7 +33,14 @@ namespace amlak
             }
             lbluser.Text = variables.name + " " + variables.fam + "  " + variables.currentdate;
             btnchange_password.Enabled = clsAuthenticate._change_password;
+            btndossier.Enabled = clsAuthenticate._frm_dossier;
             btnttms.Enabled = btnttms95.Enabled = btnttms_kh.Enabled = clsAuthenticate._ttms;
+        }
+
+        private void btndossier_Click(object sender, EventArgs e)
+        {
+            frm_dossier.addcustomer = true;
+            new frm_dossier().ShowDialog();
         }
 
         private void btnopening_Click(object sender, EventArgs e)

@@ -95,30 +95,30 @@ namespace amlak.Tests
             UI.Messages(UI.Get<SuperTabItem>(f, tab).RaiseClick);
         }
 
-        /// <summary>Runs the handler; the picker form T it opens is given the user's choice and closed.</summary>
-        static List<string> Choose<T>(Action choice, frm_dossier f, string handler) where T : Form
+        /// <summary>Runs the handler; the form T it opens (a picker) is given the user's choice and closed.</summary>
+        static List<string> Choose<T>(Action<T> choice, object owner, string handler) where T : Form
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (T picker in Application.OpenForms.OfType<T>().ToList())
+                foreach (T picker in Application.OpenForms.OfType<T>().Where(p => p.Visible).ToList())
                 {
-                    choice();
+                    choice(picker);
                     picker.Close();
                 }
             };
             timer.Start();
-            try { return UI.Invoke(f, handler); }
+            try { return UI.Invoke(owner, handler); }
             finally { timer.Dispose(); }
         }
 
         /// <summary>A staff member (tbl_staff) as the staff picker (frm_settings) hands it over.</summary>
-        static Action Staff()
+        static Action<frm_settings> Staff()
         {
             string person = Owner("09120000001");
             bll.InsertTotbl_staff(int.Parse(person), 10, "1405/01/01", "1405/01/01", "مشاور", "مشاور", false, "", "", 1);
             int id = int.Parse(bll.Getview("tbl_staff", "where person_id=" + person).Rows[0]["id"].ToString());
-            return () => { frm_settings.spersonID = person; frm_settings.snamefam = "علی رضایی"; frm_settings.staffid = id; };
+            return picker => { frm_settings.spersonID = person; frm_settings.snamefam = "علی رضایی"; frm_settings.staffid = id; };
         }
 
         static string TempFile(string ext, byte[] data)
@@ -178,6 +178,19 @@ namespace amlak.Tests
                 Assert.True(C<Button>(f, "btnDeleteCertificate").Enabled);
                 Assert.Contains(" اطلاعات شما با موفقیت حذف گردید", UI.Invoke(f, "btnDeleteCertificate_Click", DialogResult.Yes));
                 Assert.Equal(0, bll.Getview("tbl_customer", "where id=" + id + " and deleted=0").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void MainFormOpensTheFormForANewProperty()
+        {
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Assert.True(UI.Get<Button>(main, "btndossier").Enabled);
+                string opened = null;
+                Choose<frm_dossier>(f => opened = frm_dossier.addcustomer + " " + Text(f, "lblid") + " " + Text(f, "txtregdate"), main, "btndossier_Click");
+                Assert.Equal("True 0 " + variables.currentdate, opened);
             }
         }
 
@@ -261,7 +274,7 @@ namespace amlak.Tests
         [Fact]
         public void ExpertVisitsAreAddedEditedAndOnlyTheSelectedOneDeleted()
         {
-            Action staff = Staff();
+            Action<frm_settings> staff = Staff();
             using (frm_dossier f = Saved())
             {
                 Tab(f, "buttonItem5", "superTabItem2");
@@ -290,7 +303,7 @@ namespace amlak.Tests
         [Fact]
         public void ShowingsAreAddedEditedAndDeleted()
         {
-            Action staff = Staff();
+            Action<frm_settings> staff = Staff();
             using (frm_dossier f = Saved("انتقال سرقفلی"))
             {
                 Tab(f, "buttonItem5", "superTabItem3");
