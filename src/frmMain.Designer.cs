@@ -17,6 +17,7 @@ namespace amlak
         {
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnopening = new System.Windows.Forms.Button();
+            this.btnreport = new System.Windows.Forms.Button();
             this.btnchange_password = new System.Windows.Forms.Button();
             this.btnhelp = new System.Windows.Forms.Button();
             this.btnexit = new System.Windows.Forms.Button();
@@ -27,6 +28,7 @@ namespace amlak
             // flowLayoutPanel1
             // 
             this.flowLayoutPanel1.Controls.Add(this.btnopening);
+            this.flowLayoutPanel1.Controls.Add(this.btnreport);
             this.flowLayoutPanel1.Controls.Add(this.btnchange_password);
             this.flowLayoutPanel1.Controls.Add(this.btnhelp);
             this.flowLayoutPanel1.Controls.Add(this.btnexit);
@@ -42,6 +44,14 @@ namespace amlak
             this.btnopening.TabIndex = 7;
             this.btnopening.Text = "انتقال و افتتاح سال جدید";
             this.btnopening.Click += new System.EventHandler(this.btnopening_Click);
+            // 
+            // btnreport
+            // 
+            this.btnreport.Name = "btnreport";
+            this.btnreport.Size = new System.Drawing.Size(180, 40);
+            this.btnreport.TabIndex = 11;
+            this.btnreport.Text = "گزارشات";
+            this.btnreport.Click += new System.EventHandler(this.btnreport_Click);
             // 
             // btnchange_password
             // 
@@ -90,6 +100,7 @@ namespace amlak
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.Button btnopening;
+        private System.Windows.Forms.Button btnreport;
         private System.Windows.Forms.Button btnchange_password;
         private System.Windows.Forms.Button btnhelp;
         private System.Windows.Forms.Button btnexit;

@@ -40,6 +40,11 @@ namespace amlak
             new frm_opening().ShowDialog();
         }
 
+        private void btnreport_Click(object sender, EventArgs e)
+        {
+            new frmReport().ShowDialog();
+        }
+
         private void btnchange_password_Click(object sender, EventArgs e)
         {
             new change_password().ShowDialog();
