@@ -32,9 +32,18 @@ namespace amlak
                 variables.cityid = dt.Rows[0]["province"];
             }
             lbluser.Text = variables.name + " " + variables.fam + "  " + variables.currentdate;
-            btnchange_password.Enabled = clsAuthenticate._change_password;
+            btnhub.Enabled = clsAuthenticate._frmdossier_m;
             btndossier.Enabled = clsAuthenticate._frm_dossier;
+            btnreq.Enabled = clsAuthenticate._frmdossier_req;
+            btnaddperson.Enabled = clsAuthenticate._addperson;
+            btnsettings.Enabled = clsAuthenticate._frm_settings;
+            btnchange_password.Enabled = clsAuthenticate._change_password;
             btnttms.Enabled = btnttms95.Enabled = btnttms_kh.Enabled = clsAuthenticate._ttms;
+        }
+
+        private void btnhub_Click(object sender, EventArgs e)
+        {
+            new frmdossier_m().ShowDialog();
         }
 
         private void btndossier_Click(object sender, EventArgs e)
@@ -43,9 +52,31 @@ namespace amlak
             new frm_dossier().ShowDialog();
         }
 
+        private void btnreq_Click(object sender, EventArgs e)
+        {
+            frmdossier_req.addcustomer_req = true;
+            new frmdossier_req().ShowDialog();
+        }
+
+        private void btnaddperson_Click(object sender, EventArgs e)
+        {
+            addperson.seleted_person_id = 0;
+            new addperson().ShowDialog();
+        }
+
         private void btnopening_Click(object sender, EventArgs e)
         {
             new frm_opening().ShowDialog();
+        }
+
+        private void btnreport_Click(object sender, EventArgs e)
+        {
+            new frmReport().ShowDialog();
+        }
+
+        private void btnsettings_Click(object sender, EventArgs e)
+        {
+            new frm_settings().ShowDialog();
         }
 
         private void btnchange_password_Click(object sender, EventArgs e)

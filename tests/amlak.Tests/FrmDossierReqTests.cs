@@ -22,14 +22,7 @@ namespace amlak.Tests
 
         public FrmDossierReqTests()
         {
-            using (var login = new frmLogin())
-            {
-                UI.Get<TextBox>(login, "txtusername").Text = "admin";
-                UI.Get<TextBox>(login, "txtpassword").Text = "admin";
-                Assert.Empty(UI.Invoke(login, "btnLogin_Click"));
-            }
-            using (var main = new frmMain())
-                main.Show();
+            UI.LogIn();
         }
 
         static object Scalar(string sql, params object[] values)

@@ -22,9 +22,7 @@ namespace amlak.Tests
 
         static FrmDossierTests()
         {
-            clsAuthenticate.Authenticate1("admin", "admin", "مدیر");
-            using (var main = new frmMain())
-                main.Show();
+            UI.LogIn();
         }
 
         // Pictures, videos and map images are written under the working directory: a new one per test.

@@ -39,8 +39,7 @@ namespace amlak.Tests
         /// <summary>Opens the form; Load's offer to enter the owner as first party gets answer.</summary>
         static frmfillcontract Open(DialogResult answer, out string owner)
         {
-            clsAuthenticate.Authenticate1("admin", "admin", "مدیر");
-            using (var main = new frmMain()) main.Show();
+            UI.LogIn();
             // the cash account, and the tax office (whose code button9 would otherwise take from the
             // highest person code, which other tests' codes need not leave numeric)
             if ((int)Db.Scalar("SELECT COUNT(*) FROM Personneww WHERE Pname LIKE N'%صندوق%'") == 0)

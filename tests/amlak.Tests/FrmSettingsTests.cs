@@ -17,9 +17,7 @@ namespace amlak.Tests
     {
         public FrmSettingsTests()
         {
-            Assert.True(clsAuthenticate.Authenticate1("admin", "admin", "مدیر"));
-            using (var main = new frmMain())
-                main.Show();
+            UI.LogIn();
         }
 
         static frm_settings Open()
@@ -103,6 +101,8 @@ namespace amlak.Tests
             }
             Assert.Equal("املاک نمونه", new DataBase().MySelect("select CompanyNameField from Moshakhasat").Rows[0][0]);
             Assert.Equal("املاک نمونه", new DataBase().MySelect95("select CompanyNameField from Moshakhasat").Rows[0][0]);
+            // the other tests start in the seed's city
+            Db.Exec("update tbl_co_settings set province = 1001000");
         }
 
         [Fact]

@@ -11,13 +11,7 @@ namespace amlak.Tests
     {
         public MobayehTests()
         {
-            using (var login = new frmLogin())
-            {
-                UI.Get<TextBox>(login, "txtusername").Text = "admin";
-                UI.Get<TextBox>(login, "txtpassword").Text = "admin";
-                UI.Invoke(login, "btnLogin_Click");
-            }
-            using (var main = new frmMain()) main.Show();
+            UI.LogIn();
         }
 
         static Mobayeh Open(bool add)

@@ -14,13 +14,7 @@ namespace amlak.Tests
     {
         public PersonsTests()
         {
-            using (var login = new frmLogin())
-            {
-                UI.Get<TextBox>(login, "txtusername").Text = "admin";
-                UI.Get<TextBox>(login, "txtpassword").Text = "admin";
-                UI.Invoke(login, "btnLogin_Click");
-            }
-            using (var main = new frmMain()) main.Show();
+            UI.LogIn();
             // The program numbers persons from 100001 (persons.GetLastID); other tests' rows with
             // shorter codes would otherwise give the next person a code with a leading zero.
             Db.Exec("insert into Personneww (Prsid, Pname, Pfam, Deleted) select N'100000', N'', N'', 0 where not exists (select 1 from Personneww where Prsid=N'100000')");

@@ -15,6 +15,19 @@ namespace amlak.Tests
     /// </summary>
     static class UI
     {
+        /// <summary>Starts as the program does: the seed user logs in and the main form loads.</summary>
+        public static void LogIn()
+        {
+            using (var login = new frmLogin())
+            {
+                Get<TextBox>(login, "txtusername").Text = "admin";
+                Get<TextBox>(login, "txtpassword").Text = "admin";
+                Assert.Empty(Invoke(login, "btnLogin_Click"));
+            }
+            using (var main = new frmMain())
+                main.Show();
+        }
+
         public static T Get<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
