@@ -276,6 +276,11 @@ namespace amlak.Tests
             using (frm_dossier f = Saved())
             {
                 Tab(f, "buttonItem5", "superTabItem2");
+                // the tab's click brings its panel to the front, over the other tabs' panels
+                Control panel = C<Control>(f, "superTabControlPanel2");
+                Assert.True(panel.Visible);
+                Assert.Equal(0, panel.Parent.Controls.GetChildIndex(panel));
+                Assert.False(C<Control>(f, "superTabControlPanel1").Visible);
                 DataGridView grid = C<DataGridView>(f, "dgvexpert");
                 foreach (string visit in new[] { "بازدید اول", "بازدید دوم" })
                 {
