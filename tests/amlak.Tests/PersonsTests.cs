@@ -149,22 +149,31 @@ namespace amlak.Tests
         }
 
         [Fact]
-        public void PersonIsPickedFromAddperson()
+        public void PersonIsPickedFromAddpersonByThePropertysOwnerButton()
         {
             Assert.Empty(Save("0056789122", "09121110007", "حمید", "صالح‌پور"));
             string prsid = persons.personID.ToString();
-            addperson.seleted_person_id = 0;
-            using (var form = new addperson())
+            frm_dossier.addcustomer = true;
+            using (var dossier = new frm_dossier())
             {
-                form.Show();
-                Search(form, 0, prsid);
-                Assert.Empty(UI.Invoke(form, "btnConfrim_Click"));
-                Assert.False(form.Visible);
+                UI.Messages(dossier.Show);
+                // the user finds the person in the picker that the owner button opens, and confirms
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (addperson picker in Application.OpenForms.OfType<addperson>().Where(f => f.Visible).ToList())
+                    {
+                        timer.Stop();
+                        Search(picker, 0, prsid);
+                        UI.Invoke(picker, "btnConfrim_Click");
+                    }
+                };
+                timer.Start();
+                try { UI.Invoke(dossier, "button2_Click"); }
+                finally { timer.Dispose(); }
+                Assert.Equal(new[] { prsid, "حمید صالح‌پور", "09121110007", "0056789122" },
+                    new[] { "personIDLab", "textBox21", "txtcellphone", "txtmelli" }.Select(c => UI.Get<Control>(dossier, c).Text));
             }
-            Assert.Equal(int.Parse(prsid), addperson.seleted_person_id);
-            Assert.Equal("حمید صالح‌پور", addperson.seleted_person_name);
-            Assert.Equal("0056789122", addperson.seleted_person_nationalcode);
-            Assert.Equal("09121110007", addperson.cellphone);
         }
 
         [Fact]
