@@ -270,6 +270,27 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void PropertySheetShowsTheSavedProperty()
+        {
+            using (frm_dossier f = Saved())
+            {
+                Set(f, "brief", "نزدیک پارک، نوساز");
+                UI.Invoke(f, "btnSaveCertificate_Click");
+                string cwd = Environment.CurrentDirectory;
+                try
+                {
+                    // the report files lie beside the program
+                    Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                    Assert.Empty(UI.Invoke(f, "button46_Click"));
+                }
+                finally { Environment.CurrentDirectory = cwd; }
+                List<string> shown = UI.ReportShown();
+                Assert.Contains(Text(f, "lblreq_id"), shown);
+                Assert.Contains("نزدیک پارک، نوساز", shown);
+            }
+        }
+
+        [Fact]
         public void ExpertVisitsAreAddedEditedAndOnlyTheSelectedOneDeleted()
         {
             Action<frm_settings> staff = Staff();

@@ -329,25 +329,12 @@ namespace amlak.Tests
                     Assert.Empty(UI.Invoke(form, "button29_Click"));
                 }
                 finally { Environment.CurrentDirectory = cwd; }
-                Form preview = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiPreviewForm");
-                var shown = Texts(preview);
-                preview.Close();
+                var shown = UI.ReportShown();
                 Assert.Contains(shown, t => t.Contains("صد میلیون تومان"));
                 Assert.Contains(shown, t => t.Contains("یک میلیون تومان"));
                 Assert.Contains("1000000", shown);
                 Assert.Contains("مسکونی", shown);
             }
-        }
-
-        static List<string> Texts(Control c)
-        {
-            var all = new List<string> { c.Text };
-            var grid = c as DataGridView;
-            if (grid != null)
-                all.AddRange(grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(x => Convert.ToString(x.Value)));
-            foreach (Control child in c.Controls)
-                all.AddRange(Texts(child));
-            return all;
         }
 
         [Fact]

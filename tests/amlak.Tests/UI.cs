@@ -75,6 +75,26 @@ namespace amlak.Tests
             return seen;
         }
 
+        /// <summary>The texts of the report preview window that is open (titles, variables, cells); it is closed.</summary>
+        public static List<string> ReportShown()
+        {
+            Form preview = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiPreviewForm");
+            List<string> shown = Texts(preview);
+            preview.Close();
+            return shown;
+        }
+
+        static List<string> Texts(Control c)
+        {
+            var all = new List<string> { c.Text };
+            var grid = c as DataGridView;
+            if (grid != null)
+                all.AddRange(grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(x => Convert.ToString(x.Value)));
+            foreach (Control child in c.Controls)
+                all.AddRange(Texts(child));
+            return all;
+        }
+
         // Mono's SaveFileDialog is a form of its own: type the path into it and press Save.
         public static Timer SaveAs(string path)
         {
