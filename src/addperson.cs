@@ -124,6 +124,7 @@ namespace amlak
         private Button button4;
         private Button button7;
         private Button button8;
+        private Button button9;
 
 		public addperson()
 		{
@@ -1893,6 +1894,12 @@ private void button8_Click(object sender, EventArgs e)
 
 		}
 
+		private void button9_Click(object sender, EventArgs e)
+		{
+			print_hesab_kol pr = new print_hesab_kol();
+			pr.print();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
@@ -1926,6 +1933,7 @@ private void button8_Click(object sender, EventArgs e)
 			DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
 			panel1 = new Panel();
 			button8 = new Button();
+			button9 = new Button();
 			button6 = new Button();
 			button5 = new Button();
 			button1 = new Button();
@@ -2174,6 +2182,7 @@ private void button8_Click(object sender, EventArgs e)
 			// 
 			panel1.BackColor = Color.Transparent;
 			panel1.BorderStyle = BorderStyle.Fixed3D;
+			panel1.Controls.Add(button9);
 			panel1.Controls.Add(button8);
 			panel1.Controls.Add(button6);
 			panel1.Controls.Add(button5);
@@ -2185,7 +2194,7 @@ private void button8_Click(object sender, EventArgs e)
 			panel1.ForeColor = Color.Ivory;
 			panel1.Location = new Point(730, 339);
 			panel1.Name = "panel1";
-			panel1.Size = new Size(444, 65);
+			panel1.Size = new Size(444, 95);
 			panel1.TabIndex = 281;
 			// 
 			// button8
@@ -2205,6 +2214,24 @@ private void button8_Click(object sender, EventArgs e)
 			button8.TextAlign = ContentAlignment.MiddleRight;
 			button8.UseVisualStyleBackColor = false;
 			button8.Click += new EventHandler(button8_Click);
+			// 
+			// button9
+			// 
+			button9.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			button9.BackColor = Color.Transparent;
+			button9.FlatAppearance.BorderColor = SystemColors.HotTrack;
+			button9.FlatStyle = FlatStyle.Flat;
+			button9.ForeColor = Color.Black;
+			button9.Image = Properties.Resources.print3;
+			button9.ImageAlign = ContentAlignment.MiddleLeft;
+			button9.Location = new Point(4, 60);
+			button9.Name = "button9";
+			button9.Size = new Size(130, 25);
+			button9.TabIndex = 280;
+			button9.Text = "چاپ صورتحساب کل";
+			button9.TextAlign = ContentAlignment.MiddleRight;
+			button9.UseVisualStyleBackColor = false;
+			button9.Click += new EventHandler(button9_Click);
 			// 
 			// button6
 			// 
