@@ -466,6 +466,23 @@ namespace amlak
             rpt.print(int.Parse(lblstaffpercentid.Text), decimal.Parse(txtsummoshaveramlak.Text.Replace(",", "")));
 
         }
+        private void button37_Click(object sender, EventArgs e)
+        {
+            DataTable dtper = bll.SelectProc("Ppcode,Ptel,Paddress,Pname,Pfam,PMcode", "Personneww", " where Prsid=N'" + SqlText(lblpersonid.Text) + "' and Deleted=0");
+            if (dtper.Rows.Count == 0) return;
+            DataRow p = dtper.Rows[0];
+            Print.printfactor2 rpt = new Print.printfactor2();
+            rpt.print(txtprno.Text, decimal.Parse(txtcomision.Text.Replace(",", "")), decimal.Parse(txtfree.Text.Replace(",", "")), decimal.Parse(txttax.Text.Replace(",", "")), decimal.Parse(txttoll.Text.Replace(",", "")), decimal.Parse(txtttotal.Text.Replace(",", "")), txtregdate.Text, txtnum.Text, p["Pname"] + " " + p["Pfam"], p["Ptel"].ToString(), p["PMcode"].ToString(), p["Ppcode"].ToString(), p["Paddress"].ToString());
+        }
+        private void button39_Click(object sender, EventArgs e)
+        {
+            DataTable dt_P = bll.SelectProc("Ppcode,Ptel,Paddress,Pname,Pfam,PMcode", "Personneww", " where Prsid=N'" + SqlText(lblspersonid.Text) + "' and Deleted=0");
+            if (dt_P.Rows.Count == 0) return;
+            DataRow p = dt_P.Rows[0];
+            decimal samount = decimal.Parse(txtsamount.Text.Replace(",", ""));
+            Print.printfactorkh rpt = new Print.printfactorkh();
+            rpt.print(txtprno.Text, samount, 0, 0, 0, samount, sregdate.Text, txtsnum.Text, p["Pname"] + " " + p["Pfam"], p["Ptel"].ToString(), p["PMcode"].ToString(), p["Ppcode"].ToString(), p["Paddress"].ToString());
+        }
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
 

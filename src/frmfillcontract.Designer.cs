@@ -97,6 +97,7 @@ namespace amlak
             label36 = new System.Windows.Forms.Label();
             lblpid = new System.Windows.Forms.Label();
             button33 = new System.Windows.Forms.Button();
+            button37 = new System.Windows.Forms.Button();
             button19 = new System.Windows.Forms.Button();
             button3 = new System.Windows.Forms.Button();
             button4 = new System.Windows.Forms.Button();
@@ -154,6 +155,7 @@ namespace amlak
             txtsnum = new System.Windows.Forms.TextBox();
             label43 = new System.Windows.Forms.Label();
             button8 = new System.Windows.Forms.Button();
+            button39 = new System.Windows.Forms.Button();
             lblstaffpercentid = new System.Windows.Forms.Label();
             comssemat = new System.Windows.Forms.ComboBox();
             label42 = new System.Windows.Forms.Label();
@@ -776,6 +778,7 @@ namespace amlak
             groupBox5.Controls.Add(label36);
             groupBox5.Controls.Add(lblpid);
             groupBox5.Controls.Add(button33);
+            groupBox5.Controls.Add(button37);
             groupBox5.Controls.Add(button19);
             groupBox5.Controls.Add(button3);
             groupBox5.Controls.Add(button4);
@@ -1500,6 +1503,20 @@ namespace amlak
             button33.UseVisualStyleBackColor = true;
             button33.Click += new System.EventHandler(button33_Click);
             // 
+            // button37
+            // 
+            button37.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            button37.FlatAppearance.BorderColor = System.Drawing.SystemColors.ActiveCaption;
+            button37.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            button37.ForeColor = System.Drawing.Color.Red;
+            button37.Location = new System.Drawing.Point(710, 368);
+            button37.Name = "button37";
+            button37.Size = new System.Drawing.Size(84, 34);
+            button37.TabIndex = 408;
+            button37.Text = "فاکتور فروش";
+            button37.UseVisualStyleBackColor = true;
+            button37.Click += new System.EventHandler(button37_Click);
+            // 
             // button19
             // 
             button19.FlatAppearance.BorderColor = System.Drawing.SystemColors.ActiveCaption;
@@ -2037,6 +2054,7 @@ namespace amlak
             groupBox6.Controls.Add(txtsnum);
             groupBox6.Controls.Add(label43);
             groupBox6.Controls.Add(button8);
+            groupBox6.Controls.Add(button39);
             groupBox6.Controls.Add(lblstaffpercentid);
             groupBox6.Controls.Add(comssemat);
             groupBox6.Controls.Add(label42);
@@ -2234,6 +2252,20 @@ namespace amlak
             button8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             button8.UseVisualStyleBackColor = true;
             button8.Click += new System.EventHandler(button8_Click);
+            // 
+            // button39
+            // 
+            button39.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            button39.FlatAppearance.BorderColor = System.Drawing.SystemColors.ActiveCaption;
+            button39.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            button39.ForeColor = System.Drawing.Color.Red;
+            button39.Location = new System.Drawing.Point(521, 132);
+            button39.Name = "button39";
+            button39.Size = new System.Drawing.Size(90, 30);
+            button39.TabIndex = 409;
+            button39.Text = "فاکتور خرید";
+            button39.UseVisualStyleBackColor = true;
+            button39.Click += new System.EventHandler(button39_Click);
             // 
             // lblstaffpercentid
             // 

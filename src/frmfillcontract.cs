@@ -122,6 +122,8 @@ namespace amlak
         private Button button4;
         private DataGridView dvgparties;
         private Button button33;
+        private Button button37;
+        private Button button39;
         private Button button19;
         private Button button5;
         private Button button6;
