@@ -21,7 +21,7 @@ namespace amlak.Tests
         static int next = 700000 + Environment.TickCount % 9000 * 10;
         const string Date = "1405/11/05";   // a party date in the fiscal year's fourth quarter
 
-        static object Bll(string method, object values)
+        internal static object Bll(string method, object values)
         {
             MethodInfo m = typeof(amlakBLL).GetMethod(method);
             var given = values.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(values));
@@ -29,7 +29,7 @@ namespace amlak.Tests
                 : p.ParameterType == typeof(string) ? "" : Activator.CreateInstance(p.ParameterType)).ToArray());
         }
 
-        static string Person(string name, string fam)
+        internal static string Person(string name, string fam)
         {
             string code = (next++).ToString();
             Bll("InsertToPersonneww", new { Prsid = code, Tabeyat = "ایران", Shakhs_type = "حقیقی", Pname = name, Pfam = fam, PMcode = "00" + code, Pmob = "0912" + code, Paddress = "تهران" });
@@ -37,7 +37,7 @@ namespace amlak.Tests
         }
 
         /// <summary>Opens the form; Load's offer to enter the owner as first party gets answer.</summary>
-        static frmfillcontract Open(DialogResult answer, out string owner)
+        internal static frmfillcontract Open(DialogResult answer, out string owner)
         {
             UI.LogIn();
             // the cash account, and the tax office (whose code button9 would otherwise take from the
@@ -81,7 +81,7 @@ namespace amlak.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
-        static void Enter(frmfillcontract form, string grid, string handler, int column, string value)
+        internal static void Enter(frmfillcontract form, string grid, string handler, int column, string value)
         {
             int row = UI.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Index;
             typeof(frmfillcontract).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, new DataGridViewCellEventArgs(3, row) });
@@ -111,7 +111,7 @@ namespace amlak.Tests
         }
 
         /// <summary>button6 opens frm_settings as the staff picker; the staff member's row is entered and double-clicked.</summary>
-        static void AddStaff(frmfillcontract form, string person)
+        internal static void AddStaff(frmfillcontract form, string person)
         {
             With(form, "button6_Click", f => f is frm_settings, f =>
             {

@@ -132,9 +132,14 @@ namespace amlak.Tests
         [Fact]
         public void StatementOfAllPartiesCountsEachRowOnceOverPages()
         {
+            UI.LogIn();
             Party(Amounts(20, 3000).Concat(Amounts(20, -500)));
             object job;
-            Assert.True(Preview(() => new print_hesab_kol().print(), out job).Length >= 2);
+            using (var form = new addperson())
+            {
+                form.Show();
+                Assert.True(Preview(() => UI.Invoke(form, "button9_Click"), out job).Length >= 2);
+            }
             Func<string, double> sum = trtype => Convert.ToDouble(Sql("SELECT SUM(tramount) FROM tbl_pay WHERE deleted=0 AND trtype=@p0", trtype));
             Assert.Equal(sum("دريافت"), UI.Get<double>(job, "getsum"));
             Assert.Equal(sum("پرداخت"), UI.Get<double>(job, "paysum"));
@@ -164,10 +169,20 @@ namespace amlak.Tests
         {
             object job;
             Assert.Single(Preview(() => new amlak.print.print_customer_req().print("5", "1405/02/01", "7", "آپارتمان", "خرید", 3000000000m, 0m, 5, 2, 10, "", "120", "100", "تهران", "سارا کریمی", "021000", "0012345678", "0912000"), out job));
-            Assert.Single(Preview(() => new printfactor2().print("P7", 2000000m, 200000m, 108000m, 54000m, 0m, "1405/02/01", "3", "سارا کریمی", "021000", "0012345678", "1234567890", "تهران"), out job));
-            Assert.Equal(1962000m, UI.Get<decimal>(job, "_ttotal"));
-            Assert.Single(Preview(() => new printfactorkh().print("P7", 196200m, 0m, 0m, 0m, 0m, "1405/02/01", "4", "سارا کریمی", "021000", "0012345678", "1234567890", "تهران"), out job));
-            Assert.Equal(196200m, UI.Get<decimal>(job, "_ttotal"));
+            // the contract form's sales invoice of the owner's party and purchase invoice of a staff share
+            string owner;
+            using (var form = FrmFillContractTests.Open(DialogResult.Yes, out owner))
+            {
+                string staff = FrmFillContractTests.Person("مشاور", "آزمون");
+                FrmFillContractTests.Bll("InsertTotbl_staff", new { person_id = int.Parse(staff), percent = 10, regdate = "1405/01/01", asemat = "مشاور", semat = "مشاور", insertuserid = 1 });
+                FrmFillContractTests.AddStaff(form, staff);
+                FrmFillContractTests.Enter(form, "dvgparties", "dvgcontract_RowEnter", 4, owner);
+                Assert.Single(Preview(() => UI.Invoke(form, "button37_Click"), out job));
+                Assert.Equal("مالک آزمون 1090000", UI.Get<string>(job, "_name") + " " + UI.Get<decimal>(job, "_ttotal"));
+                FrmFillContractTests.Enter(form, "dgvstaffpercent", "dgvstaffpercent_RowEnter", 2, staff);
+                Assert.Single(Preview(() => UI.Invoke(form, "button39_Click"), out job));
+                Assert.Equal("مشاور آزمون 200000", UI.Get<string>(job, "_name") + " " + UI.Get<decimal>(job, "_ttotal"));
+            }
         }
 
         /// <summary>Sums of the amount, discount, tax, levy and payable columns of a TTMS query.</summary>
