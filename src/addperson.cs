@@ -2625,7 +2625,7 @@ private void button8_Click(object sender, EventArgs e)
 			// 
 			groupBox2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			groupBox2.Controls.Add(view_recordDataGridView);
-			groupBox2.Location = new Point(6, 410);
+			groupBox2.Location = new Point(6, 440);
 			groupBox2.Name = "groupBox2";
 			groupBox2.RightToLeft = RightToLeft.Yes;
 			groupBox2.Size = new Size(1165, 90);
@@ -2844,7 +2844,7 @@ private void button8_Click(object sender, EventArgs e)
 			// 
 			groupBox3.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			groupBox3.Controls.Add(dataGridView1);
-			groupBox3.Location = new Point(6, 505);
+			groupBox3.Location = new Point(6, 535);
 			groupBox3.Name = "groupBox3";
 			groupBox3.RightToLeft = RightToLeft.Yes;
 			groupBox3.Size = new Size(1165, 122);
@@ -2876,7 +2876,7 @@ private void button8_Click(object sender, EventArgs e)
 			// 
 			groupBox4.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			groupBox4.Controls.Add(dataGridView2);
-			groupBox4.Location = new Point(9, 627);
+			groupBox4.Location = new Point(9, 657);
 			groupBox4.Name = "groupBox4";
 			groupBox4.RightToLeft = RightToLeft.Yes;
 			groupBox4.Size = new Size(1165, 122);
@@ -2987,7 +2987,7 @@ private void button8_Click(object sender, EventArgs e)
 			AutoScaleDimensions = new SizeF(6F, 13F);
 			AutoScaleMode = AutoScaleMode.Font;
 			BackColor = Color.AliceBlue;
-			ClientSize = new Size(1176, 753);
+			ClientSize = new Size(1176, 783);
 			Controls.Add(lbl_tbl_customer_req_id);
 			Controls.Add(lblreqid2);
 			Controls.Add(lblgid);
