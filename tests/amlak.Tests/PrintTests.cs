@@ -20,7 +20,9 @@ namespace amlak.Tests
     public class PrintTests
     {
 
-        static string Unique() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        // person codes are numbers, as the program gives them
+        static int seq = 20000000 + (int)(DateTime.Now.Ticks % 1000) * 1000;
+        static string Unique() => (++seq).ToString();
 
         static object Sql(string sql, params object[] values)
         {
@@ -149,6 +151,8 @@ namespace amlak.Tests
         [Fact]
         public void CommissionInvoiceAndStaffReceiptOfAContractPrintWithoutALogo()
         {
+            // the logo named in the settings is not there
+            Sql("UPDATE tbl_currency_settings SET arm = N'/nonexistent/logo.png'");
             string prsid = Party(new long[0]);
             int party = Convert.ToInt32(Sql("INSERT INTO tbl_parties (req_id, prno, hoviat, Prsid, parties, portion, comision, freefee, tax, toll, ttotal, date, regdate, num, deleted) VALUES (7, N'P7', N'حقیقی', @p0, N'خریدار', 50, 2000000, 200000, 108000, 54000, 1962000, N'1405/02/01', N'1405/02/01', 3, 0); SELECT SCOPE_IDENTITY()", prsid));
             var messages = new List<string>();
