@@ -84,8 +84,8 @@ namespace amlak
         /// </summary>
         private void fillcontract()
         {
-            DataTable dt = bll.Getview("Garardadnew", " where Prno=N'" + prno.Text.Replace("'", "''") + "' ");
-            if (dt == null || dt.Rows.Count == 0)
+            DataTable dt = Rows("SELECT * FROM Garardadnew WHERE Prno=@prno", "@prno", prno.Text);
+            if (dt.Rows.Count == 0)
                 return;
             DataRow r = dt.Rows[0];
             lblid.Text = r["Id"].ToString();
@@ -117,7 +117,7 @@ namespace amlak
             txtshabanum.Text = r["shabanum"].ToString();
             txtundischarge_fee.Text = r["undischarge_fee"].ToString();
             txtunrefund_fee.Text = r["unrefund_fee"].ToString();
-            DataTable m = bll.Getview("Melknew", " where  Prno=N'" + prno.Text.Replace("'", "''") + "' ");
+            DataTable m = Rows("SELECT * FROM Melknew WHERE Prno=@prno", "@prno", prno.Text);
             if (m.Rows.Count > 0)
             {
                 // A saved property is updated by the property tab, not inserted again.
@@ -235,7 +235,7 @@ namespace amlak
                     if (coSQL.State == ConnectionState.Closed)
                         coSQL.Open();
                     cmd3.ExecuteNonQuery();
-                    lblid.Text = bll.Getview("Garardadnew", " where Prno=N'" + prno.Text.Replace("'", "''") + "' ").Rows[0]["Id"].ToString();
+                    lblid.Text = Rows("SELECT Id FROM Garardadnew WHERE Prno=@prno", "@prno", prno.Text).Rows[0]["Id"].ToString();
                     this.tabPage2.Enabled = true;
                     this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
                 }
@@ -356,7 +356,7 @@ namespace amlak
 
         void fillhuguiparties()
         {
-            DataTable dt = bll.Getview("View_ppersons_hugugi", "where  ppersons_id=" + int.Parse(lblpperson_id.Text) + "   ");
+            DataTable dt = Rows("SELECT * FROM View_ppersons_hugugi WHERE ppersons_id=@id", "@id", int.Parse(lblpperson_id.Text));
             BindingSource bindsource = new BindingSource();
             bindsource.DataSource = dt;
             dgvparties_hugugi.DataSource = bindsource;
@@ -485,9 +485,21 @@ namespace amlak
         /// The payment schedule of the contract: type, amount, time, date and cheque serial of
         /// each payment, by position 0 id to 5 serial.
         /// </summary>
+        /// <summary>Runs a query whose one value is passed as a parameter.</summary>
+        DataTable Rows(string sql, string name, object value)
+        {
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue(name, value);
+                da.Fill(dt);
+            }
+            return dt;
+        }
+
         private void fillpayments()
         {
-            dataGridView2.DataSource = bll.SelectProc("id,paytype,amount,paytime,paydate,chserial", "tbl_garardad_pay", "where prno=N'" + prno.Text.Replace("'", "''") + "'");
+            dataGridView2.DataSource = Rows("SELECT id,paytype,amount,paytime,paydate,chserial FROM tbl_garardad_pay WHERE prno=@prno", "@prno", prno.Text);
             this.dataGridView2.Columns[0].HeaderText = "شناسه";
             this.dataGridView2.Columns[0].Visible = false;
             this.dataGridView2.Columns[1].HeaderText = "نوع پرداخت";

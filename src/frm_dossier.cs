@@ -594,7 +594,12 @@ namespace amlak
         /// </summary>
         private void filltextboxes()
         {
-            DataTable tbl = bll.Getview("tbl_customer", "where id=" + dossierID);
+            DataTable tbl = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tbl_customer WHERE id=@id", coSQL))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@id", dossierID);
+                da.Fill(tbl);
+            }
             if (tbl.Rows.Count == 0)
                 return;
             DataRow r = tbl.Rows[0];
@@ -698,7 +703,12 @@ namespace amlak
             chtras.Checked = Equals(r["tras"], true);
             txtdeposit_meter1.Text = r["deposit_meter"].ToString();
 
-            DataTable owner = bll.Getview("Personneww", "where Prsid=N'" + SqlLiteral(personIDLab.Text) + "' and deleted=0");
+            DataTable owner = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM Personneww WHERE Prsid=@prsid AND deleted=0", coSQL))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@prsid", personIDLab.Text);
+                da.Fill(owner);
+            }
             if (owner.Rows.Count > 0)
             {
                 textBox21.Text = owner.Rows[0]["Pname"].ToString() + " " + owner.Rows[0]["Pfam"].ToString();

@@ -468,21 +468,31 @@ namespace amlak
         }
         private void button37_Click(object sender, EventArgs e)
         {
-            DataTable dtper = bll.SelectProc("Ppcode,Ptel,Paddress,Pname,Pfam,PMcode", "Personneww", " where Prsid=N'" + SqlText(lblpersonid.Text) + "' and Deleted=0");
-            if (dtper.Rows.Count == 0) return;
-            DataRow p = dtper.Rows[0];
+            DataRow p = InvoicePerson(lblpersonid.Text);
+            if (p == null) return;
             Print.printfactor2 rpt = new Print.printfactor2();
             rpt.print(txtprno.Text, decimal.Parse(txtcomision.Text.Replace(",", "")), decimal.Parse(txtfree.Text.Replace(",", "")), decimal.Parse(txttax.Text.Replace(",", "")), decimal.Parse(txttoll.Text.Replace(",", "")), decimal.Parse(txtttotal.Text.Replace(",", "")), txtregdate.Text, txtnum.Text, p["Pname"] + " " + p["Pfam"], p["Ptel"].ToString(), p["PMcode"].ToString(), p["Ppcode"].ToString(), p["Paddress"].ToString());
         }
         private void button39_Click(object sender, EventArgs e)
         {
-            DataTable dt_P = bll.SelectProc("Ppcode,Ptel,Paddress,Pname,Pfam,PMcode", "Personneww", " where Prsid=N'" + SqlText(lblspersonid.Text) + "' and Deleted=0");
-            if (dt_P.Rows.Count == 0) return;
-            DataRow p = dt_P.Rows[0];
+            DataRow p = InvoicePerson(lblspersonid.Text);
+            if (p == null) return;
             decimal samount = decimal.Parse(txtsamount.Text.Replace(",", ""));
             Print.printfactorkh rpt = new Print.printfactorkh();
             rpt.print(txtprno.Text, samount, 0, 0, 0, samount, sregdate.Text, txtsnum.Text, p["Pname"] + " " + p["Pfam"], p["Ptel"].ToString(), p["PMcode"].ToString(), p["Ppcode"].ToString(), p["Paddress"].ToString());
         }
+        /// <summary>The person's contact fields that an invoice prints, or null.</summary>
+        private DataRow InvoicePerson(string prsid)
+        {
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT Ppcode,Ptel,Paddress,Pname,Pfam,PMcode FROM Personneww WHERE Prsid=@prsid AND Deleted=0", clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@prsid", prsid);
+                da.Fill(dt);
+            }
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
 

@@ -33,17 +33,29 @@ namespace amlak
             exit = false;
             Text = trtype == "پرداخت" ? "پرداخت" : "دریافت";
             lblhcode.Text = hcode;
-            DataTable dt = bll.Getview("Personneww", " where Prsid=N'" + hcode.Replace("'", "''") + "' and deleted=0 ");
-            if (dt != null && dt.Rows.Count > 0)
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM Personneww WHERE Prsid=@hcode AND deleted=0", clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@hcode", hcode);
+                da.Fill(dt);
+            }
+            if (dt.Rows.Count > 0)
                 txtname.Text = dt.Rows[0][4].ToString() + " " + dt.Rows[0][5].ToString();
             txtfactorno.Text = factorno;
             txtfactordate.Text = ftrdate;
             txtfactoramount.Text = string.Format("{0:#,0}", factoramount);
             // What was already recorded against this invoice, read as the settlement checks read it.
             paid = 0;
-            DataTable dtpay = bll.Getview("tbl_pay", " where trtype=N'" + trtype.Replace("'", "''") + "' and trhcode=N'" + hcode.Replace("'", "''") + "' and sh_factor=N'" + factorno.Replace("'", "''") + "' and deleted=0 and years=" + year + " ");
-            if (dtpay != null)
-                foreach (DataRow row in dtpay.Rows)
+            DataTable dtpay = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tbl_pay WHERE trtype=@trtype AND trhcode=@hcode AND sh_factor=@factorno AND deleted=0 AND years=@year", clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@trtype", trtype);
+                da.SelectCommand.Parameters.AddWithValue("@hcode", hcode);
+                da.SelectCommand.Parameters.AddWithValue("@factorno", factorno);
+                da.SelectCommand.Parameters.AddWithValue("@year", year);
+                da.Fill(dtpay);
+            }
+            foreach (DataRow row in dtpay.Rows)
                     paid = paid + long.Parse(row[8].ToString());
             txtpaid.Text = string.Format("{0:#,0}", paid);
             txtamount.Text = string.Format("{0:#,0}", factoramount - paid);

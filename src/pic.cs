@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using amlak.App_Code;
 
 namespace amlak
 {
@@ -14,7 +14,6 @@ namespace amlak
     public partial class pic : Form
     {
         public static string req_id = "0";
-        amlakBLL bll = new amlakBLL();
         List<string> paths = new List<string>();
 
         public pic(Image image)
@@ -27,7 +26,12 @@ namespace amlak
         {
             Text = "عکس های ملک " + req_id;
             // Column 2 is the title and column 5 the file, as frm_dossier lists them.
-            DataTable dt = bll.Getview("tbl_picture", "where deleted=0 and req_id=N'" + req_id.Replace("'", "''") + "'");
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tbl_picture WHERE deleted=0 AND req_id=@req_id", clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@req_id", req_id);
+                da.Fill(dt);
+            }
             foreach (DataRow row in dt.Rows)
             {
                 lstpic.Items.Add(row[2].ToString());

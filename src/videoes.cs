@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
-using amlak.App_Code;
 
 namespace amlak
 {
@@ -12,7 +12,6 @@ namespace amlak
     public partial class videoes : Form
     {
         public static string req_id = "0";
-        amlakBLL bll = new amlakBLL();
         List<string> paths = new List<string>();
 
         public videoes()
@@ -24,7 +23,12 @@ namespace amlak
         {
             Text = "ویدئو های ملک " + req_id;
             // Column 2 is the title and column 5 the file, as frm_dossier lists them.
-            DataTable dt = bll.Getview("tbl_video", "where deleted=0 and req_id=N'" + req_id.Replace("'", "''") + "'");
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tbl_video WHERE deleted=0 AND req_id=@req_id", clsLoad.GlobalConnection()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@req_id", req_id);
+                da.Fill(dt);
+            }
             foreach (DataRow row in dt.Rows)
             {
                 lstvideo.Items.Add(row[2].ToString());
