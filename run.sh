@@ -46,7 +46,7 @@ if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48
   # A home of their own: the tests' saved settings and Mono's file-dialog memory start fresh.
   mkdir -p "$data/home"
-  HOME=$data/home xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
+  HOME=$data/home timeout 2400 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
