@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,18 +22,6 @@ namespace amlak.Tests
         public FrmDossierReqTests()
         {
             UI.LogIn();
-        }
-
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var cn = new SqlConnection(clsLoad.GlobalConnection()))
-            using (var cmd = new SqlCommand(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cn.Open();
-                return cmd.ExecuteScalar();
-            }
         }
 
         /// <summary>A person (Prsid) with the mobile 09120000000.</summary>
@@ -104,7 +91,7 @@ namespace amlak.Tests
         [Fact]
         public void NewApplicantIsSavedUnderTheNextNumberAndReopensWithItsValues()
         {
-            object last = Scalar("select max(req_id) from tbl_customer_req");
+            object last = Db.Scalar("select max(req_id) from tbl_customer_req");
             string expected = last == DBNull.Value ? "1000" : (Convert.ToInt64(last) + 1).ToString();
             string prsid = Person();
             int id;
@@ -131,7 +118,7 @@ namespace amlak.Tests
                 UI.Get<TextBox>(f, "bed_count_t").Text = "4";
                 Assert.Equal(new[] { "ویرایش متقاضی با موفقیت انجام شد " }, UI.Invoke(f, "btnSaveCertificate_Click"));
             }
-            Assert.Equal("4", Scalar("select bed_count_t from tbl_customer_req where id=@p0", id).ToString());
+            Assert.Equal("4", Db.Scalar("select bed_count_t from tbl_customer_req where id=@p0", id).ToString());
         }
 
         [Fact]
@@ -197,8 +184,8 @@ namespace amlak.Tests
                 Assert.Equal(new[] { "آیا مایل به حذف این مورد می باشد؟", " اطلاعات شما با موفقیت حذف گردید" },
                     UI.Invoke(f, "btnDeleteCertificate_Click", DialogResult.Yes));
             }
-            Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from view_tbl_customer_req where id=@p0", id)));
-            Assert.Equal(1, Convert.ToInt32(Scalar("select deleted from tbl_customer_req where id=@p0", id)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from view_tbl_customer_req where id=@p0", id)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select deleted from tbl_customer_req where id=@p0", id)));
         }
 
         [Fact]
@@ -212,17 +199,17 @@ namespace amlak.Tests
                 Assert.Equal(1001000, Convert.ToInt32(UI.Get<ComboBox>(f, "comcounty").SelectedValue));
                 section.Text = "مرکز";
                 Assert.Equal(new[] { "نام محله  تکراری می باشد" }, UI.Invoke(f, "button29_Click"));
-                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from tbl_section where section=N'مرکز' and ShahrCode=1001000")));
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from tbl_section where section=N'مرکز' and ShahrCode=1001000")));
 
                 string name = "محله " + (++seq);
                 section.Text = name;
                 Assert.Equal(new[] { "محله جدید با موفقیت ثبت شد" }, UI.Invoke(f, "button29_Click"));
-                object code = Scalar("select sectionCode from tbl_section where section=@p0", name);
+                object code = Db.Scalar("select sectionCode from tbl_section where section=@p0", name);
                 section.SelectedValue = code;
                 section.Text = name + " شمالی";
                 Assert.Equal(new[] { "نام محله با موفقیت تغییر داده شد" }, UI.Invoke(f, "button30_Click"));
-                Assert.Equal(name + " شمالی", Scalar("select section from tbl_section where sectionCode=@p0", code));
-                Assert.Equal("مرکز", Scalar("select section from tbl_section where sectionCode=1000000000"));
+                Assert.Equal(name + " شمالی", Db.Scalar("select section from tbl_section where sectionCode=@p0", code));
+                Assert.Equal("مرکز", Db.Scalar("select section from tbl_section where sectionCode=1000000000"));
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -29,15 +28,7 @@ namespace amlak.Tests
 
         static void Person(string prsid, string name, string family)
         {
-            using (var c = new SqlConnection(clsLoad.GlobalConnection()))
-            using (var cmd = new SqlCommand("insert into Personneww (Prsid, Pname, Pfam, PMcode, Deleted) values (@p, @n, @f, @p, 0)", c))
-            {
-                cmd.Parameters.AddWithValue("@p", prsid);
-                cmd.Parameters.AddWithValue("@n", name);
-                cmd.Parameters.AddWithValue("@f", family);
-                c.Open();
-                cmd.ExecuteNonQuery();
-            }
+            Db.Exec("insert into Personneww (Prsid, Pname, Pfam, PMcode, Deleted) values (@p0, @p1, @p2, @p0, 0)", prsid, name, family);
         }
 
         /// <summary>Runs the action; the person picker it opens finds the person by code and confirms it.</summary>
@@ -93,12 +84,7 @@ namespace amlak.Tests
                 Assert.Equal(1001001, UI.Get<ComboBox>(f, "txtprovince").SelectedValue);
                 Assert.False(UI.Get<Label>(f, "label17").Visible);
             }
-            using (var c = new SqlConnection(clsLoad.GlobalConnection()))
-            using (var cmd = new SqlCommand("select CompanyNameField from Moshakhasat", c))
-            {
-                c.Open();
-                Assert.Equal("املاک نمونه", cmd.ExecuteScalar());
-            }
+            Assert.Equal("املاک نمونه", Db.Scalar("select CompanyNameField from Moshakhasat"));
             Assert.Equal("املاک نمونه", new DataBase().MySelect("select CompanyNameField from Moshakhasat").Rows[0][0]);
             Assert.Equal("املاک نمونه", new DataBase().MySelect95("select CompanyNameField from Moshakhasat").Rows[0][0]);
             // the other tests start in the seed's city

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
@@ -24,24 +23,13 @@ namespace amlak.Tests
         static int seq = 20000000 + (int)(DateTime.Now.Ticks % 1000) * 1000;
         static string Unique() => (++seq).ToString();
 
-        static object Sql(string sql, params object[] values)
-        {
-            using (var c = new SqlConnection(Properties.Settings.Default.mammlakConnectionString))
-            {
-                c.Open();
-                var cmd = new SqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>A person with these receipts (+) and payments (-) in tbl_pay, in this order; returns the person code.</summary>
         static string Party(IEnumerable<long> amounts)
         {
             string prsid = Unique();
-            Sql("INSERT INTO Personneww (Prsid, Pname, Pfam, Paddress, Pmob, Deleted) VALUES (@p0, N'سارا', N'کریمی', N'تهران', N'09120000000', 0)", prsid);
+            Db.Scalar("INSERT INTO Personneww (Prsid, Pname, Pfam, Paddress, Pmob, Deleted) VALUES (@p0, N'سارا', N'کریمی', N'تهران', N'09120000000', 0)", prsid);
             foreach (long a in amounts)
-                Sql("INSERT INTO tbl_pay (pay_id, trtype, trhcode, trhname, factor_type, sh_factor, trdate, tramount, brief, deleted) VALUES (@p0, @p1, @p2, N'سارا کریمی', N'فروش', N'12', N'1405/02/01', @p3, N'', 0)",
+                Db.Scalar("INSERT INTO tbl_pay (pay_id, trtype, trhcode, trhname, factor_type, sh_factor, trdate, tramount, brief, deleted) VALUES (@p0, @p1, @p2, N'سارا کریمی', N'فروش', N'12', N'1405/02/01', @p3, N'', 0)",
                     Unique(), a > 0 ? "دريافت" : "پرداخت", prsid, Math.Abs(a));
             return prsid;
         }
@@ -142,7 +130,7 @@ namespace amlak.Tests
                 form.Show();
                 Assert.True(Preview(() => UI.Invoke(form, "button9_Click"), out job).Length >= 2);
             }
-            Func<string, double> sum = trtype => Convert.ToDouble(Sql("SELECT SUM(tramount) FROM tbl_pay WHERE deleted=0 AND trtype=@p0", trtype));
+            Func<string, double> sum = trtype => Convert.ToDouble(Db.Scalar("SELECT SUM(tramount) FROM tbl_pay WHERE deleted=0 AND trtype=@p0", trtype));
             Assert.Equal(sum("دريافت"), UI.Get<double>(job, "getsum"));
             Assert.Equal(sum("پرداخت"), UI.Get<double>(job, "paysum"));
             Assert.Equal(sum("دريافت") - sum("پرداخت"), UI.Get<double>(job, "mandeh"));
@@ -152,9 +140,9 @@ namespace amlak.Tests
         public void CommissionInvoiceAndStaffReceiptOfAContractPrintWithoutALogo()
         {
             // the logo named in the settings is not there
-            Sql("UPDATE tbl_currency_settings SET arm = N'/nonexistent/logo.png'");
+            Db.Scalar("UPDATE tbl_currency_settings SET arm = N'/nonexistent/logo.png'");
             string prsid = Party(new long[0]);
-            int party = Convert.ToInt32(Sql("INSERT INTO tbl_parties (req_id, prno, hoviat, Prsid, parties, portion, comision, freefee, tax, toll, ttotal, date, regdate, num, deleted) VALUES (7, N'P7', N'حقیقی', @p0, N'خریدار', 50, 2000000, 200000, 108000, 54000, 1962000, N'1405/02/01', N'1405/02/01', 3, 0); SELECT SCOPE_IDENTITY()", prsid));
+            int party = Convert.ToInt32(Db.Scalar("INSERT INTO tbl_parties (req_id, prno, hoviat, Prsid, parties, portion, comision, freefee, tax, toll, ttotal, date, regdate, num, deleted) VALUES (7, N'P7', N'حقیقی', @p0, N'خریدار', 50, 2000000, 200000, 108000, 54000, 1962000, N'1405/02/01', N'1405/02/01', 3, 0); SELECT SCOPE_IDENTITY()", prsid));
             var messages = new List<string>();
             object job;
             var page = Preview(() => new printfactor().print(party), out job, messages).Single();
@@ -162,7 +150,7 @@ namespace amlak.Tests
             Assert.Equal(1962000m, UI.Get<decimal>(job, "_ttotal"));
             Assert.NotEmpty(Ink(page, 31, 391, 520, 28));
 
-            int share = Convert.ToInt32(Sql("INSERT INTO tbl_staffpercent (req_id, person_id, prno, semat, sahm_percent, sahm_amount, date, regdate, num, deleted) VALUES (7, @p0, N'P7', N'مشاور', 10, 196200, N'1405/02/01', N'1405/02/01', 4, 0); SELECT SCOPE_IDENTITY()", prsid));
+            int share = Convert.ToInt32(Db.Scalar("INSERT INTO tbl_staffpercent (req_id, person_id, prno, semat, sahm_percent, sahm_amount, date, regdate, num, deleted) VALUES (7, @p0, N'P7', N'مشاور', 10, 196200, N'1405/02/01', N'1405/02/01', 4, 0); SELECT SCOPE_IDENTITY()", prsid));
             page = Preview(() => new printrecipt().print(share, 1962000m), out job).Single();
             Assert.Equal(196200m, UI.Get<decimal>(job, "_sahm_amount"));
             Assert.NotEmpty(Ink(page, 31, 391, 520, 28));
