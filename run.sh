@@ -46,7 +46,10 @@ if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48
   # A home of their own: the tests' saved settings and Mono's file-dialog memory start fresh.
   mkdir -p "$data/home"
-  HOME=$data/home timeout 2400 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
+  # A large nursery: the tests seldom collect while a form draws (see UI.cs), and a run that
+  # crashes in libgdiplus anyway ends well before CI's limit.
+  export MONO_GC_PARAMS=nursery-size=256m
+  HOME=$data/home timeout 900 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')

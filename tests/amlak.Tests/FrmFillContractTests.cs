@@ -31,7 +31,9 @@ namespace amlak.Tests
 
         internal static string Person(string name, string fam)
         {
-            string code = (next++).ToString();
+            // the next code after the highest, as the persons form gives them
+            object last = Db.Scalar("SELECT MAX(CAST(Prsid AS numeric)) FROM Personneww");
+            string code = ((last is DBNull ? 100000 : Convert.ToInt64(last)) + 1).ToString();
             Bll("InsertToPersonneww", new { Prsid = code, Tabeyat = "ایران", Shakhs_type = "حقیقی", Pname = name, Pfam = fam, PMcode = "00" + code, Pmob = "0912" + code, Paddress = "تهران" });
             return code;
         }

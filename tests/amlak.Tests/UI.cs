@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: amlak.Tests.FreeDrawingObjectsAfterEachTest]
 
 namespace amlak.Tests
 {
@@ -116,6 +117,21 @@ namespace amlak.Tests
             };
             timer.Start();
             return timer;
+        }
+    }
+
+    /// <summary>
+    /// Mono frees fonts, brushes and string formats that nobody disposed on its finalizer thread, and
+    /// libgdiplus can corrupt its heap when that happens while the forms draw. The run sets a large
+    /// nursery (run.sh) so that a test seldom collects; what a test leaves is freed after it, while
+    /// nothing draws.
+    /// </summary>
+    class FreeDrawingObjectsAfterEachTestAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
