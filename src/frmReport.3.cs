@@ -559,7 +559,7 @@ namespace amlak
                     query = " WHERE ";
                 query = query + availableFiltersArrayList[i].ToString();
                 if (availableFiltersArrayList.Count > i + 1)
-                    query = query + "And ";
+                    query = query + (andorComboBox.SelectedIndex == 1 ? "OR " : "And ");
             }
             
             return query;

@@ -109,6 +109,10 @@ namespace amlak.Tests
 
                 string sql = UI.Invoke(form, "btnSQL_Click").Single();
                 Assert.Equal(" SELECT [req_id],[rent] FROM [view_tbl_customer_kol]  WHERE  [rent]>=918000  and [rent]<=919000 And  status=N'فایل باز است'  ORDER BY [rent] DESC", sql);
+                // the and/or choice joins the filters
+                UI.Get<ComboBox>(form, "andorComboBox").SelectedIndex = 1;
+                Assert.Contains("[rent]<=919000 OR  status=", UI.Invoke(form, "btnSQL_Click").Single());
+                UI.Get<ComboBox>(form, "andorComboBox").SelectedIndex = 0;
 
                 Assert.True(UI.Get<Button>(form, "btnDownload").Enabled);
                 using (SaveAs(csv, 1))
