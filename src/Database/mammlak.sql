@@ -414,6 +414,11 @@ CREATE TABLE Kharid_Detail96 (
     FactorDate nvarchar(10), VajhType nvarchar(50), SarFaslType tinyint, IsSent bit
 )
 GO
+-- the inspectors that frmReport's canned reports list (read from this database)
+CREATE TABLE view_inspector (
+    id int, name nvarchar(100)
+)
+GO
 CREATE VIEW DocView AS
 SELECT a.id, a.DocumentNum, a.Years, a.AccountDate, a.AccountCode, p.Pname, p.Pfam, a.Details, a.Debit, a.Credit,
     a.tableid, a.tablename

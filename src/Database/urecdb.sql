@@ -137,10 +137,6 @@ CREATE TABLE View_realtor_debtors (
     dossier_id int, payable decimal(18,0)
 )
 GO
-CREATE TABLE view_inspector (
-    id int, name nvarchar(100)
-)
-GO
 CREATE TABLE tbl_person (
     id int, national_code nvarchar(50)
 )
