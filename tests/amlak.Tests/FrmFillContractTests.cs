@@ -225,6 +225,9 @@ namespace amlak.Tests
                 Pay(form, "btngetpay_Click", "200,000");
                 Enter(form, "dvgparties", "dvgcontract_RowEnter", 4, tenant);
                 Assert.Equal("تسویه نشده", UI.Get<Label>(form, "lbltasvieh").Text);
+                // the total as the form shows it once worked out again, grouped by commas
+                var total = UI.Get<TextBox>(form, "txtttotal");
+                total.Text = string.Format("{0:#,#}", long.Parse(total.Text));
                 Pay(form, "btngetpay_Click");
                 Enter(form, "dvgparties", "dvgcontract_RowEnter", 4, tenant);
                 Assert.Equal("تسویه شده", UI.Get<Label>(form, "lbltasvieh").Text);
