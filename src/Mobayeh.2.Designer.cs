@@ -552,6 +552,7 @@ namespace amlak
             this.lblpersonid.TabIndex = 0x33;
             this.lblpersonid.Text = "0";
             this.lblpersonid.Visible = false;
+            this.lblpersonid.TextChanged += new EventHandler(this.lblpersonid_TextChanged);
             this.edit.Image = (Image) resources.GetObject("edit.Image");
             this.edit.Location = new Point(0x51, 13);
             this.edit.Name = "edit";
@@ -601,6 +602,7 @@ namespace amlak
             this.numportion.Value = new decimal(new int[] { 100, 0, 0, 0 });
             this.numportion.ValueChanged += new EventHandler(this.numportion_ValueChanged);
             this.numportion.KeyDown += new KeyEventHandler(this.numportion_KeyDown);
+            this.numportion.Leave += new EventHandler(this.numportion_Leave);
             this.label8.AutoSize = true;
             this.label8.BackColor = Color.Transparent;
             this.label8.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);

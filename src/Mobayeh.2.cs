@@ -739,6 +739,7 @@ namespace amlak
             this.chemergencypower.TabIndex = 84;
             this.chemergencypower.Text = "برق اضطراری";
             this.chemergencypower.UseVisualStyleBackColor = false;
+            this.chemergencypower.CheckedChanged += new EventHandler(this.chemergencypower_CheckedChanged);
 
             // chfirealarm
             this.chfirealarm.Anchor = (((AnchorStyles.Top | AnchorStyles.Right)));

@@ -280,6 +280,7 @@ namespace amlak
             this.molahezat.ScrollBars = ScrollBars.Vertical;
             this.molahezat.Size = new Size(0x3fe, 0xf8);
             this.molahezat.TabIndex = 5;
+            this.molahezat.TextChanged += new EventHandler(this.molahezat_TextChanged);
             this.setdaftardate.Location = new Point(8, 0x2e);
             this.setdaftardate.Mask = "0000/00/00";
             this.setdaftardate.Name = "setdaftardate";

@@ -588,6 +588,7 @@ namespace amlak
             panel2.Name = "panel2";
             panel2.Size = new System.Drawing.Size(1223, 162);
             panel2.TabIndex = 743;
+            panel2.Paint += new System.Windows.Forms.PaintEventHandler(panel2_Paint);
             // 
             // label106
             // 

@@ -379,6 +379,31 @@ namespace amlak
 
         }
 
+        private void lblpersonid_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void numportion_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void chemergencypower_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void molahezat_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panel2_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
         private void button8_Click(object sender, EventArgs e)
         {
             if (clsAuthenticate._tbl_ppersons)
