@@ -583,4 +583,16 @@ using System.Windows.Forms;
                      excel.Quit();
              }
          }
+
+         /// <summary>
+         /// Opens a file or folder in its own program: the shell on Windows, xdg-open elsewhere
+         /// (Mono's shell opens neither, and the path may carry Windows backslashes).
+         /// </summary>
+         public static void Open(string path)
+         {
+             if (Path.DirectorySeparatorChar == '\\')
+                 System.Diagnostics.Process.Start(path);
+             else
+                 System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + path.Replace('\\', '/') + "\"") { UseShellExecute = false });
+         }
     }

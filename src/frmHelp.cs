@@ -40,10 +40,9 @@ namespace amlak
             string path = System.Environment.CurrentDirectory + "\\HelpVideoes\\";
             if (System.IO.Directory.Exists(path))
             {
-                // The shell opens the folder in the file manager (Explorer on Windows).
+                // The folder opens in the file manager (Explorer on Windows).
                 // Process.Start returns without waiting for that window.
-                ProcessStartInfo startInfo = new ProcessStartInfo(path);
-                Process.Start(startInfo);
+                MyClass.Open(path);
             }
             else
             {
@@ -214,8 +213,7 @@ namespace amlak
             string path = System.Environment.CurrentDirectory;
             if (System.IO.Directory.Exists(path))
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo(path);
-                Process.Start(startInfo);
+                MyClass.Open(path);
             }
             else
             {
@@ -232,8 +230,7 @@ namespace amlak
             string path = System.Environment.CurrentDirectory + "\\HelpVideoes\\";
             if (System.IO.Directory.Exists(path))
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo(path);
-                Process.Start(startInfo);
+                MyClass.Open(path);
             }
             else
             {

@@ -617,7 +617,7 @@ namespace amlak
             connection2.Close();
             if (FileName != null)
             {
-                Process.Start(FileName);
+                MyClass.Open(FileName);
             }
         }
 

@@ -103,7 +103,7 @@ namespace amlak.Tests
         [Fact]
         public void HelpPlaysAVideoThatIsThereAndSaysWhereOneIsMissing()
         {
-            string cwd = Environment.CurrentDirectory;
+            string cwd = Environment.CurrentDirectory, path = Environment.GetEnvironmentVariable("PATH");
             string dir = Path.Combine(Path.GetTempPath(), "amlak-help-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "HelpVideoes"));
             File.WriteAllText(Path.Combine(dir, "HelpVideoes", "0tarif_koli.avi"), "");
@@ -116,11 +116,19 @@ namespace amlak.Tests
                     Assert.Empty(UI.Invoke(form, "sideNavItem5_Click"));
                     Assert.EndsWith("0tarif_koli.avi", UI.Get<AxWMPLib.AxWindowsMediaPlayer>(form, "axWindowsMediaPlayer1").URL);
                     Assert.StartsWith("این فایل موجود نمی باشد", UI.Invoke(form, "sideNavItem7_Click").Single());
+                    // the folder link opens HelpVideoes in the file manager (here an xdg-open that notes its argument)
+                    File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"$0.log\"\n");
+                    System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+                    Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                    typeof(frmHelp).GetMethod("linkLabel1_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, null });
+                    for (int i = 0; i < 100 && !File.Exists(Path.Combine(dir, "xdg-open.log")); i++) System.Threading.Thread.Sleep(50);
+                    Assert.Equal(dir + "/HelpVideoes/", File.ReadAllText(Path.Combine(dir, "xdg-open.log")).Trim());
                 }
             }
             finally
             {
                 Environment.CurrentDirectory = cwd;
+                Environment.SetEnvironmentVariable("PATH", path);
                 Directory.Delete(dir, true);
             }
         }
