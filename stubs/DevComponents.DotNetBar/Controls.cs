@@ -73,8 +73,6 @@ namespace DevComponents.DotNetBar.Controls
             set { Checked = value; }
         }
 
-        public event EventHandler ValueChanged;
-
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public eDotNetBarStyle Style { get; set; }
@@ -96,7 +94,6 @@ namespace DevComponents.DotNetBar.Controls
         {
             base.OnCheckedChanged(e);
             UpdateLook();
-            ValueChanged?.Invoke(this, e);
         }
 
         private void UpdateLook()

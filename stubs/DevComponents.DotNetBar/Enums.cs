@@ -16,7 +16,4 @@ namespace DevComponents.DotNetBar
     public enum eDesignMarkerOrientation { Horizontal, Vertical }
 
     public enum eSymbolSet { Awesome, Material }
-
-    /// <summary>The side of a SuperTabControl on which its tab strip stands.</summary>
-    public enum eTabStripAlignment { Top, Bottom, Left, Right }
 }

@@ -35,7 +35,6 @@ namespace DevComponents.DotNetBar
         private SuperTabItem selected;
         private int selectedIndex = -1;
         private bool initializing;
-        private eTabStripAlignment tabAlignment = eTabStripAlignment.Top;
 
         public SuperTabControl()
         {
@@ -46,23 +45,6 @@ namespace DevComponents.DotNetBar
         }
 
         public SubItemsCollection Tabs { get; }
-
-        public eTabStripAlignment TabAlignment
-        {
-            get { return tabAlignment; }
-            set
-            {
-                tabAlignment = value;
-                strip.Vertical = value == eTabStripAlignment.Left || value == eTabStripAlignment.Right;
-                PerformLayout();
-            }
-        }
-
-        public SuperTabItem SelectedTab
-        {
-            get { return selected; }
-            set { Select(value); }
-        }
 
         public int SelectedTabIndex
         {
@@ -96,27 +78,9 @@ namespace DevComponents.DotNetBar
         private void Arrange()
         {
             Rectangle area = ClientRectangle;
-            int thickness = strip.Vertical ? System.Math.Min(strip.PreferredWidth, area.Width / 2) : strip.ItemHeight;
-            Rectangle page;
-            switch (tabAlignment)
-            {
-                case eTabStripAlignment.Bottom:
-                    strip.SetBounds(area.X, area.Bottom - thickness, area.Width, thickness);
-                    page = new Rectangle(area.X, area.Y, area.Width, area.Height - thickness);
-                    break;
-                case eTabStripAlignment.Left:
-                    strip.SetBounds(area.X, area.Y, thickness, area.Height);
-                    page = new Rectangle(area.X + thickness, area.Y, area.Width - thickness, area.Height);
-                    break;
-                case eTabStripAlignment.Right:
-                    strip.SetBounds(area.Right - thickness, area.Y, thickness, area.Height);
-                    page = new Rectangle(area.X, area.Y, area.Width - thickness, area.Height);
-                    break;
-                default:
-                    strip.SetBounds(area.X, area.Y, area.Width, thickness);
-                    page = new Rectangle(area.X, area.Y + thickness, area.Width, area.Height - thickness);
-                    break;
-            }
+            int thickness = strip.ItemHeight;
+            strip.SetBounds(area.X, area.Y, area.Width, thickness);
+            Rectangle page = new Rectangle(area.X, area.Y + thickness, area.Width, area.Height - thickness);
             foreach (Control child in Controls)
                 if (child != strip)
                     child.Bounds = page;

@@ -1,6 +1,6 @@
 // Stand-in for DevComponents DotNetBar: SuperValidator, RequiredFieldValidator and Highlighter.
-// SuperValidator.Validate() runs the validator set for each control (in the order they were set),
-// puts the validator's ErrorMessage on the ErrorProvider and, when its ValidationType says so,
+// When a control that has a validator loses the focus (its Validating event), SuperValidator runs
+// that validator, puts its ErrorMessage on the ErrorProvider and, when its ValidationType says so,
 // has the Highlighter frame the failing control in the validator's HighlightColor. A Highlighter
 // draws a coloured frame around a control on the control's parent.
 using System;
@@ -43,7 +43,7 @@ namespace DevComponents.DotNetBar.Validator
 
     public class SuperValidator : Component
     {
-        private readonly List<KeyValuePair<Control, ValidatorBase>> validators = new List<KeyValuePair<Control, ValidatorBase>>();
+        private readonly Dictionary<Control, ValidatorBase> validators = new Dictionary<Control, ValidatorBase>();
 
         public Control ContainerControl { get; set; }
 
@@ -55,32 +55,19 @@ namespace DevComponents.DotNetBar.Validator
 
         public void SetValidator1(Control control, ValidatorBase validator)
         {
-            validators.RemoveAll(pair => pair.Key == control);
-            if (validator != null)
-                validators.Add(new KeyValuePair<Control, ValidatorBase>(control, validator));
+            if (!validators.ContainsKey(control))
+                control.Validating += (sender, e) => Validate(control);
+            validators[control] = validator;
         }
 
-        /// <summary>Validates the controls; true when all of them pass.</summary>
-        public bool Validate()
+        private void Validate(Control control)
         {
-            bool stopAtFirst = ValidationType == eValidationType.StopAtFirstErrorAndHighlight;
-            bool highlight = ValidationType == eValidationType.StopAtFirstErrorAndHighlight;
-            bool allValid = true;
-            foreach (KeyValuePair<Control, ValidatorBase> pair in validators)
-            {
-                bool valid = pair.Value.Validate(pair.Key);
-                if (ErrorProvider != null)
-                    ErrorProvider.SetError(pair.Key, valid ? "" : pair.Value.ErrorMessage);
-                if (Highlighter != null)
-                    Highlighter.SetErrorHighlight(pair.Key, valid || !highlight ? eHighlightColor.None : pair.Value.HighlightColor);
-                if (!valid)
-                {
-                    allValid = false;
-                    if (stopAtFirst)
-                        break;
-                }
-            }
-            return allValid;
+            ValidatorBase validator = validators[control];
+            bool valid = validator == null || validator.Validate(control);
+            if (ErrorProvider != null)
+                ErrorProvider.SetError(control, valid ? "" : validator.ErrorMessage);
+            if (Highlighter != null)
+                Highlighter.SetErrorHighlight(control, valid || ValidationType != eValidationType.StopAtFirstErrorAndHighlight ? eHighlightColor.None : validator.HighlightColor);
         }
     }
 

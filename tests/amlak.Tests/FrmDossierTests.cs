@@ -343,6 +343,12 @@ namespace amlak.Tests
                 Assert.Contains("  اطلاعات مورد نظر با موفقیت ثبت شد", UI.Invoke(f, "button18_Click"));
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("علی رضایی", grid.Rows[0].Cells[3].Value);
+                // the applicant's request slip (here the request is the owner's own) takes the
+                // applicant's name, mobile and national code from the applicants' view
+                Db.Exec("INSERT INTO tbl_customer_req (req_id, person_id, deleted) VALUES (900001, @p0, 0)", int.Parse(Text(f, "personIDLab")));
+                object job;
+                Assert.Single(PrintTests.Preview(() => UI.Invoke(f, "button34_Click_1"), out job));
+                Assert.Equal("علی رضایی 09121234567 0012345678", UI.Get<string>(job, "_name") + " " + UI.Get<string>(job, "_khtel") + " " + UI.Get<string>(job, "_khnationalcode"));
 
                 Enter(grid, 0);
                 Set(f, "txtbriefms", "بازدید دوم");
@@ -388,7 +394,13 @@ namespace amlak.Tests
                 using (UI.SaveAs(jpg))
                     UI.Invoke(f, "button23_Click");
                 Assert.Equal(new FileInfo(jpg).Length.ToString(), Text(f, "txtpiclengh"));
+                // a title left empty is marked with the form's message, and the mark goes once it is entered
+                var title = C<Control>(f, "txtpictitle");
+                f.ValidateChildren();
+                Assert.Equal("لطفا عنوان عکس را  وارد کنید", C<ErrorProvider>(f, "errorProvider1").GetError(title));
                 Set(f, "txtpictitle", "نمای ساختمان");
+                f.ValidateChildren();
+                Assert.Equal("", C<ErrorProvider>(f, "errorProvider1").GetError(title));
                 Assert.Contains(" عکس مورد نظر با موفقیت ذخیره شد", UI.Invoke(f, "button22_Click"));
                 Assert.Equal(1, grid.Rows.Count);
                 string stored = grid.Rows[0].Cells[5].Value.ToString();

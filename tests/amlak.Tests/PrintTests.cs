@@ -41,7 +41,7 @@ namespace amlak.Tests
         /// messages) and closes its preview; then renders the previewed document. Returns the pages;
         /// job is the object whose PrintPage handler drew them.
         /// </summary>
-        static Bitmap[] Preview(Action start, out object job, List<string> messages = null)
+        internal static Bitmap[] Preview(Action start, out object job, List<string> messages = null)
         {
             messages = messages ?? new List<string>();
             PrintDocument doc = null;
@@ -160,7 +160,7 @@ namespace amlak.Tests
         public void SlipsDrawnFromTheirCallersValuesPreviewOnePage()
         {
             object job;
-            Assert.Single(Preview(() => new amlak.print.print_customer_req().print("5", "1405/02/01", "7", "آپارتمان", "خرید", 3000000000m, 0m, 5, 2, 10, "", "120", "100", "تهران", "سارا کریمی", "021000", "0012345678", "0912000"), out job));
+            // (the applicant's request slip is drawn from frm_dossier's showings tab in FrmDossierTests)
             // the contract form's sales invoice of the owner's party and purchase invoice of a staff share
             string owner;
             using (var form = FrmFillContractTests.Open(DialogResult.Yes, out owner))
