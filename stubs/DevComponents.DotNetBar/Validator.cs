@@ -63,7 +63,7 @@ namespace DevComponents.DotNetBar.Validator
         private void Validate(Control control)
         {
             ValidatorBase validator = validators[control];
-            bool valid = validator == null || validator.Validate(control);
+            bool valid = validator.Validate(control);
             if (ErrorProvider != null)
                 ErrorProvider.SetError(control, valid ? "" : validator.ErrorMessage);
             if (Highlighter != null)
