@@ -49,7 +49,7 @@ if [ "$mode" = test ]; then
   # A large nursery: the tests seldom collect while a form draws (see UI.cs), and a run that
   # crashes in libgdiplus anyway ends well before CI's limit.
   export MONO_GC_PARAMS=nursery-size=256m
-  HOME=$data/home timeout 900 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -parallel none "${@:2}" | tee "$data/tests.log"
+  HOME=$data/home timeout 900 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -appdomains denied -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   errors=$(grep -oE 'Errors: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')

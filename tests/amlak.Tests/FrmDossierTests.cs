@@ -280,7 +280,7 @@ namespace amlak.Tests
                 try
                 {
                     // the report files lie beside the program
-                    Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                    Environment.CurrentDirectory = Path.GetDirectoryName(typeof(frmMain).Assembly.Location);
                     Assert.Empty(UI.Invoke(f, "button46_Click"));
                 }
                 finally { Environment.CurrentDirectory = cwd; }

@@ -330,7 +330,7 @@ namespace amlak.Tests
 
                 try
                 {
-                    Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                    Environment.CurrentDirectory = System.IO.Path.GetDirectoryName(typeof(frmMain).Assembly.Location);
                     Assert.Empty(UI.Invoke(form, "button29_Click"));
                 }
                 finally { Environment.CurrentDirectory = cwd; }
