@@ -42,13 +42,13 @@ lpstat -v PDF >/dev/null 2>&1 || $sudo lpadmin -p PDF -E -v cups-pdf:/ -m lsb/us
 $sudo lpadmin -d PDF
 
 export MONO_IOMAP=all
+# A large nursery: the program and the tests seldom collect while a form draws (see frmMain.Open and
+# UI.cs), and a test run that crashes in libgdiplus anyway ends well before CI's limit.
+export MONO_GC_PARAMS=nursery-size=256m
 if [ "$mode" = test ]; then
   out=tests/amlak.Tests/bin/Debug/net48
   # A home of their own: the tests' saved settings and Mono's file-dialog memory start fresh.
   mkdir -p "$data/home"
-  # A large nursery: the tests seldom collect while a form draws (see UI.cs), and a run that
-  # crashes in libgdiplus anyway ends well before CI's limit.
-  export MONO_GC_PARAMS=nursery-size=256m
   HOME=$data/home timeout 900 xvfb-run -a mono $out/runner/xunit.console.exe $out/amlak.Tests.dll -noshadow -appdomains denied -parallel none "${@:2}" | tee "$data/tests.log"
   total=$(grep -oE 'Total: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')
   failed=$(grep -oE 'Failed: [0-9]+' "$data/tests.log" | tail -1 | grep -oE '[0-9]+')

@@ -1668,9 +1668,10 @@ namespace amlak
 								updateCommand.ExecuteNonQuery();
 
 								MessageBox.Show(" اطلاعات شما با موفقیت حذف گردید", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Information);
-								// Hide does not raise FormClosing, so personformclose and the
-								// selection fields keep whatever values they had before the
+								// Leaving raises FormClosing, so personformclose follows confrim
+								// and the selection fields keep whatever values they had before the
 								// delete.
+								DialogResult = DialogResult.Cancel;
 								this.Hide();
 							}
 

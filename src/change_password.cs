@@ -58,6 +58,7 @@ namespace amlak
                     {
                         label4.Text = "کلمه عبور با موفقیت تغییر یافت"; label4.Visible = true; label4.Refresh();
                         Thread.Sleep(2000);
+                        DialogResult = DialogResult.Cancel;
                         this.Hide();
                     }
                     else
@@ -74,6 +75,7 @@ namespace amlak
         }
         private void button1_Click(object sender, EventArgs e)
         {
+            DialogResult = DialogResult.Cancel;
             this.Hide();
         }
         private void change_password_Load(object sender, EventArgs e)

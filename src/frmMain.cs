@@ -41,52 +41,65 @@ namespace amlak
             btnttms.Enabled = btnttms95.Enabled = btnttms_kh.Enabled = clsAuthenticate._ttms;
         }
 
+        /// <summary>
+        /// Shows a form and disposes it when it is left. Under Mono, libgdiplus can crash when the
+        /// finalizer thread frees what forms left behind while another form draws, so that is freed
+        /// here, before the main form goes on.
+        /// </summary>
+        private static void Open(Form form)
+        {
+            using (form)
+                form.ShowDialog();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         private void btnhub_Click(object sender, EventArgs e)
         {
-            new frmdossier_m().ShowDialog();
+            Open(new frmdossier_m());
         }
 
         private void btndossier_Click(object sender, EventArgs e)
         {
             frm_dossier.addcustomer = true;
-            new frm_dossier().ShowDialog();
+            Open(new frm_dossier());
         }
 
         private void btnreq_Click(object sender, EventArgs e)
         {
             frmdossier_req.addcustomer_req = true;
-            new frmdossier_req().ShowDialog();
+            Open(new frmdossier_req());
         }
 
         private void btnaddperson_Click(object sender, EventArgs e)
         {
             addperson.seleted_person_id = 0;
-            new addperson().ShowDialog();
+            Open(new addperson());
         }
 
         private void btnopening_Click(object sender, EventArgs e)
         {
-            new frm_opening().ShowDialog();
+            Open(new frm_opening());
         }
 
         private void btnreport_Click(object sender, EventArgs e)
         {
-            new frmReport().ShowDialog();
+            Open(new frmReport());
         }
 
         private void btnsettings_Click(object sender, EventArgs e)
         {
-            new frm_settings().ShowDialog();
+            Open(new frm_settings());
         }
 
         private void btnchange_password_Click(object sender, EventArgs e)
         {
-            new change_password().ShowDialog();
+            Open(new change_password());
         }
 
         private void btnhelp_Click(object sender, EventArgs e)
         {
-            new frmHelp().ShowDialog();
+            Open(new frmHelp());
         }
 
         /// <summary>

@@ -842,6 +842,7 @@ namespace amlak
         private void button9_Click(object sender, EventArgs e)
         {
 
+            DialogResult = DialogResult.Cancel;
             this.Hide();
         }
     }

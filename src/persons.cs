@@ -694,14 +694,15 @@ namespace amlak
 		}
 
 		/// <summary>
-		/// Closing publishes name, number and mobile but not the national code. FormClosing
-		/// publishes all four.
+		/// Closing publishes name, number and mobile; FormClosing, raised as it leaves, publishes
+		/// all four.
 		/// </summary>
 		private void button2_Click(object sender, EventArgs e)
 		{
 			snamefam = name.Text + " " + fam.Text;
 			personID = int.Parse(lblprsid.Text);
 			cellphone = mob.Text;
+			DialogResult = DialogResult.Cancel;
 			Hide();
 		}
 

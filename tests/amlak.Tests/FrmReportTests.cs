@@ -19,21 +19,6 @@ namespace amlak.Tests
             return form;
         }
 
-        /// <summary>When a form of type T opens (a modal dialog), does act on it once.</summary>
-        static System.Windows.Forms.Timer OnDialog<T>(Action<T> act) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null || !f.Visible) return;
-                timer.Stop();
-                act(f);
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>Types the path into Mono's save dialog with the filter at index (0-based), and saves.</summary>
         static System.Windows.Forms.Timer SaveAs(string path, int filter)
         {
@@ -89,7 +74,7 @@ namespace amlak.Tests
 
                 Pick(form, "availableFieldsListBox", "شماره درخواست", "btnAddField_Click");
                 Pick(form, "availableFieldsListBox", "مبلغ اجاره", "btnAddField_Click");
-                using (OnDialog<frmSort>(f =>
+                using (UI.OnDialog<frmSort>(f =>
                 {
                     var fields = UI.Get<ListBox>(f, "fieldsListBox");
                     fields.SelectedIndex = fields.Items.IndexOf("مبلغ اجاره");
@@ -139,11 +124,11 @@ namespace amlak.Tests
             Db.Exec("INSERT INTO tbl_customer (req_id, person_id, deleted) VALUES (9181001, 918101, 0), (9181002, 918101, 0), (9181003, NULL, 0)");
             using (var form = Open())
             {
-                using (OnDialog<frmReportNationalCode>(f => UI.Get<Button>(f, "btnOk").PerformClick()))
+                using (UI.OnDialog<frmReportNationalCode>(f => UI.Get<Button>(f, "btnOk").PerformClick()))
                     Assert.Equal(new[] { "کدملی وارد نشده است" }, UI.Invoke(form, "button14_Click"));
                 Assert.Empty(UI.Get<ListBox>(form, "filterListBox").Items);
 
-                using (OnDialog<frmReportNationalCode>(f =>
+                using (UI.OnDialog<frmReportNationalCode>(f =>
                 {
                     UI.Get<TextBox>(f, "txtNationalCode").Text = "0918101010\r\n0918101010";
                     UI.Get<Button>(f, "btnOk").PerformClick();
@@ -290,7 +275,7 @@ namespace amlak.Tests
                 using (var form = Open())
                 {
                     UI.Get<ComboBox>(form, "comboBox3").SelectedIndex = 1;
-                    using (OnDialog<frmReportDossier>(f =>
+                    using (UI.OnDialog<frmReportDossier>(f =>
                     {
                         UI.Get<TextBox>(f, "txtDossier").Text = "91841";
                         UI.Get<Button>(f, "btnOk").PerformClick();

@@ -132,5 +132,34 @@ namespace amlak.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void FormsLeftByTheirOwnBackOrCancelButtonGiveTheFormsBehindThemBack()
+        {
+            UI.LogIn();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                using (UI.OnDialog<change_password>(f => UI.Invoke(f, "button1_Click")))
+                    UI.Invoke(main, "btnchange_password_Click");
+                Assert.True(main.Enabled);
+
+                using (UI.OnDialog<frm_dossier>(f => UI.Invoke(f, "button9_Click")))
+                    UI.Invoke(main, "btndossier_Click");
+                Assert.True(main.Enabled);
+
+                bool listBack = false;
+                using (UI.OnDialog<addperson>(list =>
+                {
+                    using (UI.OnDialog<persons>(editor => UI.Invoke(editor, "button2_Click")))
+                        UI.Invoke(list, "button3_Click");
+                    listBack = list.Enabled;
+                    list.Close();
+                }))
+                    UI.Invoke(main, "btnaddperson_Click");
+                Assert.True(listBack);
+                Assert.True(main.Enabled);
+            }
+        }
     }
 }

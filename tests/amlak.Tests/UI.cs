@@ -76,6 +76,21 @@ namespace amlak.Tests
             return seen;
         }
 
+        /// <summary>When a form of type T opens (a modal dialog), does act on it once.</summary>
+        public static Timer OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                act(f);
+            };
+            timer.Start();
+            return timer;
+        }
+
         /// <summary>The texts of the report preview window that is open (titles, variables, cells); it is closed.</summary>
         public static List<string> ReportShown()
         {
