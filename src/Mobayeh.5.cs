@@ -136,8 +136,8 @@ namespace amlak
                 byear.Text = p["B_year"].ToString();
                 combeskelet.SelectedItem = p["Eskelet"].ToString();
                 // Province and county are saved as their Zone codes.
-                combostan.SelectedValue = int.Parse(p["Ostan"].ToString());
-                combshahrestan.SelectedValue = int.Parse(p["Shahrestan"].ToString());
+                combostan.SelectedValue = decimal.Parse(p["Ostan"].ToString());
+                combshahrestan.SelectedValue = decimal.Parse(p["Shahrestan"].ToString());
                 combshahr.Text = p["Shahr"].ToString();
                 shahrdari.Text = p["Shahrdary"].ToString();
                 masahat.Text = p["Masahat"].ToString();

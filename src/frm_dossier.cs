@@ -612,7 +612,7 @@ namespace amlak
             txtdeposit.Text = r["deposit"].ToString();
             credit_d.Text = r["credit"].ToString();
             brief.Text = r["brief"].ToString();
-            comprovince.SelectedValue = int.Parse(r["province"].ToString());
+            comprovince.SelectedValue = decimal.Parse(r["province"].ToString());
             comcounty.SelectedValue = r["city_id"];
             comsection.SelectedValue = r["section_id"];
             txtpostal.Text = r["postal"].ToString();

@@ -474,9 +474,9 @@ namespace amlak
                 {
                     if (dt1.Rows[0][14] != DBNull.Value)
                     {
-                        // SelectedValue is set as an int, like Zone's codes: Mono matches it only
-                        // against a value of the same type.
-                        comstate.SelectedValue = int.Parse(dt1.Rows[0][14].ToString());
+                        // SelectedValue is set as a decimal, so it matches only if the combo's
+                        // value member holds decimals.
+                        comstate.SelectedValue = decimal.Parse(dt1.Rows[0][14].ToString());
                     }
                 }
                 catch
@@ -486,7 +486,7 @@ namespace amlak
                 {
                     if (dt1.Rows[0][15] != DBNull.Value)
                     {
-                        txtprovince.SelectedValue = int.Parse(dt1.Rows[0][15].ToString());
+                        txtprovince.SelectedValue = decimal.Parse(dt1.Rows[0][15].ToString());
                     }
                 }
                 catch

@@ -139,9 +139,9 @@ namespace amlak
             txtdeposit.Text = r["deposit_f"].ToString();
             txtdeposit_t.Text = r["deposit_t"].ToString();
             brief.Text = r["brief"].ToString();
-            // Zone and tbl_section codes are int; province is kept as text.
+            // Zone and tbl_section codes are decimal; province is kept as text.
             if (r["province"].ToString().Length > 0)
-                comprovince.SelectedValue = int.Parse(r["province"].ToString());
+                comprovince.SelectedValue = decimal.Parse(r["province"].ToString());
             if (r["city_id"] != DBNull.Value)
                 comcounty.SelectedValue = r["city_id"];
             if (r["section_id"] != DBNull.Value)

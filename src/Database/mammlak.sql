@@ -11,11 +11,11 @@ CREATE TABLE tbl_UserAccess (
 )
 GO
 CREATE TABLE Zone (
-    OstanCode int, Ostan nvarchar(50), ShahrCode int, Shahr nvarchar(50)
+    OstanCode decimal(18,0), Ostan nvarchar(50), ShahrCode decimal(18,0), Shahr nvarchar(50)
 )
 GO
 CREATE TABLE tbl_section (
-    sectionCode int, section nvarchar(100), shahr nvarchar(50), ShahrCode int
+    sectionCode decimal(18,0), section nvarchar(100), shahr nvarchar(50), ShahrCode decimal(18,0)
 )
 GO
 CREATE TABLE Personneww (
@@ -32,7 +32,7 @@ GO
 CREATE TABLE tbl_customer (
     id int IDENTITY(1,1) PRIMARY KEY, req_id numeric(18,0), person_id int, regdate nvarchar(10),
     regdate2 nvarchar(10), req_for nvarchar(50), rent decimal(18,0), deposit decimal(18,0),
-    credit nvarchar(10), brief nvarchar(500), province nvarchar(50), city_id int, section_id int,
+    credit nvarchar(10), brief nvarchar(500), province nvarchar(50), city_id decimal(18,0), section_id decimal(18,0),
     postal nvarchar(50), reg_plaque nvarchar(50), blue_plaque nvarchar(50), source nvarchar(50),
     phone_num nvarchar(50), estate_type nvarchar(50), doc_type nvarchar(50), apply_type nvarchar(50),
     status nvarchar(50), service nvarchar(50), constract_year int, land_area_meter nvarchar(50),
@@ -56,7 +56,7 @@ CREATE TABLE tbl_customer_req (
     id int IDENTITY(1,1) PRIMARY KEY, req_id numeric(18,0), person_id int, regdate nvarchar(10),
     regdate2 nvarchar(10), req_for nvarchar(50), rent_f decimal(18,0), rent_t decimal(18,0),
     deposit_f decimal(18,0), deposit_t decimal(18,0), brief nvarchar(500), province nvarchar(50),
-    city_id int, section_id int, estate_type nvarchar(50), apply_type nvarchar(50), status nvarchar(50),
+    city_id decimal(18,0), section_id decimal(18,0), estate_type nvarchar(50), apply_type nvarchar(50), status nvarchar(50),
     constract_year_f int, constract_year_t int, land_area_meter_f nvarchar(50),
     land_area_meter_t nvarchar(50), infra_area_meter_f nvarchar(50), infra_area_meter_t nvarchar(50),
     bed_count_f nvarchar(50), bed_count_t nvarchar(50), bed_meter_f nvarchar(50), bed_meter_t nvarchar(50),
@@ -273,7 +273,7 @@ CREATE TABLE tbl_co_settings (
     id int IDENTITY(1,1) PRIMARY KEY, hoviat nvarchar(50), person_id nvarchar(50), orgnization nvarchar(100),
     city nvarchar(50), title nvarchar(200), nationalcode nvarchar(50), barcode nvarchar(50),
     dossier_num nvarchar(50), fax nvarchar(50), work_phone nvarchar(50), cell_phone nvarchar(50),
-    postal_code nvarchar(50), address nvarchar(500), state int, province int, county nvarchar(50),
+    postal_code nvarchar(50), address nvarchar(500), state decimal(18,0), province decimal(18,0), county nvarchar(50),
     section nvarchar(100), map nvarchar(100), subnum_tel nvarchar(50), reg_date nvarchar(10),
     insertuserid int, insertdate datetime, updateuserid int, updatedate datetime,
     deleted bit NOT NULL DEFAULT 0, deleteuserid int, deletedate datetime
@@ -290,7 +290,7 @@ GO
 CREATE TABLE tbl_nerkh (
     id int IDENTITY(1,1) PRIMARY KEY, years nvarchar(10), rent float, limit1 float, limit1p float,
     limit2 float, limit2p float, limit3 float, limit3p float, limit4 float, limit4p float, limit5 float,
-    limit5p float, CityCode int, date nvarchar(10), regdate nvarchar(10), insertuserid int,
+    limit5p float, CityCode decimal(18,0), date nvarchar(10), regdate nvarchar(10), insertuserid int,
     insertdate datetime, updateuserid int, updatedate datetime, deleted bit NOT NULL DEFAULT 0,
     deleteuserid int, deletedate datetime, rehn float
 )

@@ -66,6 +66,23 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void EnteringAPropertyOrApplicantRowShowsItsProvinceCityAndSection()
+        {
+            decimal req = Property("مغازه", 300, 0);
+            Db.Exec("INSERT INTO tbl_customer_req (req_id, person_id, estate_type, address, status, province, city_id, section_id, deleted) VALUES (@p0, N'700001', N'مغازه', @p1, N'فایل باز است', 10, 1001000, 1000000000, 0)", req, Tag);
+            try
+            {
+                foreach (bool applicants in new[] { false, true })
+                    using (var form = Search(applicants, f => { }))
+                    {
+                        Select(form, req);
+                        Assert.Equal(new object[] { 10m, 1001000m, 1000000000m }, new[] { "comostan", "comcounty", "comsection" }.Select(c => UI.Get<ComboBox>(form, c).SelectedValue));
+                    }
+            }
+            finally { Db.Exec("DELETE FROM tbl_customer_req WHERE req_id = @p0", req); }
+        }
+
+        [Fact]
         public void SwitchClosesAndReopensAFileWithItsOwnTablesRight()
         {
             decimal req = Property("ویلایی", 1000, 0);

@@ -58,7 +58,7 @@ namespace amlak.Tests
             f.Show();
             UI.Get<Label>(f, "personIDLab").Text = prsid;
             UI.Get<TextBox>(f, "textBox21").Text = "علی رضایی";
-            UI.Get<ComboBox>(f, "comsection").SelectedValue = 1000000000;
+            UI.Get<ComboBox>(f, "comsection").SelectedValue = 1000000000m;
             UI.Get<ComboBox>(f, "comreq_for").Text = "رهن و اجاره";
             UI.Get<ComboBox>(f, "comestate_type").Text = "دستگاه آپارتمان";
             UI.Get<TextBox>(f, "txtdeposit").Text = lo.ToString();

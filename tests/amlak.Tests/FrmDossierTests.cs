@@ -166,7 +166,7 @@ namespace amlak.Tests
                 Assert.Equal("140", Text(f, "land_area_meter"));
                 Assert.Equal("8", Text(f, "txtunitcount"));
                 Assert.Equal("تهران، خیابان آزادی", Text(f, "addressTextBox"));
-                Assert.Equal(1001000, C<ComboBox>(f, "comcounty").SelectedValue);
+                Assert.Equal(1001000m, C<ComboBox>(f, "comcounty").SelectedValue);
                 Assert.True(C<CheckBox>(f, "chparking").Checked);
                 Assert.True(C<CheckBox>(f, "chjacuzi").Checked);
                 // iphone and deposit_meter are written by the follow-up UPDATE of the new row
@@ -210,19 +210,19 @@ namespace amlak.Tests
             using (frm_dossier f = New("0"))
             {
                 ComboBox province = C<ComboBox>(f, "comprovince"), county = C<ComboBox>(f, "comcounty"), section = C<ComboBox>(f, "comsection");
-                Assert.Equal(1001000, county.SelectedValue);
-                province.SelectedValue = 11;
+                Assert.Equal(1001000m, county.SelectedValue);
+                province.SelectedValue = 11m;
                 Assert.Equal(new[] { "کرج" }, county.Items.Cast<DataRowView>().Select(r => r["Shahr"].ToString()));
-                Assert.Equal(new[] { 1000000002 }, section.Items.Cast<DataRowView>().Select(r => (int)r["sectionCode"]));
-                province.SelectedValue = 10;
-                county.SelectedValue = 1001001;
-                Assert.Equal(new[] { 1000000001 }, section.Items.Cast<DataRowView>().Select(r => (int)r["sectionCode"]));
+                Assert.Equal(new[] { 1000000002m }, section.Items.Cast<DataRowView>().Select(r => (decimal)r["sectionCode"]));
+                province.SelectedValue = 10m;
+                county.SelectedValue = 1001001m;
+                Assert.Equal(new[] { 1000000001m }, section.Items.Cast<DataRowView>().Select(r => (decimal)r["sectionCode"]));
 
                 string name = "محله " + Code();
                 section.Text = name;
                 Assert.Equal(new[] { "محله جدید با موفقیت ثبت شد" }, UI.Invoke(f, "button29_Click"));
                 DataRowView added = section.Items.Cast<DataRowView>().Single(r => r["section"].ToString() == name);
-                Assert.Equal(1001001, bll.Getview("tbl_section", "where sectionCode=" + added["sectionCode"]).Rows[0]["ShahrCode"]);
+                Assert.Equal(1001001m, bll.Getview("tbl_section", "where sectionCode=" + added["sectionCode"]).Rows[0]["ShahrCode"]);
                 section.Text = name;
                 Assert.Equal(new[] { "نام محله  تکراری می باشد" }, UI.Invoke(f, "button29_Click"));
             }

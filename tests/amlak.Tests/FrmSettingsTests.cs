@@ -72,7 +72,7 @@ namespace amlak.Tests
                 UI.Get<TextBox>(f, "txtbarcode").Text = "778899";
                 UI.Get<TextBox>(f, "txtcompany").Text = "املاک نمونه";
                 UI.Get<TextBox>(f, "txtdossier_num").Text = "4321";
-                UI.Get<ComboBox>(f, "txtprovince").SelectedValue = 1001001;
+                UI.Get<ComboBox>(f, "txtprovince").SelectedValue = 1001001m;
                 Assert.Equal(new[] { "تنظیمات ذخیره شد" }, UI.Invoke(f, "button1_Click"));
             }
             using (var f = Open())
@@ -81,7 +81,7 @@ namespace amlak.Tests
                 Assert.Equal("حقوقی", UI.Get<ComboBox>(f, "comhoviat").Text);
                 Assert.Equal("778899", UI.Get<TextBox>(f, "txtbarcode").Text);
                 Assert.Equal("املاک نمونه", UI.Get<TextBox>(f, "txtcompany").Text);
-                Assert.Equal(1001001, UI.Get<ComboBox>(f, "txtprovince").SelectedValue);
+                Assert.Equal(1001001m, UI.Get<ComboBox>(f, "txtprovince").SelectedValue);
                 Assert.False(UI.Get<Label>(f, "label17").Visible);
             }
             Assert.Equal("املاک نمونه", Db.Scalar("select CompanyNameField from Moshakhasat"));
