@@ -351,7 +351,9 @@ namespace amlak
             {
                 this.coSQL.Close();
             }
-            if (File.Exists(txtmpath.Text))
+            // Only a snapshot (btnNeighboring) is the program's own file, in the property's folder;
+            // a picture the user chose stays where it is.
+            if (File.Exists(txtmpath.Text) && Path.GetDirectoryName(Path.GetFullPath(txtmpath.Text)) == Path.Combine(Environment.CurrentDirectory, lblreq_id.Text))
                 File.Delete(txtmpath.Text);
             fillmap();
             MessageBox.Show("   عکس مورد نظر با موفقیت حذف شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

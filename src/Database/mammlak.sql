@@ -116,7 +116,7 @@ CREATE TABLE tbl_file (
     deposit decimal(18,0), rent decimal(18,0), credit nvarchar(10), regdate nvarchar(10),
     status nvarchar(50), breif nvarchar(500), insertuserid int, insertdate datetime, updateuserid int,
     updatedate datetime, deleted bit NOT NULL DEFAULT 0, deleteuserid int, deletedate datetime,
-    deposit_meter decimal(18,0)
+    deposit_meter decimal(18,0) DEFAULT 0
 )
 GO
 CREATE TABLE tbl_picture (

@@ -362,7 +362,7 @@ namespace amlak.Tests
         }
 
         [Fact]
-        public void FilesAreAddedAndOnlyTheSelectedOneDeleted()
+        public void FilesAreAddedEditedAndOnlyTheSelectedOneDeleted()
         {
             using (frm_dossier f = Saved())
             {
@@ -374,6 +374,12 @@ namespace amlak.Tests
                 Set(f, "txtpishf", "2000000");
                 Assert.Contains("  فایل مورد نظر با موفقیت ثبت شد", UI.Invoke(f, "button12_Click"));
                 Assert.Equal(2, grid.Rows.Count);
+
+                Enter(grid, 1);
+                int file = int.Parse(Text(f, "lblfileid"));
+                Set(f, "txtpishf", "2500000");
+                Assert.Equal(new[] { "  تغییرات فایل مورد نظر با موفقیت ثبت شد" }, UI.Invoke(f, "button12_Click"));
+                Assert.Equal("رهن و اجاره 2500000 0", string.Join(" ", Db.Table("SELECT req_for, deposit, deposit_meter FROM tbl_file WHERE id = @p0", file).Rows[0].ItemArray));
 
                 Enter(grid, 1);
                 Assert.Contains(" اطلاعات شما با موفقیت حذف گردید", UI.Invoke(f, "button10_Click", DialogResult.Yes));
@@ -484,6 +490,30 @@ namespace amlak.Tests
                 Assert.Contains("   عکس مورد نظر با موفقیت حذف شد", UI.Invoke(f, "button25_Click"));
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.False(File.Exists(stored));
+            }
+        }
+
+        [Fact]
+        public void AMapFromAChosenPictureIsDeletedAndThePictureStays()
+        {
+            string jpg = Path.Combine(Path.GetTempPath(), Code() + ".jpg");
+            using (var image = new Bitmap(40, 30))
+                image.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            using (frm_dossier f = Saved())
+            {
+                Tab(f, "buttonItem1", "superTabItem7");
+                UI.Invoke(f, "button27_Click");
+                Set(f, "latTextBox", "35.7");
+                Set(f, "lanTextBox", "51.4");
+                Set(f, "txtmarea", "120");
+                using (UI.SaveAs(jpg))
+                    UI.Invoke(f, "button24_Click");
+                Assert.Contains(" عکس مورد نظر با موفقیت ذخیره شد", UI.Invoke(f, "button26_Click"));
+                DataGridView grid = C<DataGridView>(f, "dataGridView2");
+                Enter(grid, 0);
+                Assert.Contains("   عکس مورد نظر با موفقیت حذف شد", UI.Invoke(f, "button25_Click"));
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.True(File.Exists(jpg));
             }
         }
 
