@@ -707,3 +707,7 @@ VALUES (N'1405', 0.25, 1000000000, 0.5, 5000000000, 0.4, 10000000000, 0.3, 50000
 GO
 INSERT INTO Moshakhasat (CompanyNameField, taxPayerTypeField, Tabeiat) VALUES (N'', N'1', 0)
 GO
+-- The agency's first cash box, as frmsandug adds one: the account that the contract postings use.
+INSERT INTO Personneww (Prsid, Tabeyat, Shakhs_type, Pname, Pfam, PMcode, Deleted)
+VALUES (N'100001', N'ایران', N'حقوقی', N'صندوق', N'مرکزی', N'0', 0)
+GO

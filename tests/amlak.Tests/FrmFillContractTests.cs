@@ -42,10 +42,8 @@ namespace amlak.Tests
         internal static frmfillcontract Open(DialogResult answer, out string owner)
         {
             UI.LogIn();
-            // the cash account, and the tax office (whose code button9 would otherwise take from the
-            // highest person code, which other tests' codes need not leave numeric)
-            if ((int)Db.Scalar("SELECT COUNT(*) FROM Personneww WHERE Pname LIKE N'%صندوق%'") == 0)
-                Person("صندوق", "مرکزی");
+            // the tax office (whose code button9 would otherwise take from the highest person code,
+            // which other tests' codes need not leave numeric); the cash account is the schema's seed
             if (TaxOffice() == null)
                 Person("ارزش افزوده", "دارایی");
             // the form takes the newest tax row (other tests enter theirs): tax 6 %, toll 3 %
