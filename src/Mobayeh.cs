@@ -533,6 +533,9 @@ namespace amlak
                 {
                     variables.editperson = 1;
                     variables.personno = dataGridView1.CurrentRow.Index;
+                    // persons edits the person it is handed as addperson and personID read it.
+                    persons.addperson = false;
+                    persons.personID = int.Parse(lblpersonid.Text);
                     amlak.persons x = new amlak.persons();
                     if (x.ShowDialog(this) == DialogResult.OK)
                     {

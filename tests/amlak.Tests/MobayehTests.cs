@@ -156,6 +156,36 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void ThePartiesEditButtonOpensTheSelectedPartyAndSavesItsEdit()
+        {
+            Db.Exec("INSERT INTO Personneww (Prsid, Pname, Pfam, PMcode, Pmob, Pmale, Paddress) VALUES (N'91507', N'کاوه', N'اول', N'0011111111', N'09120000007', N'مرد', N'تهران'), (N'91508', N'بهار', N'دوم', N'0022222222', N'09120000008', N'زن', N'تهران')");
+            using (var form = Open(false))
+            {
+                C<TextBox>(form, "prno").Text = "M-91507";
+                C<ComboBox>(form, "comgtype").SelectedIndex = 3;
+                Assert.Empty(AddParty(form, 91507, "فروشنده"));
+                Assert.Empty(AddParty(form, 91508, "خریدار"));
+                // the parties tab, its first row chosen by its header
+                C<TabControl>(form, "tabControl1").SelectedIndex = 2;
+                var grid = C<DataGridView>(form, "dataGridView1");
+                grid.CurrentCell = grid.Rows[0].Cells[3];
+                grid.Rows[0].Selected = true;
+                string shown = null;
+                using (UI.OnDialog<persons>(editor =>
+                {
+                    shown = string.Join(" ", new[] { "name", "mcode", "mob" }.Select(c => UI.Get<Control>(editor, c).Text));
+                    UI.Get<TextBox>(editor, "mob").Text = "09129999907";
+                    UI.Invoke(editor, "button1_Click");
+                    if (editor.Visible) editor.Close();
+                }))
+                    UI.Invoke(form, "button10_Click");
+                Assert.Equal("کاوه 0011111111 09120000007", shown);
+                UI.Invoke(form, "button6_Click");
+            }
+            Assert.Equal("09129999907", Db.Scalar("SELECT Pmob FROM Personneww WHERE Prsid = N'91507'"));
+        }
+
+        [Fact]
         public void LeaseSavesItsRentAndPeriodEndDate()
         {
             Db.Exec("INSERT INTO Personneww (Prsid, Pname, Pfam) VALUES (N'91505', N'نادر', N'موجر'), (N'91506', N'سارا', N'مستاجر')");
