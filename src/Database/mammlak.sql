@@ -578,7 +578,8 @@ SELECT c.id, c.req_id, p.Pname AS first_name, p.Pfam AS last_name, p.Tabeyat, p.
     c.yardmeter, c.hoter, c.radiator, c.heater, c.filreplace, c.cooler, c.water_cooler, c.gaz_cooler, c.fan_coil,
     c.chiller, c.pakage, c.remot_door, c.central_antenna, c.janitor, c.swimming, c.jacuzzi, c.saunas, c.lobby,
     c.barbecue, c.cctv, c.emergeny_power, c.gym, c.central_vacum, c.fire_alarm, c.kill_fire, c.bms, c.shooting,
-    c.dublex, c.bright, c.density, c.pasyo, c.penthouse, c.city_id, c.section_id
+    c.dublex, c.bright, c.density, c.pasyo, c.penthouse, c.city_id, c.section_id,
+    c.req_id AS dossier_num
 FROM tbl_customer c
 LEFT JOIN Personneww p ON p.Prsid = c.person_id AND p.Deleted = 0
 LEFT JOIN Zone z ON z.ShahrCode = c.city_id
@@ -600,7 +601,8 @@ SELECT c.id, c.req_id, p.Pname AS first_name, p.Pfam AS last_name, p.Tabeyat, p.
     c.yardmeter_f, c.yardmeter_t, c.hoter, c.radiator, c.heater, c.filreplace, c.cooler, c.water_cooler,
     c.gaz_cooler, c.fan_coil, c.chiller, c.pakage, c.remot_door, c.central_antenna, c.janitor, c.swimming, c.jacuzzi,
     c.saunas, c.lobby, c.barbecue, c.cctv, c.emergeny_power, c.gym, c.central_vacum, c.fire_alarm, c.kill_fire,
-    c.bms, c.shooting, c.dublex, c.bright, c.density, c.pasyo, c.penthouse, c.city_id, c.section_id
+    c.bms, c.shooting, c.dublex, c.bright, c.density, c.pasyo, c.penthouse, c.city_id, c.section_id,
+    c.req_id AS dossier_num
 FROM tbl_customer_req c
 LEFT JOIN Personneww p ON p.Prsid = c.person_id AND p.Deleted = 0
 LEFT JOIN Zone z ON z.ShahrCode = c.city_id

@@ -140,6 +140,31 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void FileNumberFilterCountsAndShowsJustTheChosenPropertiesAndApplicants()
+        {
+            Db.Exec("INSERT INTO tbl_customer (req_id, deleted) VALUES (9183001, 0), (9183002, 0), (9183003, 0)");
+            Db.Exec("INSERT INTO tbl_customer_req (req_id, deleted) VALUES (9183001, 0), (9183002, 0), (9183003, 0)");
+            using (var form = Open())
+                foreach (int source in new[] { 0, 7 })
+                {
+                    UI.Get<ComboBox>(form, "comboBox_table").SelectedIndex = source;
+                    using (UI.OnDialog<frmReportDossier>(f =>
+                    {
+                        UI.Get<TextBox>(f, "txtDossier").Text = "9183001\r\n9183003";
+                        UI.Get<Button>(f, "btnOk").PerformClick();
+                    }))
+                        Assert.Empty(UI.Invoke(form, "btnReportDossier_Click"));
+                    Assert.Equal("2", UI.Get<Button>(form, "btnCount").Text);
+                    UI.Get<ListBox>(form, "availableFieldsListBox").SelectedIndex = 0;
+                    Assert.Empty(UI.Invoke(form, "btnAddField_Click"));
+                    Assert.Empty(UI.Invoke(form, "btnView_Click"));
+                    var groupBox1 = UI.Get<GroupBox>(form, "groupBox1");
+                    for (int i = 0; i < 200 && !groupBox1.Enabled; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    Assert.Equal(new[] { "9183001", "9183003" }, UI.Get<DataGridView>(form, "mainDataGridView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(x => x));
+                }
+        }
+
+        [Fact]
         public void EachPropertyFilterShowsTheInputItsConditionReadsAndFiltersItsOwnColumn()
         {
             Db.Exec("INSERT INTO tbl_customer (req_id, regdate, regdate2, address, yardmeter, deleted) VALUES " +
