@@ -533,7 +533,7 @@ namespace amlak
                 {
                     variables.editperson = 1;
                     variables.personno = dataGridView1.CurrentRow.Index;
-                    // persons edits the person it is handed as addperson and personID read it.
+                    // persons opens for edit on the person that addperson and personID name.
                     persons.addperson = false;
                     persons.personID = int.Parse(lblpersonid.Text);
                     amlak.persons x = new amlak.persons();

@@ -126,6 +126,14 @@ namespace amlak.Tests
             return path;
         }
 
+        static string Jpeg()
+        {
+            string jpg = Path.Combine(Path.GetTempPath(), Code() + ".jpg");
+            using (var image = new Bitmap(40, 30))
+                image.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            return jpg;
+        }
+
         [Fact]
         public void NewPropertyIsSavedWithItsOwnerReopenedWithItsValuesAndDeleted()
         {
@@ -390,9 +398,7 @@ namespace amlak.Tests
         [Fact]
         public void PicturesAreAddedEditedAndDeletedWithTheirFiles()
         {
-            string jpg = Path.Combine(Path.GetTempPath(), Code() + ".jpg");
-            using (var image = new Bitmap(40, 30))
-                image.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            string jpg = Jpeg();
             using (frm_dossier f = Saved())
             {
                 Tab(f, "buttonItem1", "superTabItem5");
@@ -496,9 +502,7 @@ namespace amlak.Tests
         [Fact]
         public void AMapFromAChosenPictureIsDeletedAndThePictureStays()
         {
-            string jpg = Path.Combine(Path.GetTempPath(), Code() + ".jpg");
-            using (var image = new Bitmap(40, 30))
-                image.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            string jpg = Jpeg();
             using (frm_dossier f = Saved())
             {
                 Tab(f, "buttonItem1", "superTabItem7");
