@@ -150,10 +150,19 @@ using System.Windows.Forms;
          public static string ClientScript(String text)
          {
              string str = "<script language=\"JavaScript\"> ";
-             // The text is put inside single quotes as it is, so a quote in it ends the JavaScript
-             // string literal.
-             str = str + string.Format("alert('{0}');", text) + "</" + "script>";
+             // The text is escaped before it is put inside single quotes, so quotes and markup in it
+             // stay inside the JavaScript string literal.
+             str = str + string.Format("alert('{0}');", EscapeScriptText(text)) + "</" + "script>";
              return str;
+         }
+
+         private static string EscapeScriptText(string s)
+         {
+             if (s == null)
+                 return s;
+             return s.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"")
+                     .Replace("\r", "\\r").Replace("\n", "\\n")
+                     .Replace("<", "\\x3C").Replace(">", "\\x3E");
          }
 
      
@@ -201,15 +210,12 @@ using System.Windows.Forms;
                  {
                      try
                      {
-                         // This branch also swaps parts 0 and 2, so a year-first input becomes
-                         // day-first and ToDateTime below gets the day as the year. The try only
-                         // catches input with fewer than three parts, and the Parse below then
+                         // This branch keeps a year-first input in year, month, day order. The try
+                         // only catches input with fewer than three parts, and the Parse below then
                          // fails on that input as well.
                          string year = b[0].ToString();
                          string mounth = b[1];
                          string day = b[2];
-                         b[0] = b[2];
-                         b[2] = year;
                      }
                      catch (Exception) { }
                  }
@@ -398,11 +404,15 @@ using System.Windows.Forms;
                  {
                      for (int j = 0; j < dGV.Rows[k].Cells.Count; j++)
                      {
-                         // Null cells are skipped without adding a tab, so later values in that
-                         // row move one column to the left.
+                         // Null cells add an empty field, so later values in that row stay in
+                         // their columns.
                          if (dGV.Rows[k].Cells[j].Value != null)
                          {
                              stLine1 = stLine1 + dGV.Rows[k].Cells[j].Value.ToString() + "\t";
+                         }
+                         else
+                         {
+                             stLine1 = stLine1 + "\t";
                          }
 
                      }
@@ -416,6 +426,10 @@ using System.Windows.Forms;
                          if (dGV.Rows[k].Cells[j].Value != null)
                          {
                              stLine1 = stLine1 + dGV.Rows[k].Cells[j].Value.ToString() + "\t";
+                         }
+                         else
+                         {
+                             stLine1 = stLine1 + "\t";
                          }
                      }
                      stOutput2 += stLine1 + "\r\n";
@@ -435,8 +449,7 @@ using System.Windows.Forms;
          }
 
          /// <summary>
-         /// ListBox version of ToCsV. Each line holds every item joined by tabs, repeated once per
-         /// item, so n items give n identical lines after the header.
+         /// ListBox version of ToCsV. Each item goes on its own line after the header.
          /// </summary>
          public static void ToCsVlst(ListBox lst, string filename)
          {
@@ -449,8 +462,8 @@ using System.Windows.Forms;
 
              for (int i = 0; i < lst.Items.Count; i++)
              {
-                 // Repeats item 0 once per item to build the header line.
-                 stLine = stLine + Convert.ToString(lst.Items[0].ToString()) + "\t";
+                 // Joins every item to build the header line.
+                 stLine = stLine + Convert.ToString(lst.Items[i].ToString()) + "\t";
              }
 
 
@@ -463,23 +476,16 @@ using System.Windows.Forms;
 
                  if (k <= 22000)
                  {
-                     for (int j = 0; j < lst.Items.Count; j++)
+                     if (!string.IsNullOrEmpty(lst.Items[k].ToString()))
                      {
-                         if (!string.IsNullOrEmpty(lst.Items[j].ToString()))
-                         {
-                             stLine1 = stLine1 + lst.Items[j].ToString() + "\t";
-                         }
-
+                         stLine1 = stLine1 + lst.Items[k].ToString() + "\t";
                      }
                      stOutput1 += stLine1 + "\r\n";
 
                  }
                  else if (k > 22000 && k <= 44000)
                  {
-                     for (int j = 0; j < lst.Items.Count; j++)
-                     {
-                         stLine1 = stLine1 + lst.Items[j].ToString() + "\t";
-                     }
+                     stLine1 = stLine1 + lst.Items[k].ToString() + "\t";
                      stOutput2 += stLine1 + "\r\n";
                  }
 
@@ -580,7 +586,10 @@ using System.Windows.Forms;
              finally
              {
                  if (excel != null)
+                 {
+                     excel.DisplayAlerts = false;
                      excel.Quit();
+                 }
              }
          }
 

@@ -37,6 +37,9 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbooks Workbooks { get; private set; }
 
+        /// <summary>Kept for the callers; Quit never asks, it closes without saving.</summary>
+        public bool DisplayAlerts { get; set; }
+
         /// <summary>Closes the open workbooks without saving them.</summary>
         public void Quit()
         {
