@@ -149,6 +149,7 @@ namespace amlak.Print
            rdr2.Close();
 
            Conn.Close();
+           Conn2.Close();
 
             //print dialog
            PrintDialog printdg = new PrintDialog();
