@@ -297,11 +297,11 @@ namespace amlak.Print
 
 
             h = h + 33;
-            // The buyer block shows the agency's own details.
+            // The seller block shows the agency's own details.
             Rectangle rect2 = new Rectangle(30, h, 760, 120);
             g.DrawRectangle(pen1, rect2);
             e.Graphics.FillRectangle(lightgraybrush, rect2);
-            e.Graphics.DrawString("خریدار ", fonr, new SolidBrush(Color.Black), 750, h, righta);
+            e.Graphics.DrawString("فروشنده ", fonr, new SolidBrush(Color.Black), 750, h, righta);
             h = h + 30;
             e.Graphics.DrawString(_amlakname + "(مشاور املاک " + _title + ")", fontarial9, new SolidBrush(Color.Black), 750, h, righta);
             h = h + 30;
@@ -313,10 +313,10 @@ namespace amlak.Print
             
 
             h = h + 33;
-            // The seller block shows the person whose details were passed into print().
+            // The buyer block shows the person whose details were passed into print().
             Rectangle rect23 = new Rectangle(30, h, 760, 120);
             g.DrawRectangle(pen1, rect23);
-            e.Graphics.DrawString("فروشنده :  ", fonr, new SolidBrush(Color.Black), 750, h, righta);
+            e.Graphics.DrawString("خریدار :  ", fonr, new SolidBrush(Color.Black), 750, h, righta);
             h = h + 30;
             e.Graphics.DrawString("صورتحساب : " + _name, fontarial9, new SolidBrush(Color.Black), 750, h, righta);
             h = h + 30;
@@ -408,8 +408,8 @@ namespace amlak.Print
             h = h + 32;
             Rectangle rect19 = new Rectangle(30, h, 760, 90);
             g.DrawRectangle(pen1, rect19);
-            g.DrawString(" خریدار :  : " + _amlakname, fontarial9, new SolidBrush(Color.Black), 750, h, righta);
-            g.DrawString("فروشنده : " + _name, fontarial9, new SolidBrush(Color.Black), 300, h, righta);
+            g.DrawString(" فروشنده :  : " + _amlakname, fontarial9, new SolidBrush(Color.Black), 750, h, righta);
+            g.DrawString("خریدار : " + _name, fontarial9, new SolidBrush(Color.Black), 300, h, righta);
             h = h + 30;
             g.DrawString("امضاء ", fontarial9, new SolidBrush(Color.Black), 745, h, righta);
             g.DrawString("امضاء ", fontarial9, new SolidBrush(Color.Black), 295, h, righta);
