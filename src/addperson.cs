@@ -1251,11 +1251,13 @@ namespace amlak
 				fillRecordcustomer();
 				if (idLabel.Text.Length > 0)
 				{
+					lblstaffid.Text = "0";
+					staffid = 0;
 					try
 					{
 						DataTable dt1 = new DataTable();
 						// When the person has no live tbl_staff row, Rows[0] throws. The catch
-						// then leaves lblstaffid and staffid with the previous person's values.
+						// then leaves lblstaffid and staffid at 0.
 						dt1 = bll.Getview("tbl_staff", " where person_id=" + int.Parse(lblprsid.Text) + " and deleted=0");
 						if (dt1.Rows[0][0] != DBNull.Value)
 						{
@@ -1750,9 +1752,9 @@ namespace amlak
 
 				frmdossier_req.addcustomer_req = false;
 				frmdossier_req.dossierID = int.Parse(lbl_tbl_customer_req_id.Text);
-				frmdossier_req.req_id = lblreq_id.Text;
+				frmdossier_req.req_id = req_id;
 				frmdossier_req frmdossier_Req = new frmdossier_req();
-				frmdossier_req.newdoss = lblreq_id.Text;
+				frmdossier_req.newdoss = req_id;
 				frmdossier_Req.ShowDialog();
 			}
 			catch
