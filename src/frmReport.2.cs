@@ -136,19 +136,19 @@ namespace amlak
                         filter_field(0);
                         // SelectedValue is concatenated as it is, with no quotes or escaping. The
                         // condition relies on the combo's value being the numeric key of the item.
-                        availableFiltersArrayList.Add(" [provice] =" + conditionComboBox.SelectedValue + " ");
+                        availableFiltersArrayList.Add(" [provice] =" + (conditionComboBox.SelectedValue ?? "NULL") + " ");
                         break;
                     case 19:
                         //19. شهر
                         filter_field(0);
                         // Same form as the province filter: the city key taken from SelectedValue.
-                        availableFiltersArrayList.Add(" [city_id] =" + conditionComboBox.SelectedValue + " ");
+                        availableFiltersArrayList.Add(" [city_id] =" + (conditionComboBox.SelectedValue ?? "NULL") + " ");
                         break;
                     case 20:
                         ////20. محله ملک
                         filter_field(0);
                         // Same form again, using the section key from SelectedValue.
-                        availableFiltersArrayList.Add(" [section_id] =" + conditionComboBox.SelectedValue + " ");
+                        availableFiltersArrayList.Add(" [section_id] =" + (conditionComboBox.SelectedValue ?? "NULL") + " ");
                         break;
                     case 21:
                         //21. ناحیه ثبتی
