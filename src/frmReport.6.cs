@@ -182,10 +182,11 @@ namespace amlak
 		public static void ExportToExcel(DataGridView dgView)
 		{
 			Microsoft.Office.Interop.Excel.Application application = null;
+			_Workbook workbook = null;
 			try
 			{
 				application = new Microsoft.Office.Interop.Excel.Application();
-				_Workbook workbook = application.Workbooks.Add(Type.Missing);
+				workbook = application.Workbooks.Add(Type.Missing);
 				Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.ActiveSheet;
 				worksheet.Columns.ColumnWidth = dgView.ColumnCount;
 				if (dgView.Rows.Count > 0)
@@ -242,10 +243,18 @@ namespace amlak
 			}
 			finally
 			{
+				if (workbook != null)
+				{
+					workbook.Close(false, Type.Missing, Type.Missing);
+					workbook = null;
+				}
 				if (application != null)
 				{
 					application.Quit();
+					application = null;
 				}
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
 			}
 		}
 

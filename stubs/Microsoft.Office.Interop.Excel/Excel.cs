@@ -80,6 +80,12 @@ namespace Microsoft.Office.Interop.Excel
 
         public bool Saved { get; set; }
 
+        /// <summary>Closes the workbook; SaveChanges false (the one value callers pass) discards it.</summary>
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        {
+            xl.Dispose();
+        }
+
         /// <summary>
         /// Writes the workbook to Filename as .xlsx (the one FileFormat the callers pass); like
         /// Excel it adds ".xlsx" to a name without an extension and replaces an existing file.
