@@ -753,7 +753,6 @@ namespace amlak
                 availableFieldsArrayListName.Add("نوع کابینت");
                 availableFieldsArrayListName.Add("آشپزخانه");
                 availableFieldsArrayListName.Add("تلفن ملک");
-                availableFieldsArrayListName.Add("تعداد  خط");
                 availableFieldsArrayListName.Add("گاز");
                 availableFieldsArrayListName.Add("واحد بندی گاز");
                 availableFieldsArrayListName.Add("برق");
@@ -766,7 +765,8 @@ namespace amlak
                 availableFieldsArrayListName.Add("بالکن");
                 availableFieldsArrayListName.Add("حیاط");
                 availableFieldsArrayListName.Add("حیاط پشتی");
-                availableFieldsArrayListName.Add("متراژ حیاط");
+                availableFieldsArrayListName.Add("متراژ حیاط از");
+                availableFieldsArrayListName.Add("متراژ حیاط تا");
                 availableFieldsArrayListName.Add("گرمایشی");
                 availableFieldsArrayListName.Add("شوفاژ");
                 availableFieldsArrayListName.Add("هیتر برقی");
