@@ -66,6 +66,7 @@ namespace amlak
                         }
                         bll.InsertTotbl_contract(decimal.Parse(lblreq_id.Text), txtprnog.Text, txtserialno.Text, txtrahgiryg.Text, comctype.SelectedItem.ToString(), decimal.Parse(txtpishg.Text), decimal.Parse(txtrentg.Text.Replace(",", "")), txtdateg.Text, txtregdateg.Text.Replace(",", ""), comstatusg.SelectedItem.ToString(), txtbriefg.Text, hirestartdate.Text, hireenddate.Text, int.Parse(txthiremonth.Text), clsAuthenticate.id);
 						addcontract = false;
+						lblcontractid.Text = GetContractsByPrno(txtprnog.Text).Rows[0][0].ToString();
 						System.Windows.Forms.MessageBox.Show("  اطلاعات مورد نظر با موفقیت ثبت شد", "کاربر گرامی", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 						if (comstatusg.SelectedIndex == 1) {
 							//----این قسمت مربوط به بستن فایل می باشد
@@ -141,12 +142,12 @@ namespace amlak
 						return;
 					}
 					if (changedcontractno) {
-						changedcontractno = false;
 						DataTable dscontractexist = GetContractsByPrno(txtprnog.Text);
 						if (dscontractexist.Rows.Count > 0) {
 							System.Windows.Forms.MessageBox.Show("شماره قرارداد تکراری می باشد", "کاربر گرامی", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 							return;
 						}
+						changedcontractno = false;
 						txtprnog.BackColor = Color.Lime;
 
 					}
