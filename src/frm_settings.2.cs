@@ -60,6 +60,7 @@ namespace amlak
         {
             // Every field is cleared before it is refilled, so a value from the previously entered
             // row cannot survive.
+            addemploy = false;
             staffid = 0;
             lblid2.Text = "0";
             personIDLab2.Text = "0";
@@ -140,6 +141,7 @@ namespace amlak
         {
 
             // Mirrors dgvemploy_RowEnter for the staff grid and writes the same shared fields.
+            addstaff = false;
             staffid = 0;
             lblid3.Text = "0";
             personIDLab3.Text = "0";
@@ -580,6 +582,7 @@ namespace amlak
         private void dvgtax_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             // Cell positions match the column order set in fillmaliat.
+            addtax = false;
             lbltaxid.Text = dvgtax.Rows[e.RowIndex].Cells[0].Value.ToString();
             comyears.SelectedItem = dvgtax.Rows[e.RowIndex].Cells[1].Value.ToString();
             txttax.Text = dvgtax.Rows[e.RowIndex].Cells[2].Value.ToString();

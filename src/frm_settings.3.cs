@@ -305,6 +305,7 @@ namespace amlak
         /// </summary>
         private void dataGridView2_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            addnerkh = false;
             lblnerkhid.Text = dataGridView2.Rows[e.RowIndex].Cells[0].Value.ToString();
             comboBox1.SelectedItem = dataGridView2.Rows[e.RowIndex].Cells[1].Value.ToString();
             txtrent.Text = dataGridView2.Rows[e.RowIndex].Cells[2].Value.ToString();

@@ -718,7 +718,7 @@ namespace amlak
         private void button7_Click(object sender, EventArgs e)
         {
             // This flag switches button8 to the insert path. It stays set until an insert
-            // succeeds, so an insert that fails is retried as an insert.
+            // succeeds or a grid row is entered, so an insert that fails is retried as an insert.
             addamin = true;
             // Zero is the marker for a record that has not been saved yet. The update path would
             // send it as the row ID.
@@ -1029,6 +1029,7 @@ namespace amlak
         {
             // Every field is cleared first, so a row with empty values does not keep the previous
             // row's data in the fields that are left unset.
+            addamin = false;
             staffid = 0;
             lbladminid.Text = "0";
             personIDLab.Text = "0";
@@ -1042,8 +1043,7 @@ namespace amlak
             // e.RowIndex refers to the row being entered. The cell values are read by position,
             // with the same indexes used in fillstaffadmin.
             lbladminid.Text = dgvadmin.Rows[e.RowIndex].Cells[0].Value.ToString();
-            // This throws if the ID cell does not hold an integer, for example on the grid's
-            // new-row placeholder, where the value is null.
+            // This throws if the ID cell does not hold an integer.
             staffid = int.Parse(lbladminid.Text);
             personIDLab.Text = dgvadmin.Rows[e.RowIndex].Cells[1].Value.ToString();
             spersonID = dgvadmin.Rows[e.RowIndex].Cells[1].Value.ToString();
