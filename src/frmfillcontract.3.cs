@@ -235,12 +235,11 @@ namespace amlak
                         //*************Accounting
                         try
                         {
-                            // Any failure while voiding the entry is ignored. The party row is
-                            // already gone and the success message still shows.
+                            // Any failure while voiding the entry is passed on to the outer
+                            // handler, which reports the error.
                             DataTable dt = new DataTable();
                             // Entries are matched by party id and by the year in the first four
-                            // characters of txtregdate. A shorter text throws, and the empty catch
-                            // absorbs it.
+                            // characters of txtregdate. A shorter text throws.
                             dt = bll.Getview("Accounting", " where tableid="+int.Parse(lblpid.Text)+ " and tablename='tbl_parties' and deleted=0  and  Years=" + int.Parse(txtregdate.Text.Substring(0, 4)) + "  ");
 
                             if (dt != null && dt.Rows.Count > 0)
@@ -268,7 +267,7 @@ namespace amlak
                             }
                         }
                         catch {
-                            //empty
+                            throw;
                         }
 
 
@@ -293,7 +292,7 @@ namespace amlak
         {
             DataTable dt = new DataTable();
             dt = bll.Getview("tbl_nerkh", " where deleted=0  ");
-            if (dt != null)
+            if (dt != null && dt.Rows.Count > 0)
             {
                 // Rates come from the first live row of tbl_nerkh. AllowDecimalPoint alone rejects
                 // signs and thousands separators, so every rate must be an unsigned plain decimal
