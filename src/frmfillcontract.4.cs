@@ -539,7 +539,7 @@ namespace amlak
             DataBase d = new DataBase();
             DataTable dt = new DataTable();
             string LastIDf = "1";
-            d.MySelect("select code FROM   Foroush where code=(select  max(code)  from Foroush) ");
+            dt = d.MySelect("select code FROM   Foroush where code=(select  max(code)  from Foroush) ");
             if (dt.Rows.Count > 0)
             {
                 LastIDf = dt.Rows[0][0].ToString();
