@@ -689,7 +689,9 @@ VALUES(@DocumentNum,@Years ,@AccountDate ,@AccountCode,@Details,0,@Credit,getdat
             double d = double.Parse(txtcomision.Text.Replace(",", ""));
             // The value is reformatted with separators, for example 1250000 becomes "1,250,000".
             // Setting Text raises this handler again, and that pass produces the same string.
+            // Setting Text also moves the caret to the start, so it is put back at the end.
             txtcomision.Text = string.Format("{0:#,0}", d);
+            txtcomision.SelectionStart = txtcomision.Text.Length;
         }
 
         private void txtcomisionfree_TextChanged(object sender, EventArgs e)

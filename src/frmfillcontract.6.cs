@@ -56,11 +56,9 @@ namespace amlak
                 comprovince.DataSource = dtc;
             }
             comprovince.SelectedValue = variables.proviceid;
-            if ((comprovince.SelectedValue) != null)
-            {
-                comcity.DataSource = null;
-            }
+            comcity.DataSource = null;
             comcity.Items.Clear();
+            if ((comprovince.SelectedValue) != null)
             using (SqlDataAdapter sda = new SqlDataAdapter("SELECT ShahrCode,Shahr FROM Zone where OstanCode=" + comprovince.SelectedValue + " ", coSQL1))
             {
                 DataTable dtc = new DataTable();
@@ -180,6 +178,11 @@ namespace amlak
                 return;
             }
 
+            if (!sregdate.MaskCompleted)
+            {
+                MessageBox.Show("تاریخ وارد شده صحیح نمی باشدسال را طبق سال مالی موجود در تنظیمات نرم افزار وارد کنید", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             int sfaslset = 0;
             if (sregdate.Text.Substring(5, 2) == "01" | sregdate.Text.Substring(5, 2) == "02" | sregdate.Text.Substring(5, 2) == "03")
             {
