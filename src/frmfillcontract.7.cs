@@ -333,9 +333,6 @@ namespace amlak
                     cmd3.ExecuteNonQuery();
                     if (coSQL1.State == ConnectionState.Open) coSQL1.Close();
 
-                    // This clears the legal-entity flag after saving contract details, so the next
-                    // legal-entity save is an update.
-                    addhogogi = false;
                     MessageBox.Show("  اطلاعات  متغیر های مفاد قرارداد  مورد نظر با موفقیت ثبت شد", "کاربر گرامی",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
 
