@@ -516,7 +516,9 @@ namespace amlak
                     DataTable dataTable9 = new DataTable();
                     DataTable dataTable10 = bll.Getview("Personneww", " where  Prsid=N'" + malekid.Replace("'", "''") + "' and deleted=0   ");
                     // This expects malekid to match a non-deleted person. If no row is returned,
-                    // Rows[0] throws here, and this line is outside the try below.
+                    // the owner is not offered.
+                    if (dataTable10.Rows.Count > 0)
+                    {
                     txtname.Text = dataTable10.Rows[0][4].ToString() + " " + dataTable10.Rows[0][5].ToString();
                     str4 = dataTable10.Rows[0][6].ToString();
                     str5 = dataTable10.Rows[0][28].ToString();
@@ -615,10 +617,10 @@ namespace amlak
                                         cmdacc = new SqlCommand(cmdText2);
                                         cmdacc.Connection = coSQL1;
                                         cmdacc.Parameters.AddWithValue("@DocumentNum", docnum);
-                                        // Years is the first four characters of currentdate. This
-                                        // depends on the zero-padded yyyy/MM/dd layout built in
-                                        // Load.
-                                        cmdacc.Parameters.AddWithValue("@Years", currentdate.Substring(0, 4));
+                                        // Years is the year of txtregdate (the contract date set
+                                        // above), as for the other parties: GetLastdocnum numbers
+                                        // by it, and an edit or delete finds the entry by it.
+                                        cmdacc.Parameters.AddWithValue("@Years", txtregdate.Text.Substring(0, 4));
                                         cmdacc.Parameters.AddWithValue("@AccountDate", currentdate);
                                         cmdacc.Parameters.AddWithValue("@AccountCode", malekid);
                                         cmdacc.Parameters.AddWithValue("@Details", details);
@@ -634,7 +636,7 @@ namespace amlak
                                         cmdacc = new SqlCommand(cmdText3);
                                         cmdacc.Connection = coSQL1;
                                         cmdacc.Parameters.AddWithValue("@DocumentNum", docnum);
-                                        cmdacc.Parameters.AddWithValue("@Years", currentdate.Substring(0, 4));
+                                        cmdacc.Parameters.AddWithValue("@Years", txtregdate.Text.Substring(0, 4));
                                         cmdacc.Parameters.AddWithValue("@AccountDate", currentdate);
                                         cmdacc.Parameters.AddWithValue("@AccountCode", sandugtpcode);
                                         cmdacc.Parameters.AddWithValue("@Details", details);
@@ -650,6 +652,7 @@ namespace amlak
                         {
                             MessageBox.Show("ذخیره اطلاعات مورد نظر با مشکل مواجه شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
+                    }
                     }
                 }
             }
@@ -734,8 +737,7 @@ namespace amlak
         }
         /// <summary>
         /// This finds the highest non-deleted DocumentNum whose Years equals the first four
-        /// characters of txtregdate. That only matches the Years written at 554 while txtregdate
-        /// and currentdate share a year.
+        /// characters of txtregdate, the year that the party bookings write to Years.
         /// </summary>
         private int GetLastdocnum()
         {
