@@ -24,7 +24,7 @@ namespace amlak
         {
             String b = "100000";
             DataTable dt = new DataTable();
-            dt = bll.SelectProc("Prsid", "Personneww", " where Prsid=(SELECT MAX(cast(Prsid as numeric)) FROM [Personneww] where Deleted=0 ) and Deleted=0 ");
+            dt = bll.SelectProc("Prsid", "Personneww", " where Prsid=(SELECT MAX(cast(Prsid as numeric)) FROM [Personneww] ) ");
             if (dt.Rows.Count > 0)
             {
                 b = dt.Rows[0][0].ToString();

@@ -67,7 +67,7 @@ namespace amlak
 
         private string GetLastIDp()
         {
-            DataTable dt = bll.SelectProc("MAX(cast(Prsid as numeric))", "Personneww", " where Deleted=0 ");
+            DataTable dt = bll.SelectProc("MAX(cast(Prsid as numeric))", "Personneww", " ");
             if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0].ToString().Length > 0)
                 return dt.Rows[0][0].ToString();
             return "100000";

@@ -40,8 +40,8 @@ namespace amlak
 			var strCode = "100000";
 			var dt = new DataTable();
 			// The cast to numeric makes MAX compare numbers rather than strings, so "100010"
-			// outranks "99999". Only rows with Deleted=0 count.
-			dt = bll.SelectProc("Prsid", "Personneww", " where Prsid=(SELECT MAX(cast(Prsid as numeric)) FROM [Personneww] where Deleted=0 ) and Deleted=0 ");
+			// outranks "99999". Deleted rows count too, so their numbers are not handed out again.
+			dt = bll.SelectProc("Prsid", "Personneww", " where Prsid=(SELECT MAX(cast(Prsid as numeric)) FROM [Personneww] ) ");
 			if (dt.Rows.Count > 0)
 			{
 				strCode = dt.Rows[0][0].ToString();
@@ -234,7 +234,7 @@ namespace amlak
 								// The new row's Id is found again by its person number so that a
 								// second update can write those two columns.
 								var dt2 = new DataTable();
-								dt2 = bll.SelectProc(" Id ", "Personneww", " where Prsid=N'" + lblprsid.Text + "' ");
+								dt2 = bll.SelectProc(" Id ", "Personneww", " where Prsid=N'" + lblprsid.Text + "' and Deleted=0 ");
 								if (dt2.Rows.Count > 0)
 								{
 									var strsql = "update Personneww set   economiccode=@economiccode,nationalid=@nationalid  where Id=@Id";
