@@ -162,6 +162,20 @@ namespace amlak.Tests
             return UI.Get<DataTable>(job, "dt");
         }
 
+        /// <summary>button17 (new terms), the terms filled in, button28 (save); the messages.</summary>
+        static List<string> SaveTerms(frmfillcontract form)
+        {
+            UI.Invoke(form, "button17_Click");
+            UI.Get<MaskedTextBox>(form, "txtdelivery_date").Text = "1405/02/01";
+            UI.Get<TextBox>(form, "txtundelivery_fee").Text = "1000000";
+            UI.Get<TextBox>(form, "txtundischarge_fee").Text = "2000000";
+            UI.Get<TextBox>(form, "txtunrefund_fee").Text = "3000000";
+            UI.Get<TextBox>(form, "txtmelkapply").Text = "مسکونی";
+            foreach (string c in new[] { "comsargofli", "comgabz", "comgstatus" })
+                UI.Get<ComboBox>(form, c).SelectedIndex = 0;
+            return UI.Invoke(form, "button28_Click");
+        }
+
         static DataTable Ttms(string sql)
         {
             return new DataBase().MySelect(sql);
@@ -315,15 +329,7 @@ namespace amlak.Tests
             string cwd = Environment.CurrentDirectory;
             using (var form = Open(DialogResult.No, out owner))
             {
-                UI.Invoke(form, "button17_Click");
-                UI.Get<MaskedTextBox>(form, "txtdelivery_date").Text = "1405/02/01";
-                UI.Get<TextBox>(form, "txtundelivery_fee").Text = "1000000";
-                UI.Get<TextBox>(form, "txtundischarge_fee").Text = "2000000";
-                UI.Get<TextBox>(form, "txtunrefund_fee").Text = "3000000";
-                UI.Get<TextBox>(form, "txtmelkapply").Text = "مسکونی";
-                foreach (string c in new[] { "comsargofli", "comgabz", "comgstatus" })
-                    UI.Get<ComboBox>(form, c).SelectedIndex = 0;
-                Assert.Equal(new[] { "  اطلاعات  متغیر های مفاد قرارداد  مورد نظر با موفقیت ثبت شد" }, UI.Invoke(form, "button28_Click"));
+                Assert.Equal(new[] { "  اطلاعات  متغیر های مفاد قرارداد  مورد نظر با موفقیت ثبت شد" }, SaveTerms(form));
                 Assert.Equal("1405/02/01 1000000 مسکونی", string.Join(" ", Db.Table("SELECT delivery_date, undelivery_fee, melkapply FROM tbl_contract_det WHERE prno = @p0", frmfillcontract.prno).Rows[0].ItemArray));
 
                 try
@@ -337,6 +343,28 @@ namespace amlak.Tests
                 Assert.Contains(shown, t => t.Contains("یک میلیون تومان"));
                 Assert.Contains("1000000", shown);
                 Assert.Contains("مسکونی", shown);
+            }
+        }
+
+        [Fact]
+        public void ALegalEntityPickedBeforeTheTermsAreSavedIsStillAdded()
+        {
+            string owner;
+            using (var form = Open(DialogResult.No, out owner))
+            {
+                string company = Person("شرکت", "آزمون"), agent = Person("مدیرعامل", "آزمون");
+                AddParty(form, company, 1, 50, Date);
+                Enter(form, "dvgparties", "dvgcontract_RowEnter", 4, company);
+                With(form, "button25_Click", f => f is addperson, f =>
+                {
+                    addperson.seleted_person_id = int.Parse(agent);
+                    addperson.seleted_person_name = "مدیرعامل آزمون";
+                    f.Close();
+                });
+                UI.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
+                SaveTerms(form);
+                Assert.Equal(new[] { "  اطلاعات  شخص حقوقی مورد نظر با موفقیت ثبت شد" }, UI.Invoke(form, "button26_Click"));
+                Assert.Single(Db.Table("SELECT id FROM tbl_parties_hugugi WHERE Prsid = @p0", int.Parse(agent)).Rows);
             }
         }
 
@@ -366,8 +394,14 @@ namespace amlak.Tests
                 Assert.Contains("مقدار سهم برای هر یک از طرفین معامله نمی تواند بیشتر از 100باشد.", AddParty(form, other, 1, 60, Date));
                 Assert.Empty(Db.Table("SELECT id FROM tbl_parties WHERE Prsid = @p0", other).Rows);
 
-                UI.Get<TextBox>(form, "txtcomision").Text = "";
-                Assert.Equal("0", UI.Get<TextBox>(form, "txtcomision").Text);
+                var commission = UI.Get<TextBox>(form, "txtcomision");
+                commission.Text = "";
+                Assert.Equal("0", commission.Text);
+                // typed over, key by key at the caret, the amount is grouped as it grows
+                commission.SelectAll();
+                foreach (char key in "1250000")
+                    commission.SelectedText = key.ToString();
+                Assert.Equal("1,250,000", commission.Text);
             }
         }
 
