@@ -231,6 +231,21 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void AManagerRowEnteredAfterAddIsEditedNotAddedAgain()
+        {
+            Person("900014", "کاوه", "رستمی4");
+            new App_Code.amlakBLL().InsertTotbl_staff(900014, 10, "1404/01/01", "1404/01/01", "مدیر", "مدیر", false, "", "", 1);
+            using (var f = Open())
+            {
+                Picking("900014", () => UI.Invoke(f, "button7_Click"));
+                UI.Get<DataGridView>(f, "dgvadmin").CurrentCell = Rows(f, "dgvadmin").First(r => r.Cells[1].Value.ToString() == "900014").Cells[2];
+                UI.Get<NumericUpDown>(f, "numpercent").Value = 30;
+                Assert.Equal(new[] { "ویرایش پرونده   با موفقیت انجام شد " }, UI.Invoke(f, "button8_Click"));
+            }
+            Assert.Equal(new[] { "30" }, Db.Table("select [percent] from tbl_staff where person_id=900014").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+        }
+
+        [Fact]
         public void ConsultantIsPickedByItsRowAndTheFormClosesOnDoubleClick()
         {
             Person("900021", "سارا", "کریمی");
