@@ -220,6 +220,37 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void ADeletedPersonsCodeIsNotGivenToTheNextPerson()
+        {
+            Assert.Empty(Save("0056789017", "09121110016", "نادر", "حیدری"));
+            string deleted = persons.personID.ToString();
+            Db.Exec("update Personneww set Deleted=1 where Prsid=@p0", deleted);
+            Assert.Empty(Save("0067890121", "09121110017", "ناهید", "حیدری"));
+            Assert.NotEqual(deleted, persons.personID.ToString());
+        }
+
+        [Fact]
+        public void ARequestOpensFromItsOwnGridAfterAPropertyRowWasEntered()
+        {
+            Assert.Empty(Save("0078901235", "09121110018", "سهراب", "کیانی"));
+            int prsid = persons.personID;
+            Db.Exec("insert into tbl_customer (req_id, person_id, deleted) values (9201, @p0, 0)", prsid);
+            Db.Exec("insert into tbl_customer_req (req_id, person_id, deleted) values (9202, @p0, 0)", prsid);
+            using (var form = new addperson())
+            {
+                form.Show();
+                Search(form, 0, prsid.ToString());
+                foreach (string handler in new[] { "dataGridView2_RowEnter", "dataGridView1_RowEnter" })
+                    form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, new DataGridViewCellEventArgs(1, 0) });
+                string opened = null;
+                using (UI.OnDialog<frmdossier_req>(f => { opened = frmdossier_req.req_id; f.Close(); }))
+                    UI.Messages(() => form.GetType().GetMethod("dataGridView1_CellContentDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, new DataGridViewCellEventArgs(1, 0) }));
+                Assert.Equal("9202", opened);
+            }
+        }
+
+        [Fact]
         public void PersonWithNoRecordsIsDeleted()
         {
             Assert.Empty(Save("0078912342", "09121110009", "پرویز", "نادری"));
