@@ -270,6 +270,13 @@ namespace amlak.Tests
                 Assert.Contains("  تغییرات اطلاعات مورد نظر با موفقیت ثبت شد", UI.Invoke(f, "button21_Click"));
                 Assert.Equal("تمدید شد", bll.Getview("tbl_contract", "where prno=N'" + prno + "'").Rows[0]["breif"]);
 
+                // another contract's number is refused however often it is saved
+                Enter(grid, 1);
+                Set(f, "txtprnog", grid.Rows[0].Cells[2].Value.ToString());
+                for (int i = 0; i < 2; i++)
+                    Assert.Contains("شماره قرارداد تکراری می باشد", UI.Invoke(f, "button21_Click"));
+
+                Enter(grid, 0);
                 Enter(grid, 1);
                 Assert.Contains(" اطلاعات شما با موفقیت حذف گردید", UI.Invoke(f, "button19_Click", DialogResult.Yes));
                 Assert.Equal(1, grid.Rows.Count);
