@@ -323,6 +323,22 @@ namespace amlak.Tests
         }
 
         [Fact]
+        public void AStaffShareWithNoDateIsNotSentToTheTtmsPurchaseFile()
+        {
+            string owner;
+            using (var form = Open(DialogResult.No, out owner))
+            {
+                string staff = Person("مشاور", "آزمون");
+                Bll("InsertTotbl_staff", new { person_id = int.Parse(staff), percent = 10, regdate = "1405/01/01", asemat = "مشاور", semat = "مشاور", insertuserid = 1 });
+                AddStaff(form, staff);
+                Enter(form, "dgvstaffpercent", "dgvstaffpercent_RowEnter", 2, staff);
+                UI.Get<MaskedTextBox>(form, "sregdate").Text = "";
+                UI.Get<CheckedListBox>(form, "chListBoxf2").SetItemChecked(0, true);
+                Assert.Equal(new[] { "تاریخ وارد شده صحیح نمی باشدسال را طبق سال مالی موجود در تنظیمات نرم افزار وارد کنید" }, UI.Invoke(form, "button11_Click"));
+            }
+        }
+
+        [Fact]
         public void TheContractTermsAreSavedAndThePrintoutShowsThemWithTheAmountsInWords()
         {
             string owner;
