@@ -7,7 +7,7 @@ namespace amlak
 {
     /// <summary>
     /// The sale-contract form's fields and constructor. Its InitializeComponent runs over four
-    /// pieces (Mobayeh.Designer.cs, Mobayeh.2.cs, Mobayeh.2.Designer.cs, Mobayeh.3.cs).
+    /// pieces (Mobayeh.Designer.cs and Mobayeh.InitializeComponentPart2 to 4).
     /// </summary>
     public partial class Mobayeh : Form
     {
