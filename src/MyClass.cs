@@ -219,7 +219,7 @@ using System.Windows.Forms;
                      }
                      catch (Exception) { }
                  }
-                 Hij = pc.ToDateTime((int)int.Parse(b[0]), (int)int.Parse(b[1]), (int)int.Parse(b[2]), 23, 59, 59, 0, 0);
+                 Hij = pc.ToDateTime(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), 23, 59, 59, 0, 0);
         
 
              return Hij;
@@ -249,7 +249,7 @@ using System.Windows.Forms;
 
                      }
 
-                     Hij = pc.ToDateTime((int)int.Parse(b[0]), (int)int.Parse(b[1]), (int)int.Parse(b[2]), 0, 0, 0, 0, 0);
+                     Hij = pc.ToDateTime(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), 0, 0, 0, 0, 0);
                      
                  }
 
@@ -282,7 +282,7 @@ using System.Windows.Forms;
                          b[2] = a;
                      }
 
-                     funcResult = pc.ToDateTime((int)int.Parse(b[0]), (int)int.Parse(b[1]), (int)int.Parse(b[2]), 0, 0, 0, 0, 0);
+                     funcResult = pc.ToDateTime(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), 0, 0, 0, 0, 0);
                  }
                  catch
                  {
@@ -326,7 +326,7 @@ using System.Windows.Forms;
                      }
 
                      
-                             Hij = pc.ToDateTime((int)int.Parse(b[0]), (int)int.Parse(b[1]), (int)int.Parse(b[2]), 23, 59, 59, 0, 0);
+                             Hij = pc.ToDateTime(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), 23, 59, 59, 0, 0);
                     
                      funcResult = Hij;
                  }
@@ -463,7 +463,7 @@ using System.Windows.Forms;
              for (int i = 0; i < lst.Items.Count; i++)
              {
                  // Joins every item to build the header line.
-                 stLine = stLine + Convert.ToString(lst.Items[i].ToString()) + "\t";
+                 stLine = stLine + lst.Items[i].ToString() + "\t";
              }
 
 

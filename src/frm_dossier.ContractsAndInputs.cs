@@ -162,7 +162,7 @@ namespace amlak
 					txtdateg.BackColor = Color.Lime;
 
 					try {
-                        bll.updatetbl_contract(txtprnog.Text, txtserialno.Text, txtrahgiryg.Text, comctype.SelectedItem.ToString(), decimal.Parse(txtpishg.Text.Replace(",", "")), decimal.Parse(txtrentg.Text.Replace(",", "")), txtdateg.Text, txtregdateg.Text, comstatusg.SelectedItem.ToString(), txtbriefg.Text, hirestartdate.Text, hireenddate.Text, int.Parse(txthiremonth.Text), clsAuthenticate.id, (decimal)int.Parse(lblcontractid.Text));
+                        bll.updatetbl_contract(txtprnog.Text, txtserialno.Text, txtrahgiryg.Text, comctype.SelectedItem.ToString(), decimal.Parse(txtpishg.Text.Replace(",", "")), decimal.Parse(txtrentg.Text.Replace(",", "")), txtdateg.Text, txtregdateg.Text, comstatusg.SelectedItem.ToString(), txtbriefg.Text, hirestartdate.Text, hireenddate.Text, int.Parse(txthiremonth.Text), clsAuthenticate.id, int.Parse(lblcontractid.Text));
 						if (comstatusg.SelectedIndex == 1) {
 							//----این قسمت مربوط به بستن فایل می باشد
 							if (coSQL.State == ConnectionState.Closed)

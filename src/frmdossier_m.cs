@@ -1166,7 +1166,7 @@ namespace amlak
                             {
                                 // The current user's id is passed along with the row id taken from
                                 // lbl_id.
-                                bll.Deletefromtbl_customer(clsAuthenticate.id, (decimal)int.Parse(lbl_id.Text));
+                                bll.Deletefromtbl_customer(clsAuthenticate.id, int.Parse(lbl_id.Text));
                                 MessageBox.Show(" اطلاعات شما با موفقیت حذف گردید", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         }

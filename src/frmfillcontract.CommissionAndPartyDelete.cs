@@ -254,7 +254,7 @@ namespace amlak
                                 }
                                 q = "update  [dbo].[Accounting] set  [deleted]=1,[deleteuserid]=@userid,[deletedate]=getdate() where DocumentNum =@docnum and tableid=@tableid and   tablename='tbl_parties'  and  Years=@years   ";
                                 cmd3 = new SqlCommand(q);
-                                cmd3.Parameters.AddWithValue("@userid", (object)clsAuthenticate.id);
+                                cmd3.Parameters.AddWithValue("@userid", clsAuthenticate.id);
                                 cmd3.Parameters.AddWithValue("@docnum", val1);
                                 cmd3.Parameters.AddWithValue("@tableid", lblpid.Text);
                                 cmd3.Parameters.AddWithValue("@years", txtregdate.Text.Substring(0, 4));

@@ -438,7 +438,7 @@ namespace amlak
             // Index 0 is set first so SelectedIndexChanged fills the role list. Line 469 selects
             // role 0 from that list and would throw on an empty list.
             comctype.SelectedIndex = 0;
-            comctype.SelectedItem = (object)ctype;
+            comctype.SelectedItem = ctype;
 
             salmali = Properties.Settings.Default.Year.ToString();
             sandugtpcode = "";
@@ -499,7 +499,6 @@ namespace amlak
             // owner again.
             if (malekid != "0" && malekid.Length != 0)
             {
-                DataTable dataTable7 = new DataTable();
                 string str6 = "tbl_parties";
                 object[] objArray = new object[5]
                 {
@@ -513,7 +512,6 @@ namespace amlak
                 DataTable dataTable8 = bll.Getview(str6, whereclause);
                 if (dataTable8.Rows.Count == 0)
                 {
-                    DataTable dataTable9 = new DataTable();
                     DataTable dataTable10 = bll.Getview("Personneww", " where  Prsid=N'" + malekid.Replace("'", "''") + "' and deleted=0   ");
                     // This expects malekid to match a non-deleted person. If no row is returned,
                     // the owner is not offered.
@@ -583,7 +581,6 @@ namespace amlak
                             // Booking only happens when exactly one row was inserted.
                             if (num == 1)
                             {
-                                DataTable dataTable11 = new DataTable();
                                 // The INSERT does not return the new row's identity, so the row is
                                 // read back by prno, Prsid, date and num. Column 0 of the match is
                                 // then used as tableid to link the accounting lines to this party
@@ -592,8 +589,7 @@ namespace amlak
                                 if (dataTable12.Rows.Count > 0)
                                 {
                                     long num2 = long.Parse(dataTable12.Rows[0][0].ToString());
-                                    DataTable dataTable13 = new DataTable();
-                                    DataTable dataTable14 = bll.Getview("Accounting", string.Concat((object)" where tableid=", (object)num2, (object)" and tablename='tbl_parties' and deleted=0  "));
+                                    DataTable dataTable14 = bll.Getview("Accounting", " where tableid=" + num2 + " and tablename='tbl_parties' and deleted=0  ");
                                     // Commission lines are written only when no non-deleted
                                     // accounting row already points at this tableid, so one party
                                     // row is never booked twice.
@@ -715,7 +711,6 @@ namespace amlak
         private int GetLastIDnum()
         {
             int result = 0;
-            DataTable dataTable = new DataTable();
             // Quotes in the year text are doubled before being placed in the literal. If several
             // rows share the maximum, they all carry the same num, so reading the first row is
             // enough.
@@ -742,7 +737,6 @@ namespace amlak
         private int GetLastdocnum()
         {
             int result = 0;
-            DataTable dataTable = new DataTable();
             DataTable dataTable2 = bll.SelectProc("DocumentNum", "Accounting", " where DocumentNum=(SELECT MAX(DocumentNum) FROM [Accounting] where deleted=0 and Years=N'" + txtregdate.Text.Substring(0, 4).Replace("'", "''") + "' )");
             if (dataTable2.Rows.Count > 0)
                 result = int.Parse(dataTable2.Rows[0][0].ToString());
