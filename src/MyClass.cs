@@ -197,7 +197,7 @@ using System.Windows.Forms;
 
                  b = date.Split('/');
                  // A two-digit first part is taken to be day-first ("dd/mm/yyyy"), so parts 0 and
-                 // 2 are swapped to put the year first.
+                 // 2 are swapped to put the year first; a year-first input stays as it is.
                  if (b[0].Length == 2)
                  {
 
@@ -205,19 +205,6 @@ using System.Windows.Forms;
                      b[0] = b[2];
                      b[2] = a;
 
-                 }
-                 else
-                 {
-                     try
-                     {
-                         // This branch keeps a year-first input in year, month, day order. The try
-                         // only catches input with fewer than three parts, and the Parse below then
-                         // fails on that input as well.
-                         string year = b[0].ToString();
-                         string mounth = b[1];
-                         string day = b[2];
-                     }
-                     catch (Exception) { }
                  }
                  Hij = pc.ToDateTime(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), 23, 59, 59, 0, 0);
         
@@ -406,14 +393,7 @@ using System.Windows.Forms;
                      {
                          // Null cells add an empty field, so later values in that row stay in
                          // their columns.
-                         if (dGV.Rows[k].Cells[j].Value != null)
-                         {
-                             stLine1 = stLine1 + dGV.Rows[k].Cells[j].Value.ToString() + "\t";
-                         }
-                         else
-                         {
-                             stLine1 = stLine1 + "\t";
-                         }
+                         stLine1 = stLine1 + Convert.ToString(dGV.Rows[k].Cells[j].Value) + "\t";
 
                      }
                      stOutput1 += stLine1 + "\r\n";
@@ -423,14 +403,7 @@ using System.Windows.Forms;
                  {
                      for (int j = 0; j < dGV.Rows[k].Cells.Count; j++)
                      {
-                         if (dGV.Rows[k].Cells[j].Value != null)
-                         {
-                             stLine1 = stLine1 + dGV.Rows[k].Cells[j].Value.ToString() + "\t";
-                         }
-                         else
-                         {
-                             stLine1 = stLine1 + "\t";
-                         }
+                         stLine1 = stLine1 + Convert.ToString(dGV.Rows[k].Cells[j].Value) + "\t";
                      }
                      stOutput2 += stLine1 + "\r\n";
                  }

@@ -233,7 +233,6 @@ namespace amlak
                     
 
                         //*************Accounting
-                        try
                         {
                             // Any failure while voiding the entry is passed on to the outer
                             // handler, which reports the error.
@@ -265,9 +264,6 @@ namespace amlak
                                     coSQL1.Close();
                                 }
                             }
-                        }
-                        catch {
-                            throw;
                         }
 
 
