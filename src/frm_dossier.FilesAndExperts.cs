@@ -47,6 +47,13 @@ namespace amlak
               {
                 coSQL.Open();
               }
+              // The insert carries no deposit_meter, so the new file row (this request's newest)
+              // gets it here, as the edit branch writes it with its own update.
+              SqlCommand cmdh = new SqlCommand("update  tbl_file set  deposit_meter=@deposit_meter  where id=(SELECT MAX(id) FROM tbl_file where req_id=@req_id)");
+              cmdh.Parameters.AddWithValue("@deposit_meter", decimal.Parse(txtdeposit_meter.Text));
+              cmdh.Parameters.AddWithValue("@req_id", decimal.Parse(lblreq_id.Text));
+              cmdh.Connection = coSQL;
+              cmdh.ExecuteNonQuery();
               // The customer row mirrors the terms of the file just saved: request type, rent,
               // deposit, credit date, brief, status and deposit_meter.
               string s = "update  tbl_customer set  req_for=@req_for,rent=@rent,deposit=@deposit ,credit=@credit,brief=@brief, status=@status,deposit_meter=@deposit_meter   where id=@id";

@@ -387,14 +387,16 @@ namespace amlak.Tests
                 UI.Invoke(f, "button11_Click");
                 C<ComboBox>(f, "comfor").SelectedItem = "رهن و اجاره";
                 Set(f, "txtpishf", "2000000");
+                Set(f, "txtdeposit_meter", "40");
                 Assert.Contains("  فایل مورد نظر با موفقیت ثبت شد", UI.Invoke(f, "button12_Click"));
                 Assert.Equal(2, grid.Rows.Count);
 
                 Enter(grid, 1);
                 int file = int.Parse(Text(f, "lblfileid"));
+                Assert.Equal("40", Text(f, "txtdeposit_meter"));
                 Set(f, "txtpishf", "2500000");
                 Assert.Equal(new[] { "  تغییرات فایل مورد نظر با موفقیت ثبت شد" }, UI.Invoke(f, "button12_Click"));
-                Assert.Equal("رهن و اجاره 2500000 0", string.Join(" ", Db.Table("SELECT req_for, deposit, deposit_meter FROM tbl_file WHERE id = @p0", file).Rows[0].ItemArray));
+                Assert.Equal("رهن و اجاره 2500000 40", string.Join(" ", Db.Table("SELECT req_for, deposit, deposit_meter FROM tbl_file WHERE id = @p0", file).Rows[0].ItemArray));
 
                 Enter(grid, 1);
                 Assert.Contains(" اطلاعات شما با موفقیت حذف گردید", UI.Invoke(f, "button10_Click", DialogResult.Yes));
