@@ -121,14 +121,13 @@ namespace amlak
                 {
                     return;
                 }
-                // addmelk marks a fresh record. This insert leaves out the plate range and
-                // registry columns that the other branch writes.
+                // addmelk marks a fresh record.
                 if (addmelk)
                 {
                     try
                     {
-                        string commandstr = "insert into Melknew (Pcode,Rpelakf,Rpelaka,Samt,B_year,Eskelet,Ostan,Shahrestan,Shahr,Shahrdary,Masahat,Telstate,Tel,Telno,Address,Prno,insertuserid,insertdate,Deleted,anbar,parking,anbarpart,anbarmeter,parkingpart,parkingmeter) VALUES (@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,getdate(),0,"
-                            + "@anbar,@parking,@anbarpart,@anbarmeter,@parkingpart,@parkingmeter)";
+                        string commandstr = "insert into Melknew (Pcode,Rpelakf,Rpelaka,Samt,B_year,Eskelet,Ostan,Shahrestan,Shahr,Shahrdary,Masahat,Telstate,Tel,Telno,Address,Prno,insertuserid,insertdate,Deleted,anbar,parking,anbarpart,anbarmeter,parkingpart,parkingmeter,Rpf_az,Rpf_ta,Rpa_az,Rpa_ta,Regsection,Regdomain) VALUES (@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,getdate(),0,"
+                            + "@anbar,@parking,@anbarpart,@anbarmeter,@parkingpart,@parkingmeter,@Rpf_az,@Rpf_ta,@Rpa_az,@Rpa_ta,@Regsection,@Regdomain)";
                         cmd5 = new SqlCommand(commandstr);
                         cmd5.Connection = coSQL;
 
@@ -159,6 +158,12 @@ namespace amlak
                         cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
                         cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
                         cmd5.Parameters.AddWithValue("@parkingmeter", txtparkingmeter.Text);
+                        cmd5.Parameters.Add(new SqlParameter("@Rpf_az", SqlDbType.NVarChar, 10, "Rpf_az")).Value = prfaz.Text;
+                        cmd5.Parameters.Add(new SqlParameter("@Rpf_ta", SqlDbType.NVarChar, 10, "Rpf_ta")).Value = prfta.Text;
+                        cmd5.Parameters.Add(new SqlParameter("@Rpa_az", SqlDbType.NVarChar, 10, "Rpa_az")).Value = praaz.Text;
+                        cmd5.Parameters.Add(new SqlParameter("@Rpa_ta", SqlDbType.NVarChar, 10, "Rpa_ta")).Value = prata.Text;
+                        cmd5.Parameters.Add(new SqlParameter("@Regsection", SqlDbType.NVarChar, 50, "Regsection")).Value = sabtsect.Text;
+                        cmd5.Parameters.Add(new SqlParameter("@Regdomain", SqlDbType.NVarChar, 50, "Regdomain")).Value = sabthozeh.Text;
 
                         // The connection is shared by the form. It is opened only when closed and
                         // is closed at the end of the handler.

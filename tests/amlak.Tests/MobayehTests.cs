@@ -71,6 +71,8 @@ namespace amlak.Tests
 
                 C<TextBox>(form, "prf").Text = "12";
                 C<TextBox>(form, "pra").Text = "34";
+                C<TextBox>(form, "prfaz").Text = "5";
+                C<TextBox>(form, "sabtsect").Text = "11 تهران";
                 C<ComboBox>(form, "combsamt").SelectedIndex = 0;
                 C<ComboBox>(form, "combeskelet").SelectedIndex = 1;
                 C<MaskedTextBox>(form, "byear").Text = "1390";
@@ -125,6 +127,7 @@ namespace amlak.Tests
                 Assert.Equal("1405/01/10", C<MaskedTextBox>(form, "prdodate").Text);
                 Assert.Equal("تحویل با سند", C<TextBox>(form, "molahezat").Text);
                 Assert.Equal("تهران، خیابان ولیعصر", C<TextBox>(form, "address").Text);
+                Assert.Equal("5 11 تهران", C<TextBox>(form, "prfaz").Text + " " + C<TextBox>(form, "sabtsect").Text);
                 Assert.True(C<CheckBox>(form, "chanbar").Checked);
                 Assert.False(C<CheckBox>(form, "chparking").Checked);
                 Assert.Equal(new[] { "فروشنده", "خریدار" }, C<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()));
