@@ -326,8 +326,8 @@ namespace amlak
             else
             {
 
-                // Branches are tried in order and the first match wins. When none matches, tamount
-                // and txttaraf keep their earlier values.
+                // Branches are tried in order, the highest band first, and the first match wins.
+                // When none matches, tamount and txttaraf keep their earlier values.
                 if (!string.IsNullOrEmpty(txtpishg.Text.Replace(",", "")))
                 {
 
@@ -343,36 +343,36 @@ namespace amlak
                         tamount = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) / 100 * limit1p;
                         txttaraf.Text = string.Format("{0:#,#}", tamount);
                     }
-                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit2)
+                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit5 && limit5 > 0)
                     {
-                        // The first band is charged in full at limit1p, and only the part above
-                        // limit2 at limit2p. With limit1 of 1,000,000,000 at 0.5 and limit2 of
-                        // 1,000,000,000 at 0.25, an amount of 3,000,000,000 gives 5,000,000 +
-                        // 5,000,000 = 10,000,000.
-                        double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2;
-                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p;
-                        tamount = totalLimit1m + totalLimit2m;
+                        double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2, limit3m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit3, limit4m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit4, limit5m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit5;
+                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p, totalLimit3m = limit3m / 100 * limit3p, totalLimit4m = limit4m / 100 * limit4p, totalLimit5m = limit5m / 100 * limit5p;
+                        tamount = totalLimit1m + totalLimit2m + totalLimit3m + totalLimit4m + totalLimit5m;
                         txttaraf.Text = string.Format("{0:#,#}", tamount);
                     }
-                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit3)
-                    {
-                        double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2, limit3m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit3;
-                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p, totalLimit3m = limit3m / 100 * limit3p;
-                        tamount = totalLimit1m + totalLimit2m + totalLimit3m;
-                        txttaraf.Text = string.Format("{0:#,#}", tamount);
-                    }
-                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit4)
+                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit4 && limit4 > 0)
                     {
                         double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2, limit3m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit3, limit4m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit4;
                         double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p, totalLimit3m = limit3m / 100 * limit3p, totalLimit4m = limit4m / 100 * limit4p;
                         tamount = totalLimit1m + totalLimit2m + totalLimit3m + totalLimit4m;
                         txttaraf.Text = string.Format("{0:#,#}", tamount);
                     }
-                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit5)
+                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit3 && limit3 > 0)
                     {
-                        double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2, limit3m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit3, limit4m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit4, limit5m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit5;
-                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p, totalLimit3m = limit3m / 100 * limit3p, totalLimit4m = limit4m / 100 * limit4p, totalLimit5m = limit5m / 100 * limit5p;
-                        tamount = totalLimit1m + totalLimit2m + totalLimit3m + totalLimit4m + totalLimit5m;
+                        double limit1m = limit1, limit2m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2, limit3m = double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit3;
+                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p, totalLimit3m = limit3m / 100 * limit3p;
+                        tamount = totalLimit1m + totalLimit2m + totalLimit3m;
+                        txttaraf.Text = string.Format("{0:#,#}", tamount);
+                    }
+                    else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit1)
+                    {
+                        // The first band is charged in full at limit1p, and only the part above
+                        // limit2 (none up to limit2) at limit2p. With limit1 of 1,000,000,000 at 0.5 and limit2 of
+                        // 1,000,000,000 at 0.25, an amount of 3,000,000,000 gives 5,000,000 +
+                        // 5,000,000 = 10,000,000.
+                        double limit1m = limit1, limit2m = Math.Max(0, double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2);
+                        double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p;
+                        tamount = totalLimit1m + totalLimit2m;
                         txttaraf.Text = string.Format("{0:#,#}", tamount);
                     }
                 }

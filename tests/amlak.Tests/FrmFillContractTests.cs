@@ -202,6 +202,16 @@ namespace amlak.Tests
                 Assert.Equal("2,000,000", UI.Get<TextBox>(form, "textBox4").Text);
                 // tax 6 % and toll 3 % of tbl_maliat
                 Assert.Equal("90,000", UI.Get<TextBox>(form, "txttarafafzodeh").Text);
+
+                // a sale by the seed's bands: 1,000,000,000 at 0.5 %, then above 5,000,000,000 at 0.4 % and above 10,000,000,000 at 0.3 % more
+                UI.Get<ComboBox>(form, "comctype").SelectedIndex = 0;
+                foreach (var sale in new[] { Tuple.Create(3000000000m, "5,000,000"), Tuple.Create(12000000000m, "39,000,000") })
+                {
+                    frmfillcontract.pish = sale.Item1;
+                    UI.Get<TextBox>(form, "txtpishg").Text = sale.Item1.ToString();
+                    UI.Invoke(form, "button20_Click");
+                    Assert.Equal(sale.Item2, UI.Get<TextBox>(form, "txttaraf").Text);
+                }
             }
         }
 
