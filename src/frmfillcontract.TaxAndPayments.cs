@@ -320,19 +320,19 @@ namespace amlak
                                 {
                                     coSQL1.Open();
                                 }
-                                string c = @"update  [dbo].[Accounting] set   details=@Details, [Debit]=@Amount,Credit=0,[AccountDate]=@AccountDate,[updateuserid]=@updateuserid,[updatedate]=getdate() where  AccountCode=@AccountCode and  DocumentNum=@DocumentNum and  tableid=@tableid and tablename='tbl_parties2' and deleted=0  and  Years=@Years ";
+                                string c = @"update  [dbo].[Accounting] set   details=@Details, [Debit]=0,Credit=@Amount,[AccountDate]=@AccountDate,[updateuserid]=@updateuserid,[updatedate]=getdate() where  AccountCode=@AccountCode and  DocumentNum=@DocumentNum and  tableid=@tableid and tablename='tbl_parties2' and deleted=0  and  Years=@Years ";
                                 cmdacc = new SqlCommand(c);
                                 cmdacc.Parameters.AddWithValue("@Details", description1);
                                 cmdacc.Parameters.AddWithValue("@Amount", long.Parse(txtafzodeh.Text.Replace(",", "")));
                                 cmdacc.Parameters.AddWithValue("@AccountDate", txtregdate.Text);
                                 cmdacc.Parameters.AddWithValue("@updateuserid", clsAuthenticate.id);
-                                cmdacc.Parameters.AddWithValue("@AccountCode", lblpersonid.Text);
+                                cmdacc.Parameters.AddWithValue("@AccountCode", taxpcode);
                                 cmdacc.Parameters.AddWithValue("@DocumentNum", docnumfar);
                                 cmdacc.Parameters.AddWithValue("@tableid", refid);
                                 cmdacc.Parameters.AddWithValue("@Years", int.Parse(txtregdate.Text.Substring(0, 4)));
                                 cmdacc.Connection = coSQL1;
                                 cmdacc.ExecuteNonQuery();
-                                string c2 = @"update  [dbo].[Accounting] set  details=@Details, [Debit]=0,Credit=@Amount,[AccountDate]=@AccountDate,[updateuserid]=@updateuserid,[updatedate]=getdate() where  AccountCode=@AccountCode and   DocumentNum=@DocumentNum and tableid=@tableid and tablename='tbl_parties2' and deleted=0  and  Years=@Years ";
+                                string c2 = @"update  [dbo].[Accounting] set  details=@Details, [Debit]=@Amount,Credit=0,[AccountDate]=@AccountDate,[updateuserid]=@updateuserid,[updatedate]=getdate() where  AccountCode=@AccountCode and   DocumentNum=@DocumentNum and tableid=@tableid and tablename='tbl_parties2' and deleted=0  and  Years=@Years ";
                                 cmdacc = new SqlCommand(c2);
                                 cmdacc.Parameters.AddWithValue("@Details", description1);
                                 cmdacc.Parameters.AddWithValue("@Amount", long.Parse(txtafzodeh.Text.Replace(",", "")));
