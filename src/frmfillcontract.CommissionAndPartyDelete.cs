@@ -367,9 +367,9 @@ namespace amlak
                     else if (double.Parse(txtpishg.Text.Replace(",", "")) > limit1)
                     {
                         // The first band is charged in full at limit1p, and only the part above
-                        // limit2 (none up to limit2) at limit2p. With limit1 of 1,000,000,000 at 0.5 and limit2 of
-                        // 1,000,000,000 at 0.25, an amount of 3,000,000,000 gives 5,000,000 +
-                        // 5,000,000 = 10,000,000.
+                        // limit2 (none up to limit2) at limit2p. With limit1 of 1,000,000,000 at
+                        // 0.5 and limit2 of 1,000,000,000 at 0.25, an amount of 3,000,000,000
+                        // gives 5,000,000 + 5,000,000 = 10,000,000.
                         double limit1m = limit1, limit2m = Math.Max(0, double.Parse(txtpishg.Text.Replace(",", ""), System.Globalization.NumberStyles.AllowDecimalPoint) - limit2);
                         double totalLimit1m = limit1m / 100 * limit1p, totalLimit2m = limit2m / 100 * limit2p;
                         tamount = totalLimit1m + totalLimit2m;
