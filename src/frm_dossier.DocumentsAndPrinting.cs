@@ -27,32 +27,40 @@ namespace amlak
         #region #فایلها
         private void saveFileButton_Click(object sender, EventArgs e)
         {
-            // addFile picks insert or update. It is reset before the insert runs, so if the insert
-            // throws, the next save takes the update branch against idLabel. The insert branch has
-            // no try/catch, so a failure there reaches the caller.
+            // addFile picks insert or update. It is reset once the insert has run, so after a
+            // failed insert the next save tries the insert again instead of updating idLabel's row.
             if (addFile)
             {
-                addFile = false;
-                SqlCommand insert = new SqlCommand();
-                insert.Connection = coSQL;
-                if (coSQL.State == ConnectionState.Closed)
-                    coSQL.Open();
-                insert.Parameters.AddWithValue("@data", buff);
-                insert.Parameters.AddWithValue("@original_name", fileName.Text);
-                insert.Parameters.AddWithValue("@type", contentType);
-                insert.Parameters.AddWithValue("@Req_id", int.Parse(lblreq_id.Text));
-                insert.Parameters.AddWithValue("@detail", fileNoteTextBox.Text);
-                insert.Parameters.AddWithValue("@picdate", fmpicdate.Text);
-                insert.Parameters.AddWithValue("@insertuserid", clsAuthenticate.id);
-                // secretariat_id is always written as 0 from this form. date_created and
-                // insertdate both take the server clock.
-                insert.CommandText = "INSERT INTO [tbl_fileman]([req_id],[data],[original_name],[type],[date_created],secretariat_id,[detail],picdate,insertuserid,insertdate)"
-                     + "VALUES(@Req_id,@data,@original_name,@type,GETDATE(),0,@detail,@picdate,@insertuserid,GETDATE())";
-                insert.ExecuteNonQuery();
-                if (coSQL.State == ConnectionState.Open)
-                    coSQL.Close();
-                int REQ_ID = int.Parse(lblreq_id.Text);
-                fillFile(REQ_ID);
+                try
+                {
+                    SqlCommand insert = new SqlCommand();
+                    insert.Connection = coSQL;
+                    if (coSQL.State == ConnectionState.Closed)
+                        coSQL.Open();
+                    insert.Parameters.AddWithValue("@data", buff);
+                    insert.Parameters.AddWithValue("@original_name", fileName.Text);
+                    insert.Parameters.AddWithValue("@type", contentType);
+                    insert.Parameters.AddWithValue("@Req_id", int.Parse(lblreq_id.Text));
+                    insert.Parameters.AddWithValue("@detail", fileNoteTextBox.Text);
+                    insert.Parameters.AddWithValue("@picdate", fmpicdate.Text);
+                    insert.Parameters.AddWithValue("@insertuserid", clsAuthenticate.id);
+                    // secretariat_id is always written as 0 from this form. date_created and
+                    // insertdate both take the server clock.
+                    insert.CommandText = "INSERT INTO [tbl_fileman]([req_id],[data],[original_name],[type],[date_created],secretariat_id,[detail],picdate,insertuserid,insertdate)"
+                         + "VALUES(@Req_id,@data,@original_name,@type,GETDATE(),0,@detail,@picdate,@insertuserid,GETDATE())";
+                    insert.ExecuteNonQuery();
+                    addFile = false;
+                    if (coSQL.State == ConnectionState.Open)
+                        coSQL.Close();
+                    int REQ_ID = int.Parse(lblreq_id.Text);
+                    fillFile(REQ_ID);
+                }
+                catch
+                {
+                    if (coSQL.State == ConnectionState.Open)
+                        coSQL.Close();
+                    MessageBox.Show("ذخیره تغییرات اطلاعات مورد نظر با مشکل مواجه شد", "کاربر گرامی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             else
             {
