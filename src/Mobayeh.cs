@@ -198,105 +198,112 @@ namespace amlak
                 }
                 else
                 {
-                    // With addmelk false the record is saved by its Prno: no row with that Prno
-                    // means an insert, otherwise the existing row is updated.
-                    DataTable tb = new DataTable();
-                    // Single quotes are doubled because the value is spliced into a quoted N'...'
-                    // literal. A Prno of ab'c becomes N'ab''c'.
-                    tb = bll.Getview("Melknew", " where  Prno=N'" + prno.Text.Replace("'", "''") + "' ");
-                    if (tb.Rows.Count == 0)
+                    try
                     {
-                        string commandstr = "insert into Melknew (Pcode,Rpelakf,Rpf_az,Rpf_ta,Rpelaka,Rpa_az,Rpa_ta,Samt,Regsection,Regdomain,B_year,Eskelet,Ostan,Shahrestan,Shahr,Shahrdary,Masahat,Telstate,Tel,Telno,Address,Prno,insertuserid,insertdate,Deleted,anbar,parking,anbarpart,anbarmeter,parkingpart,parkingmeter) VALUES (@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,getdate(),0,"
-                            + "@anbar,@parking,@anbarpart,@anbarmeter,@parkingpart,@parkingmeter)";
-                        cmd5 = new SqlCommand(commandstr);
-                        cmd5.Connection = coSQL;
-                        cmd5.Parameters.Add(new SqlParameter("@p1", SqlDbType.NVarChar, 50, "Pcode")).Value = pcode.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p2", SqlDbType.NVarChar, 10, "Rpelakf")).Value = prf.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p3", SqlDbType.NVarChar, 10, "Rpf_az")).Value = prfaz.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p4", SqlDbType.NVarChar, 10, "Rpf_ta")).Value = prfta.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p5", SqlDbType.NVarChar, 10, "Rpelaka")).Value = pra.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p6", SqlDbType.NVarChar, 10, "Rpa_az")).Value = praaz.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p7", SqlDbType.NVarChar, 10, "Rpa_ta")).Value = prata.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p8", SqlDbType.NVarChar, 50, "Samt")).Value = combsamt.Text; ;
-                        cmd5.Parameters.Add(new SqlParameter("@p9", SqlDbType.NVarChar, 50, "Regsection")).Value = sabtsect.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p10", SqlDbType.NVarChar, 50, "Regdomain")).Value = sabthozeh.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p11", SqlDbType.NVarChar, 50, "B_year")).Value = byear.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p12", SqlDbType.NVarChar, 50, "Eskelet")).Value = combeskelet.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p13", SqlDbType.NVarChar, 50, "Ostan")).Value = combostan.SelectedValue.ToString();
-                        cmd5.Parameters.Add(new SqlParameter("@p14", SqlDbType.NVarChar, 50, "Shahrestan")).Value = combshahrestan.SelectedValue.ToString();
-                        cmd5.Parameters.Add(new SqlParameter("@p15", SqlDbType.NVarChar, 50, "Shahr")).Value = combshahr.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p16", SqlDbType.NVarChar, 50, "Shahrdary")).Value = shahrdari.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p17", SqlDbType.NVarChar, 50, "Masahat")).Value = masahat.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p18", SqlDbType.NVarChar, 50, "Telstate")).Value = combtel.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p19", SqlDbType.NVarChar, 50, "Tel")).Value = telno.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p20", SqlDbType.Int, 5, "Telno")).Value = int.Parse(telnum.Text);
-                        cmd5.Parameters.Add(new SqlParameter("@p21", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "insertuserid")).Value = clsAuthenticate.id;
-                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
-                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
-                        cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
-                        cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
-                        cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
-                        cmd5.Parameters.AddWithValue("@parkingmeter", txtparkingmeter.Text);
+                        // With addmelk false the record is saved by its Prno: no row with that Prno
+                        // means an insert, otherwise the existing row is updated.
+                        DataTable tb = new DataTable();
+                        // Single quotes are doubled because the value is spliced into a quoted N'...'
+                        // literal. A Prno of ab'c becomes N'ab''c'.
+                        tb = bll.Getview("Melknew", " where  Prno=N'" + prno.Text.Replace("'", "''") + "' ");
+                        if (tb.Rows.Count == 0)
+                        {
+                            string commandstr = "insert into Melknew (Pcode,Rpelakf,Rpf_az,Rpf_ta,Rpelaka,Rpa_az,Rpa_ta,Samt,Regsection,Regdomain,B_year,Eskelet,Ostan,Shahrestan,Shahr,Shahrdary,Masahat,Telstate,Tel,Telno,Address,Prno,insertuserid,insertdate,Deleted,anbar,parking,anbarpart,anbarmeter,parkingpart,parkingmeter) VALUES (@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,getdate(),0,"
+                                + "@anbar,@parking,@anbarpart,@anbarmeter,@parkingpart,@parkingmeter)";
+                            cmd5 = new SqlCommand(commandstr);
+                            cmd5.Connection = coSQL;
+                            cmd5.Parameters.Add(new SqlParameter("@p1", SqlDbType.NVarChar, 50, "Pcode")).Value = pcode.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p2", SqlDbType.NVarChar, 10, "Rpelakf")).Value = prf.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p3", SqlDbType.NVarChar, 10, "Rpf_az")).Value = prfaz.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p4", SqlDbType.NVarChar, 10, "Rpf_ta")).Value = prfta.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p5", SqlDbType.NVarChar, 10, "Rpelaka")).Value = pra.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p6", SqlDbType.NVarChar, 10, "Rpa_az")).Value = praaz.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p7", SqlDbType.NVarChar, 10, "Rpa_ta")).Value = prata.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p8", SqlDbType.NVarChar, 50, "Samt")).Value = combsamt.Text; ;
+                            cmd5.Parameters.Add(new SqlParameter("@p9", SqlDbType.NVarChar, 50, "Regsection")).Value = sabtsect.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p10", SqlDbType.NVarChar, 50, "Regdomain")).Value = sabthozeh.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p11", SqlDbType.NVarChar, 50, "B_year")).Value = byear.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p12", SqlDbType.NVarChar, 50, "Eskelet")).Value = combeskelet.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p13", SqlDbType.NVarChar, 50, "Ostan")).Value = combostan.SelectedValue.ToString();
+                            cmd5.Parameters.Add(new SqlParameter("@p14", SqlDbType.NVarChar, 50, "Shahrestan")).Value = combshahrestan.SelectedValue.ToString();
+                            cmd5.Parameters.Add(new SqlParameter("@p15", SqlDbType.NVarChar, 50, "Shahr")).Value = combshahr.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p16", SqlDbType.NVarChar, 50, "Shahrdary")).Value = shahrdari.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p17", SqlDbType.NVarChar, 50, "Masahat")).Value = masahat.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p18", SqlDbType.NVarChar, 50, "Telstate")).Value = combtel.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p19", SqlDbType.NVarChar, 50, "Tel")).Value = telno.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p20", SqlDbType.Int, 5, "Telno")).Value = int.Parse(telnum.Text);
+                            cmd5.Parameters.Add(new SqlParameter("@p21", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "insertuserid")).Value = clsAuthenticate.id;
+                            cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
+                            cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
+                            cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
+                            cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
+                            cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
+                            cmd5.Parameters.AddWithValue("@parkingmeter", txtparkingmeter.Text);
 
-                        if (coSQL.State == System.Data.ConnectionState.Closed)
-                            coSQL.Open();
-                        cmd5.ExecuteNonQuery();
-                        this.tabPage3.Enabled = true;
-                        this.tabPage4.Enabled = false;
-                        this.tabPage5.Enabled = false;
-                        addmelk = false;
-                        this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
-                        this.showpersons();
+                            if (coSQL.State == System.Data.ConnectionState.Closed)
+                                coSQL.Open();
+                            cmd5.ExecuteNonQuery();
+                            this.tabPage3.Enabled = true;
+                            this.tabPage4.Enabled = false;
+                            this.tabPage5.Enabled = false;
+                            addmelk = false;
+                            this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
+                            this.showpersons();
+                        }
+                        else
+                        {
+
+                            // The update is matched on both Prno and Pcode, so a row whose Pcode no
+                            // longer equals the text box changes nothing and raises no error.
+                            string commandstr = "update Melknew SET Rpelakf = @p2,Rpf_az = @p3,Rpf_ta = @p4,Rpelaka= @p5,Rpa_az= @p6,Rpa_ta= @p7,Samt= @p8,Regsection= @p9,Regdomain= @p10,B_year= @p11,Eskelet= @p12,Ostan= @p13,Shahrestan= @p14,Shahr= @p15,Shahrdary= @p16,Masahat= @p17,Telstate= @p18,Tel= @p19,Telno= @p20,Address= @p21,updateuserid=@p23,anbar=@anbar," +
+                                "parking=@parking,anbarpart=@anbarpart,anbarmeter=@anbarmeter,parkingpart=@parkingpart,parkingmeter=@parkingmeter where Prno=@p22 and Pcode=@p1 ";
+                            cmd5 = new SqlCommand(commandstr);
+                            cmd5.Connection = coSQL;
+                            cmd5.Parameters.Add(new SqlParameter("@p2", SqlDbType.NVarChar, 10, "Rpelakf")).Value = prf.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p3", SqlDbType.NVarChar, 10, "Rpf_az")).Value = prfaz.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p4", SqlDbType.NVarChar, 10, "Rpf_ta")).Value = prfta.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p5", SqlDbType.NVarChar, 10, "Rpelaka")).Value = pra.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p6", SqlDbType.NVarChar, 10, "Rpa_az")).Value = praaz.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p7", SqlDbType.NVarChar, 10, "Rpa_ta")).Value = prata.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p8", SqlDbType.NVarChar, 50, "Samt")).Value = combsamt.Text; ;
+                            cmd5.Parameters.Add(new SqlParameter("@p9", SqlDbType.NVarChar, 50, "Regsection")).Value = sabtsect.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p10", SqlDbType.NVarChar, 50, "Regdomain")).Value = sabthozeh.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p11", SqlDbType.NVarChar, 50, "B_year")).Value = byear.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p12", SqlDbType.NVarChar, 50, "Eskelet")).Value = combeskelet.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p13", SqlDbType.NVarChar, 50, "Ostan")).Value = combostan.SelectedValue.ToString();
+                            cmd5.Parameters.Add(new SqlParameter("@p14", SqlDbType.NVarChar, 50, "Shahrestan")).Value = combshahrestan.SelectedValue.ToString();
+                            cmd5.Parameters.Add(new SqlParameter("@p15", SqlDbType.NVarChar, 50, "Shahr")).Value = combshahr.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p16", SqlDbType.NVarChar, 50, "Shahrdary")).Value = shahrdari.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p17", SqlDbType.NVarChar, 50, "Masahat")).Value = masahat.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p18", SqlDbType.NVarChar, 50, "Telstate")).Value = combtel.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p19", SqlDbType.NVarChar, 50, "Tel")).Value = telno.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p20", SqlDbType.Int, 10, "Telno")).Value = int.Parse(telnum.Text);
+                            cmd5.Parameters.Add(new SqlParameter("@p21", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "updateuserid")).Value = clsAuthenticate.id;
+                            cmd5.Parameters.Add(new SqlParameter("@p1", SqlDbType.NVarChar, 50, "Pcode")).Value = pcode.Text;
+                            cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
+                            cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
+                            cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
+                            cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
+                            cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
+                            cmd5.Parameters.AddWithValue("@parkingmeter", txtparkingmeter.Text);
+
+                            if (coSQL.State == System.Data.ConnectionState.Closed)
+                                coSQL.Open();
+                            cmd5.ExecuteNonQuery();
+                            // This path never changes addmelk or the tab enabled states, unlike the
+                            // insert paths. A database error or a bad telnum ends in the catch below.
+                            this.showpersons();
+                            this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
+                        }
                     }
-                    else
+                    catch
                     {
-
-                        // The update is matched on both Prno and Pcode, so a row whose Pcode no
-                        // longer equals the text box changes nothing and raises no error.
-                        string commandstr = "update Melknew SET Rpelakf = @p2,Rpf_az = @p3,Rpf_ta = @p4,Rpelaka= @p5,Rpa_az= @p6,Rpa_ta= @p7,Samt= @p8,Regsection= @p9,Regdomain= @p10,B_year= @p11,Eskelet= @p12,Ostan= @p13,Shahrestan= @p14,Shahr= @p15,Shahrdary= @p16,Masahat= @p17,Telstate= @p18,Tel= @p19,Telno= @p20,Address= @p21,updateuserid=@p23,anbar=@anbar," +
-                            "parking=@parking,anbarpart=@anbarpart,anbarmeter=@anbarmeter,parkingpart=@parkingpart,parkingmeter=@parkingmeter where Prno=@p22 and Pcode=@p1 ";
-                        cmd5 = new SqlCommand(commandstr);
-                        cmd5.Connection = coSQL;
-                        cmd5.Parameters.Add(new SqlParameter("@p2", SqlDbType.NVarChar, 10, "Rpelakf")).Value = prf.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p3", SqlDbType.NVarChar, 10, "Rpf_az")).Value = prfaz.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p4", SqlDbType.NVarChar, 10, "Rpf_ta")).Value = prfta.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p5", SqlDbType.NVarChar, 10, "Rpelaka")).Value = pra.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p6", SqlDbType.NVarChar, 10, "Rpa_az")).Value = praaz.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p7", SqlDbType.NVarChar, 10, "Rpa_ta")).Value = prata.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p8", SqlDbType.NVarChar, 50, "Samt")).Value = combsamt.Text; ;
-                        cmd5.Parameters.Add(new SqlParameter("@p9", SqlDbType.NVarChar, 50, "Regsection")).Value = sabtsect.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p10", SqlDbType.NVarChar, 50, "Regdomain")).Value = sabthozeh.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p11", SqlDbType.NVarChar, 50, "B_year")).Value = byear.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p12", SqlDbType.NVarChar, 50, "Eskelet")).Value = combeskelet.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p13", SqlDbType.NVarChar, 50, "Ostan")).Value = combostan.SelectedValue.ToString();
-                        cmd5.Parameters.Add(new SqlParameter("@p14", SqlDbType.NVarChar, 50, "Shahrestan")).Value = combshahrestan.SelectedValue.ToString();
-                        cmd5.Parameters.Add(new SqlParameter("@p15", SqlDbType.NVarChar, 50, "Shahr")).Value = combshahr.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p16", SqlDbType.NVarChar, 50, "Shahrdary")).Value = shahrdari.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p17", SqlDbType.NVarChar, 50, "Masahat")).Value = masahat.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p18", SqlDbType.NVarChar, 50, "Telstate")).Value = combtel.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p19", SqlDbType.NVarChar, 50, "Tel")).Value = telno.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p20", SqlDbType.Int, 10, "Telno")).Value = int.Parse(telnum.Text);
-                        cmd5.Parameters.Add(new SqlParameter("@p21", SqlDbType.NVarChar, 50, "Address")).Value = address.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p22", SqlDbType.NVarChar, 50, "Prno")).Value = prno.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@p23", SqlDbType.Int, 5, "updateuserid")).Value = clsAuthenticate.id;
-                        cmd5.Parameters.Add(new SqlParameter("@p1", SqlDbType.NVarChar, 50, "Pcode")).Value = pcode.Text;
-                        cmd5.Parameters.Add(new SqlParameter("@anbar", SqlDbType.Bit)).Value = chanbar.Checked;
-                        cmd5.Parameters.Add(new SqlParameter("@parking", SqlDbType.Bit)).Value = chparking.Checked;
-                        cmd5.Parameters.AddWithValue("@anbarpart", txtanbarpart.Text);
-                        cmd5.Parameters.AddWithValue("@anbarmeter", txtanbarmeter.Text);
-                        cmd5.Parameters.AddWithValue("@parkingpart", txtparkingpart.Text);
-                        cmd5.Parameters.AddWithValue("@parkingmeter", txtparkingmeter.Text);
-
-                        if (coSQL.State == System.Data.ConnectionState.Closed)
-                            coSQL.Open();
-                        cmd5.ExecuteNonQuery();
-                        // This path never changes addmelk or the tab enabled states, unlike the
-                        // insert paths, and it has no try/catch: a database error or a bad telnum
-                        // here escapes the click handler.
-                        this.showpersons();
-                        this.tabControl1.SelectedIndex = tabControl1.SelectedIndex + 1 < tabControl1.TabCount ? tabControl1.SelectedIndex + 1 : tabControl1.SelectedIndex;
+                        System.Windows.Forms.MessageBox.Show(" ذخیره اطلاعات ملک با مشکل مواجه شد." +
+                            "اطلاعات را بررسی کرده دوباره سعی کنید  ", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
@@ -432,9 +439,8 @@ namespace amlak
                         // fractional value.
                         string commandstr = "insert into [tbl_ppersons] ([person_id],[prno] ,[reg_date],[sahm],pers_type,pmojeb,[inserted_user_id],[Deleted]) VALUES (" +
                                                         int.Parse(lblpersonid.Text) + ",@prno,@regdate," + int.Parse(numportion.Value.ToString()) + ",@perstype,@pmojeb," + variables.userid + ",0)";
-                        // Open is called without checking the state, so it throws if the shared
-                        // connection is already open. Nothing here catches that.
-                        coSQL.Open();
+                        if (coSQL.State == System.Data.ConnectionState.Closed)
+                            coSQL.Open();
                         cmd6 = new SqlCommand(commandstr);
                         cmd6.Connection = coSQL;
                         cmd6.Parameters.AddWithValue("@prno", prno.Text);

@@ -137,6 +137,9 @@ namespace amlak.Tests
                 Assert.Equal("اپن", C<ComboBox>(form, "comkitchen").Text);
                 Assert.Equal("1,090,000", C<TextBox>(form, "txtttotal").Text);
                 Assert.Equal("حسن شاهد", C<TextBox>(form, "txthnamesh1").Text);
+                // with no number of phone lines the property's update fails with the form's message
+                C<TextBox>(form, "telnum").Text = "";
+                Assert.Equal(new[] { " ذخیره اطلاعات ملک با مشکل مواجه شد.اطلاعات را بررسی کرده دوباره سعی کنید  " }, UI.Invoke(form, "button1_Click"));
                 UI.Invoke(form, "button6_Click");
             }
         }
