@@ -470,9 +470,9 @@ checkBox1.Checked = false;
         
         private void txttaraf_TextChanged(object sender, EventArgs e)
         {
-            if (txttarafafzodeh.Text.Length == 0)
+            if (txttaraf.Text.Length == 0)
             {
-                txttarafafzodeh.Text = "0";
+                txttaraf.Text = "0";
 
             }
             else
@@ -483,7 +483,14 @@ checkBox1.Checked = false;
         }
         private void textBox4_TextChanged(object sender, EventArgs e)
         {
-            textBox5.Text = String.Format("{0:#,#}", (Double.Parse(textBox4.Text.Replace(",", "")) * (this.maliat + this.avarez) / 100));
+            if (textBox4.Text.Length == 0)
+            {
+                textBox4.Text = "0";
+            }
+            else
+            {
+                textBox5.Text = String.Format("{0:#,#}", (Double.Parse(textBox4.Text.Replace(",", "")) * (this.maliat + this.avarez) / 100));
+            }
         }
         private void txttax_TextChanged(object sender, EventArgs e)
         {

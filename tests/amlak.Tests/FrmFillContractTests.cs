@@ -39,7 +39,7 @@ namespace amlak.Tests
         }
 
         /// <summary>Opens the form; Load's offer to enter the owner as first party gets answer.</summary>
-        internal static frmfillcontract Open(DialogResult answer, out string owner)
+        internal static frmfillcontract Open(DialogResult answer, out string owner, decimal pish = 100000000m, decimal rent = 2000000m)
         {
             UI.LogIn();
             // the tax office (whose code button9 would otherwise take from the highest person code,
@@ -53,8 +53,8 @@ namespace amlak.Tests
             Bll("InsertTotbl_customer", new { req_id = req, person_id = int.Parse(owner), regdate = "1405/01/10", req_for = "رهن و اجاره", deposit = 100000000m, rent = 2000000m, estate_type = "آپارتمان", address = "تهران، خیابان آزادی", insertuserid = 1 });
             Bll("InsertTotbl_contract", new { req_id = decimal.Parse(req), prno, c_type = "رهن و اجاره", deposit = 100000000m, rent = 2000000m, date = "1405/01/15", regdate = "1405/01/15", status = "جاری", insertuserid = 1 });
             frmfillcontract.req_id = req;
-            frmfillcontract.pish = 100000000m;
-            frmfillcontract.rent = 2000000m;
+            frmfillcontract.pish = pish;
+            frmfillcontract.rent = rent;
             frmfillcontract.prno = prno;
             frmfillcontract.ctype = "رهن و اجاره";
             frmfillcontract.malekid = owner;
@@ -213,6 +213,9 @@ namespace amlak.Tests
                     Assert.Equal(sale.Item2, UI.Get<TextBox>(form, "txttaraf").Text);
                 }
             }
+            // a contract with no deposit and no rent opens with no commission
+            using (var form = Open(DialogResult.No, out owner, 0m, 0m))
+                Assert.Equal(new[] { "0", "0" }, new[] { "txttaraf", "textBox4" }.Select(c => UI.Get<TextBox>(form, c).Text));
         }
 
         [Fact]
