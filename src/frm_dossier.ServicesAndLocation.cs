@@ -240,7 +240,7 @@ namespace amlak
             comcounty.Items.Clear();
             using (SqlDataAdapter sda = new SqlDataAdapter("SELECT ShahrCode,Shahr FROM Zone where OstanCode=@OstanCode ", coSQL))
             {
-                sda.SelectCommand.Parameters.AddWithValue("@OstanCode", comprovince.SelectedValue);
+                sda.SelectCommand.Parameters.AddWithValue("@OstanCode", comprovince.SelectedValue ?? DBNull.Value);
                 DataTable dt = new DataTable();
                 sda.Fill(dt);
                 comcounty.DisplayMember = "Shahr";

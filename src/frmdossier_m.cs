@@ -550,7 +550,7 @@ namespace amlak
                 this.comostan.DataSource = dt;
             }
             // If variables.proviceid matches no row, SelectedValue stays null. The city query then
-            // runs with a null parameter and returns no cities.
+            // runs with a DBNull parameter and returns no cities.
             comostan.SelectedValue = variables.proviceid;
             #endregion
             #region fillcity
@@ -558,7 +558,7 @@ namespace amlak
             comcounty.Items.Clear();
             using (SqlDataAdapter dadapter = new SqlDataAdapter("SELECT ShahrCode,Shahr FROM Zone where OstanCode=@OstanCode ", coSQL))
             {
-                dadapter.SelectCommand.Parameters.AddWithValue("@OstanCode", comostan.SelectedValue);
+                dadapter.SelectCommand.Parameters.AddWithValue("@OstanCode", comostan.SelectedValue ?? DBNull.Value);
                 DataTable dt = new DataTable();
                 dadapter.Fill(dt);
                 this.comcounty.DisplayMember = "Shahr";

@@ -580,7 +580,7 @@ checkBox1.Checked = false;
 
             using (SqlDataAdapter da = new SqlDataAdapter("SELECT ShahrCode,Shahr FROM Zone where OstanCode=@OstanCode ", coSQL1))
             {
-                da.SelectCommand.Parameters.AddWithValue("@OstanCode", comostan96f.SelectedValue);
+                da.SelectCommand.Parameters.AddWithValue("@OstanCode", comostan96f.SelectedValue ?? DBNull.Value);
                 // read all Iranian cities into a data table
                 DataTable tblShahr = new DataTable();
                 da.Fill(tblShahr);
