@@ -203,6 +203,8 @@ namespace amlak
                 }
 
                 MessageBox.Show("انتقال و افتتاح سال جدید با موفقیت انجام شد", "کاربر گرامی");
+                // As after a transfer found at load, the button is closed to a second transfer.
+                transeButton.Enabled = false;
             }
         }
 

@@ -42,6 +42,7 @@ namespace amlak.Tests
                     UI.Get<MaskedTextBox>(form, "transeDateTextBox").Text = "1391/01/01";
                     UI.Get<TextBox>(form, "transeDocTextBox").Text = "1";
                     Assert.Equal(new[] { "انتقال و افتتاح سال جدید با موفقیت انجام شد" }, UI.Invoke(form, "transeButton_Click"));
+                    Assert.False(UI.Get<Button>(form, "transeButton").Enabled);
                 }
                 var rows = Db.Table("SELECT AccountCode, Debit, Credit, AccountDate FROM Accounting WHERE Years = 1391 ORDER BY AccountCode");
                 Assert.Equal(new[] { "9101 300 0 1391/01/01", "9102 0 300 1391/01/01" },
