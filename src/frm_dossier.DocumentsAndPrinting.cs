@@ -536,15 +536,14 @@ namespace amlak
 
         private void button50_Click(object sender, EventArgs e)
         {
+            frm_settings.staffadd = true;
+
             frm_settings ff = new frm_settings();
 
             ff.ShowDialog();
 
             if (!string.IsNullOrEmpty(frm_settings.spersonID) && frm_settings.spersonID != "0")
             {
-                // staffadd is set only after this dialog closes, so it affects the next
-                // frm_settings opening, not this one.
-                frm_settings.staffadd = true;
                 txtstaff2.Text = frm_settings.snamefam;
                 lblstaffids.Text = frm_settings.staffid.ToString();
 

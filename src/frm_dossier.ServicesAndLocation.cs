@@ -176,11 +176,11 @@ namespace amlak
 
         private void button40_Click(object sender, EventArgs e)
         {
+            frm_settings.staffadd = true;
             frm_settings fr = new frm_settings();
             fr.ShowDialog();
             if (!string.IsNullOrEmpty(frm_settings.spersonID) && frm_settings.spersonID != "0")
             {
-                frm_settings.staffadd = true;
                 txtstaff2.Text = frm_settings.snamefam;
                 lblstaffids.Text = frm_settings.staffid.ToString();
                 DataTable dbstaff = new DataTable();

@@ -350,7 +350,13 @@ namespace amlak.Tests
                 UI.Invoke(f, "button17_Click");
                 // the request kind comes from the property's open file
                 Assert.Equal("انتقال سرقفلی", C<ComboBox>(f, "comfors").SelectedItem);
-                Choose<frm_settings>(staff, f, "button40_Click");
+                // both staff pickers (new, search) open the settings on the staff tab
+                var tabs = new List<string>();
+                Action<frm_settings> onStaffTab = p => { tabs.Add(UI.Get<TabControl>(p, "tabControl1").SelectedTab.Name); staff(p); };
+                frm_settings.staffadd = false;
+                Choose(onStaffTab, f, "button50_Click");
+                Choose(onStaffTab, f, "button40_Click");
+                Assert.Equal(new[] { "tabPage4" }, tabs.Distinct());
                 // the applicant's request, as the applicant pickers (button28, button52) fill it
                 Set(f, "txtcustomerreqid", "900001");
                 Set(f, "txtcustomer", "متقاضی");
