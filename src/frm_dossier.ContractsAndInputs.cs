@@ -393,7 +393,7 @@ namespace amlak
 		}
         private void txtunitfloor_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (!(char.IsControl(e.KeyChar)) && !(char.IsDigit(e.KeyChar)) && e.KeyChar != '.') {
+			if (!(char.IsControl(e.KeyChar)) && !(char.IsDigit(e.KeyChar))) {
 				e.Handled = true;
 			}
 		}

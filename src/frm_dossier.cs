@@ -835,8 +835,7 @@ namespace amlak
 
         private void floor_count_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
-                               && e.KeyChar != '.')
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
                 e.Handled = true;
         }
         private void button9_Click(object sender, EventArgs e)

@@ -157,6 +157,13 @@ namespace amlak.Tests
                 C<CheckBox>(f, "chiphone").Checked = true;
                 C<CheckBox>(f, "chjacuzi").Checked = true;
                 Assert.Equal("8", Text(f, "txtunitcount"));
+                // the floor and unit boxes take digits only, so their product always parses
+                foreach (string box in new[] { "floor_count", "txtunitfloor" })
+                {
+                    var key = new KeyPressEventArgs('.');
+                    f.GetType().GetMethod(box + "_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { f, key });
+                    Assert.True(key.Handled, box);
+                }
                 Assert.Contains("ثبت ملک جدید با موفقیت انجام شد ", UI.Invoke(f, "btnSaveCertificate_Click"));
                 id = int.Parse(Text(f, "lblid"));
                 req = Text(f, "lblreq_id");
