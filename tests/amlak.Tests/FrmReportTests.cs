@@ -19,24 +19,6 @@ namespace amlak.Tests
             return form;
         }
 
-        /// <summary>Types the path into Mono's save dialog with the filter at index (0-based), and saves.</summary>
-        static System.Windows.Forms.Timer SaveAs(string path, int filter)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm");
-                if (f == null) return;
-                timer.Stop();
-                var dialog = UI.Get<object>(f, "owner");
-                UI.Get<ComboBox>(dialog, "fileTypeComboBox").SelectedIndex = filter;
-                UI.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                UI.Get<Button>(dialog, "openSaveButton").PerformClick();
-            };
-            timer.Start();
-            return timer;
-        }
-
         static void Pick(frmReport form, string list, string caption, string handler)
         {
             var box = UI.Get<ListBox>(form, list);
@@ -100,7 +82,7 @@ namespace amlak.Tests
                 UI.Get<ComboBox>(form, "andorComboBox").SelectedIndex = 0;
 
                 Assert.True(UI.Get<Button>(form, "btnDownload").Enabled);
-                using (SaveAs(csv, 1))
+                using (UI.SaveAs(csv, 1))
                     Assert.Empty(UI.Invoke(form, "btnDownload_Click"));
                 Assert.Equal(new[] { "req_id;rent", "9180002;918700", "9180001;918300" }, File.ReadAllLines(csv, System.Text.Encoding.Unicode));
 

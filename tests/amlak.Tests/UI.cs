@@ -111,8 +111,9 @@ namespace amlak.Tests
             return all;
         }
 
-        // Mono's SaveFileDialog is a form of its own: type the path into it and press Save.
-        public static Timer SaveAs(string path)
+        // Mono's SaveFileDialog is a form of its own: choose the file type (index, 0-based) where
+        // given, type the path into it and press Save.
+        public static Timer SaveAs(string path, int filter = -1)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -121,13 +122,25 @@ namespace amlak.Tests
                 {
                     var dialog = f.GetType().Name == "DialogForm" ? Get<object>(f, "owner") as FileDialog : null;
                     if (dialog == null) continue;
+                    var types = Get<ComboBox>(dialog, "fileTypeComboBox");
+                    if (filter >= 0 && types.SelectedIndex != filter) { types.SelectedIndex = filter; continue; }
                     // Mono's dialog lists the folder on a worker thread that calls back into the
                     // dialog: closing it before the listing ends crashes the process.
-                    var lister = Get<System.Threading.Thread>(Get<object>(Get<object>(dialog, "mwfFileView"), "vfs"), "worker");
+                    object view = Get<object>(dialog, "mwfFileView");
+                    var lister = Get<System.Threading.Thread>(Get<object>(view, "vfs"), "worker");
                     if (lister == null || lister.IsAlive) continue;
-                    timer.Stop();
-                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                    // Then it draws the pictures' thumbnails on another thread, which calls back into the
+                    // dialog under a lock that pressing Save waits for: pressed while holding it, no deadlock.
+                    object thumbnails = Get<object>(view, "thumbCreator");
+                    object drawing = thumbnails == null ? new object() : Get<object>(thumbnails, "lockobject");
+                    if (!System.Threading.Monitor.TryEnter(drawing)) continue;
+                    try
+                    {
+                        timer.Stop();
+                        Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                        Get<Button>(dialog, "openSaveButton").PerformClick();
+                    }
+                    finally { System.Threading.Monitor.Exit(drawing); }
                 }
             };
             timer.Start();
